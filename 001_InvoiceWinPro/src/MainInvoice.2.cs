@@ -1903,7 +1903,7 @@ namespace InvoiceWinPro
             this.barButtonItemHelpEmailIXTERENSoftware.Glyph = ((System.Drawing.Image)(resources.GetObject("barButtonItemHelpEmailIXTERENSoftware.Glyph")));
             this.barButtonItemHelpEmailIXTERENSoftware.Id = 254;
             this.barButtonItemHelpEmailIXTERENSoftware.Name = "barButtonItemHelpEmailIXTERENSoftware";
-            this.barButtonItemHelpEmailIXTERENSoftware.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItemHelpEmailIXTERENSoftware_ItemClick);
+            this.barButtonItemHelpEmailIXTERENSoftware.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItemHelpEmailVellaNo_ItemClick);
             // 
             // barButtonItemHelpAbout
             // 

@@ -10,7 +10,6 @@ using IxviVan;
 
 using Microsoft.Win32;
 using Manco.Licensing;
-using DevExpress.XtraBars.Alerter;
 
 namespace InvoiceWinPro
 {

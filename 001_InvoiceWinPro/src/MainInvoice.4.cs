@@ -118,9 +118,7 @@ namespace InvoiceWinPro
 						dlgShow.Show();
                         dlgShow.Focus();
 
-						// Only strCustomerNumber is reset here, and strVendorNumber keeps its
-						// value.
-						strCustomerNumber = "";
+						strVendorNumber = "";
 
 						this.Cursor = Cursors.Default;
 				} 
@@ -244,7 +242,7 @@ namespace InvoiceWinPro
 							// true and compression level 9.
 							dlgShow.ZipBuilder(strTargetFile, @"Data\", true, 9);
 
-                            this.Cursor = Cursors.WaitCursor;
+                            this.Cursor = Cursors.Default;
 						}
 					}
 				}

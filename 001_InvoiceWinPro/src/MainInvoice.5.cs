@@ -53,12 +53,8 @@ namespace InvoiceWinPro {
             CustomersSelect();
         }
 
-        /// <summary>
-        /// This customer listing sets strTitle, but the other direct reports set strReportName
-        /// before calling Reports.
-        /// </summary>
         private void barButtonItemCustomersCustomerTaxNumberListing_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
-            strTitle = "PrintCustomerTaxNumberListing";
+            strReportName = "PrintCustomerTaxNumberListing";
             Reports();
         }
 
@@ -105,21 +101,20 @@ namespace InvoiceWinPro {
             Reports();
         }
 
-        /// <summary>
-        /// The consolidation items set only strReportName before GetDates; bolIsChart keeps
-        /// whatever value it had before.
-        /// </summary>
         private void barButtonItemInventorySoldConsolidationsAnnualConsolidation_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+            bolIsChart = false;
             strReportName = "PrintInventorySoldConsolidationAnnual";
             GetDates();
         }
 
         private void barButtonItemInventorySoldConsolidationsDailyConsolidation_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+            bolIsChart = false;
             strReportName = "PrintInventorySoldConsolidationDaily";
             GetDates();
         }
 
         private void barButtonItemInventorySoldConsolidationsMonthlyConsolidation_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+            bolIsChart = false;
             strReportName = "PrintInventorySoldConsolidationMonthly";
             GetDates();
         }

@@ -468,9 +468,11 @@ namespace InvoiceWinProBusiness
 			
 			// Shipping tax is rounded to 2 places before it is added to the item taxes. For
 			// example, 15.00 * 0.0625 = 0.9375, which rounds to 0.94.
+			decimal decItemTaxes = decTotalCityTax + decTotalCountyTax + decTotalStateTax;
 			decTotalCityTax = decTotalCityTax + decimal.Round((Convert.ToDecimal(dataSetPurchaseOrders.PurchaseOrders[0].ShippingCharge.ToString()) * decCityTaxRate), 2);
 			decTotalCountyTax = decTotalCountyTax + decimal.Round((Convert.ToDecimal(dataSetPurchaseOrders.PurchaseOrders[0].ShippingCharge.ToString()) * decCountyTaxRate), 2);
 			decTotalStateTax = decTotalStateTax + decimal.Round((Convert.ToDecimal(dataSetPurchaseOrders.PurchaseOrders[0].ShippingCharge.ToString()) * decStateTaxRate), 2);
+			decimal decShippingTax = decTotalCityTax + decTotalCountyTax + decTotalStateTax - decItemTaxes;
 			
 			drCurrent["PurchaseOrderNumber"] = dataSetPurchaseOrders.PurchaseOrders[0].PurchaseOrderNumber;
 			drCurrent["SalesRepNumber"] = strSalesRepNumber;
@@ -488,10 +490,11 @@ namespace InvoiceWinProBusiness
 			drCurrent["TotalDiscount"] = decTotalCustomerDiscount;
 			drCurrent["LineItemDiscount"] = false;
 			drCurrent["AmountPaid"] = 0;
-			drCurrent["AmountOwed"] = decTotalDue;
-			// AmountOwed leaves out shipping, but TotalAmountDue adds the charge. For example,
-			// 100.00 item total due plus 15.00 shipping gives 115.00.
-			drCurrent["TotalAmountDue"] = decTotalDue + dataSetPurchaseOrders.PurchaseOrders[0].ShippingCharge;
+			// Nothing is paid yet, so the whole total is owed: the items' total due plus the
+			// shipping charge and its tax. For example, 100.00 plus 15.00 shipping and 0.94 tax
+			// gives 115.94.
+			drCurrent["AmountOwed"] = decTotalDue + dataSetPurchaseOrders.PurchaseOrders[0].ShippingCharge + decShippingTax;
+			drCurrent["TotalAmountDue"] = decTotalDue + dataSetPurchaseOrders.PurchaseOrders[0].ShippingCharge + decShippingTax;
 			drCurrent["AmountCustomerCredit"] = 0;
 			drCurrent["UseCustomerCredit"] = false;
 			drCurrent["Terms30Days"] = 0;

@@ -57,8 +57,9 @@ namespace InvoiceWinProBusiness
 
     /// <summary>
     /// Works out one invoice line. Output slots 0-10 hold the extended price, discount amount,
-    /// country, state and city tax, total tax, line total, extended cost, and the three tax
-    /// percents. The percents come from the customer's tax setup for the given company.
+    /// city, county and state tax, total tax, line total, extended cost, and the three tax
+    /// percents. The percents come from the customer's tax setup for the given company; an item
+    /// that is not taxable gets no tax.
     /// </summary>
     public void FigureInvoiceItemTotals(string strCustomerNumber, decimal decInvoiceDiscount, decimal decCost, decimal decPrice, decimal decQuantity, bool bolInventoryItemIsTaxable, string strCompanyName, out decimal[] arrInvoiceItemTotals)
     {
@@ -115,7 +116,7 @@ namespace InvoiceWinProBusiness
 			string[] strInvoiceTaxSelectRecord;
 			decimal[] decInvoiceTaxPercentRecord;
 			// Slot 0 of the select record names the tax scheme, and slot 1 holds "True" or
-			// "False". Percents 0-2 are country, state and city, stored as fractions, so 0.07
+			// "False". Percents 0-2 are city, county and state, stored as fractions, so 0.07
 			// taxes 7%.
 			objTaxBusiness.FigureCustomerTaxes(strCustomerNumber, strCompanyName, out strInvoiceTaxSelectRecord , out decInvoiceTaxPercentRecord );
 
@@ -162,6 +163,13 @@ namespace InvoiceWinProBusiness
 					// 0.05, "False" gives 7 + 5 and "True" gives 7 + 5.35.
 					decInvoiceCityTaxAmount = decimal.Round((decExtendedPrice - decInvoiceItemDiscountAmount + decInvoiceStateTaxAmount) * decInvoiceCityTaxPercent, 2);
 				}
+			}
+
+			if (!bolInventoryItemIsTaxable)
+			{
+				decInvoiceCountryTaxAmount = 0;
+				decInvoiceStateTaxAmount = 0;
+				decInvoiceCityTaxAmount = 0;
 			}
 
 			decInvoiceTotalTaxAmount = decInvoiceCityTaxAmount + decInvoiceStateTaxAmount + decInvoiceCountryTaxAmount;
@@ -271,11 +279,11 @@ namespace InvoiceWinProBusiness
 
 			 // Take a balance of 500, cash payments of 100 and an old amount of 50. Insert gives
 			 // paid 150 and balance 350. Change ignores the stored cash payments, giving paid 50
-			 // and balance 450. Delete gives paid 50 and balance 550.
+			 // and balance 450. Delete gives paid 50 and balance 450.
 			 if  (strRequest =="Delete")
 			 {
 				 decNewAmountPaid = decCashPayments - decOldAmountPaid;
-				 decNewBalanceDue	= decNewBalanceDue + decNewAmountPaid;
+				 decNewBalanceDue	= decNewBalanceDue - decNewAmountPaid;
 			 }
 			 else
 			 {

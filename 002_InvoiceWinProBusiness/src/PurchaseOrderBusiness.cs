@@ -168,6 +168,13 @@ namespace InvoiceWinProBusiness
 				
 			}
 			
+			if (!bolInventoryItemIsTaxable)
+			{
+				decCityTax = 0;
+				decCountyTax = 0;
+				decStateTax = 0;
+			}
+
 			// Despite its name, this holds the total tax.
 			decTotalCost = decStateTax + decCountyTax + decCityTax;
 			
@@ -308,9 +315,9 @@ namespace InvoiceWinProBusiness
 			if (strRequest == "Delete")
 			{
 				// For example, with field 0 = 40, field 2 = 100 and decOldAmountPaid = 25,
-				// "Delete" gives 15 and a balance of 115.
+				// "Delete" gives 15 and a balance of 85.
 				decNewCurrentTotalDueBaseCurrency = decCurrentPaidBaseCurrency - decOldAmountPaid;
-				decCurrentPaid = decCurrentPaid + decNewCurrentTotalDueBaseCurrency;
+				decCurrentPaid = decCurrentPaid - decNewCurrentTotalDueBaseCurrency;
 			}
 			else
 			{

@@ -621,7 +621,7 @@ namespace InvoiceWinProCharts
             this.Name = "ChartGrossSalesByYear";
             this.helpProvider.SetShowHelp(this, true);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Net Profit by Year";
+            this.Text = "Gross Sales by Year";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ChartGrossSalesByYear_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.dataSetConsolidationTotals)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(xyDiagram1)).EndInit();

@@ -558,7 +558,7 @@ namespace InvoiceWinProCharts
             this.Name = "ChartInventorySalesCostsByDate";
             this.helpProvider.SetShowHelp(this, true);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Gross Sales by Date";
+            this.Text = "Inventory Sales/Costs by Date";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ChartGrossSalesByDate_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.dataSetConsolidationTotals)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager)).EndInit();

@@ -319,7 +319,7 @@ namespace InvoiceWinProCharts
             this.Name = "ChartInventorySalesCostsByMonth";
             this.helpProvider.SetShowHelp(this, true);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Gross Sales by Month";
+            this.Text = "Inventory Sales/Costs by Month";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ChartGrossSalesByMonth_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.dataSetConsolidationTotals)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(xyDiagram1)).EndInit();

@@ -536,7 +536,7 @@ namespace InvoiceWinProCharts
 			this.Name = "ChartInventorySalesCostsByYear";
 			this.helpProvider.SetShowHelp(this, true);
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-			this.Text = "Net Profit by Year";
+			this.Text = "Inventory Sales/Costs by Year";
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ChartGrossSalesByYear_FormClosing);
 			((System.ComponentModel.ISupportInitialize)(this.dataSetConsolidationTotals)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(xyDiagram)).EndInit();

@@ -554,30 +554,35 @@ private void ExportChart() {
     this.barButtonItem2.Caption = "BMP";
     this.barButtonItem2.Id = 11;
     this.barButtonItem2.Name = "barButtonItem2";
+    this.barButtonItem2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barSubItemExportImagesBMP_ItemClick);
     // 
     // barButtonItem3
     // 
     this.barButtonItem3.Caption = "GIF";
     this.barButtonItem3.Id = 12;
     this.barButtonItem3.Name = "barButtonItem3";
+    this.barButtonItem3.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barSubItemExportImagesGIF_ItemClick);
     // 
     // barButtonItem4
     // 
     this.barButtonItem4.Caption = "JPEG";
     this.barButtonItem4.Id = 13;
     this.barButtonItem4.Name = "barButtonItem4";
+    this.barButtonItem4.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barSubItemExportImagesJPEG_ItemClick);
     // 
     // barButtonItem5
     // 
     this.barButtonItem5.Caption = "PNG";
     this.barButtonItem5.Id = 14;
     this.barButtonItem5.Name = "barButtonItem5";
+    this.barButtonItem5.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barSubItemExportImagesPNG_ItemClick);
     // 
     // barButtonItem6
     // 
     this.barButtonItem6.Caption = "TIFF";
     this.barButtonItem6.Id = 15;
     this.barButtonItem6.Name = "barButtonItem6";
+    this.barButtonItem6.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barSubItemExportImagesTIFF_ItemClick);
     // 
     // barButtonPrint
     // 

@@ -11,6 +11,58 @@ namespace InvoiceWinProData
 {
     public partial class CustomerData : Component
     {
+        private OleDbCommand oleDbCommand;
+        private OleDbConnection oleDbConnection1;
+        private OleDbDataAdapter oleDbDataAdapterCreditCards;
+        private OleDbCommand oleDbDeleteCommand1;
+        private OleDbCommand oleDbInsertCommand1;
+        private OleDbCommand oleDbSelectCommand1;
+        private OleDbCommand oleDbUpdateCommand1;
+        private DataSetCustomerCreditCards dataSetCustomerCreditCards;
+        private OleDbDataAdapter oleDbDataAdapterCustomers;
+        private OleDbCommand oleDbDeleteCommand2;
+        private OleDbCommand oleDbInsertCommand2;
+        private OleDbCommand oleDbSelectCommand2;
+        private OleDbCommand oleDbUpdateCommand2;
+        private OleDbDataAdapter oleDbDataAdapterCustomerShippingAddresses;
+        private OleDbCommand oleDbDeleteCommand3;
+        private OleDbCommand oleDbInsertCommand3;
+        private OleDbCommand oleDbSelectCommand3;
+        private OleDbCommand oleDbUpdateCommand3;
+        private DataSetCustomerShippingAddresses dataSetCustomerShippingAddresses;
+        private OleDbDataAdapter oleDbDataAdapterCustomerFinance;
+        private OleDbCommand oleDbDeleteCommand4;
+        private OleDbCommand oleDbInsertCommand4;
+        private OleDbCommand oleDbSelectCommand4;
+        private OleDbCommand oleDbUpdateCommand4;
+        private OleDbCommand oleDbSelectCommand5;
+        private OleDbCommand oleDbInsertCommand5;
+        private OleDbCommand oleDbUpdateCommand5;
+        private OleDbCommand oleDbDeleteCommand5;
+        private OleDbDataAdapter oleDbDataAdapterCustomerInvoices;
+        private OleDbCommand oleDbSelectCommand6;
+        private OleDbCommand oleDbInsertCommand6;
+        private OleDbCommand oleDbUpdateCommand6;
+        private OleDbCommand oleDbDeleteCommand6;
+        private OleDbDataAdapter oleDbDataAdapterCustomerFinancesAll;
+        private DataSetCustomerFinancesAll dataSetCustomerFinancesAll;
+        private DataSetCustomers dataSetCustomers;
+        private DataSetCustomerInvoices dataSetCustomerInvoices;
+        private DataSetCustomerFinance dataSetCustomerFinance;
+        private OleDbDataReader readNameTbl;
+
+        /// <summary>
+        /// Replaces the connection string set in InitializeComponent with settings slot 0.
+        /// </summary>
+        public CustomerData()
+        {
+            InitializeComponent();
+            string[] softwareSettings;
+            MainData mainData = new MainData();
+            mainData.GetSoftwareSettings(out softwareSettings);
+            oleDbConnection1.ConnectionString = softwareSettings[0];
+        }
+
         /// <summary>
         /// This builds the six adapters over one shared connection and their select, insert, update
         /// and delete commands. Update commands take the new values first and the originals second,

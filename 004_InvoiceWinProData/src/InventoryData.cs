@@ -864,5 +864,128 @@ namespace InvoiceWinProData
 		}
 		// ***************** END OF SpecialItems METHODS *****************
 		#endregion
+			#region databases and commands objects
+
+		private System.Data.OleDb.OleDbConnection oleDbConnection1;
+		private System.Data.OleDb.OleDbCommand oleDbCommand;
+		private System.Data.OleDb.OleDbDataReader readNameTbl;
+		private System.Data.OleDb.OleDbCommand oleDbSelectCommand1;
+		private System.Data.OleDb.OleDbCommand oleDbSelectCommand2;
+		private System.Data.OleDb.OleDbCommand oleDbSelectCommand3;
+		private System.Data.OleDb.OleDbCommand oleDbSelectCommand4;
+		private System.Data.OleDb.OleDbCommand oleDbSelectCommand5;
+		private System.Data.OleDb.OleDbCommand oleDbSelectCommand6;
+		private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterInventorySerialNumbers;
+		private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterInventory;
+		private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterVendorInventory;
+		private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterSpecialItems;
+		private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterInventorySerialNumbersCombined;
+		private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterRMAs;
+		private DataSetInventory dataSetInventory;
+
+		/// <summary>
+		/// Replaces the connection string set in InitializeComponent with settings slot 0.
+		/// </summary>
+		public InventoryData()
+		{
+			InitializeComponent();
+			string[] softwareSettings;
+			MainData mainData = new MainData();
+			mainData.GetSoftwareSettings(out softwareSettings);
+			oleDbConnection1.ConnectionString = softwareSettings[0];
+		}
+
+		/// <summary>
+		/// Each adapter selects the rows of one company (and of one SKU, vendor or RMA where a
+		/// second parameter is added); those that save get commands over the columns of their
+		/// typed table, matching rows by key.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.oleDbConnection1 = new System.Data.OleDb.OleDbConnection();
+			this.oleDbCommand = new System.Data.OleDb.OleDbCommand();
+			this.oleDbCommand.Connection = this.oleDbConnection1;
+			this.dataSetInventory = new DataSetInventory();
+			this.oleDbDataAdapterInventorySerialNumbers = CreateAdapter(this.oleDbConnection1, out this.oleDbSelectCommand1, "InventorySerialNumbers",
+				"SELECT * FROM InventorySerialNumbers WHERE (CompanyName = ?) AND (SKUNumber = ?)", "CompanyName", "SKUNumber");
+			this.oleDbDataAdapterInventory = CreateAdapter(this.oleDbConnection1, out this.oleDbSelectCommand2, "Inventory",
+				"SELECT * FROM Inventory WHERE (CompanyName = ?)", "CompanyName");
+			this.oleDbDataAdapterVendorInventory = CreateAdapter(this.oleDbConnection1, out this.oleDbSelectCommand3, "Inventory",
+				"SELECT * FROM Inventory WHERE (CompanyName = ?) AND (VendorNumber = ?)", "CompanyName", "VendorNumber");
+			this.oleDbDataAdapterSpecialItems = CreateAdapter(this.oleDbConnection1, out this.oleDbSelectCommand4, "InventorySpecialItems",
+				"SELECT * FROM InventorySpecialItems WHERE (CompanyName = ?) AND (SKUNumber = ?)", "CompanyName", "SKUNumber");
+			this.oleDbDataAdapterInventorySerialNumbersCombined = CreateAdapter(this.oleDbConnection1, out this.oleDbSelectCommand5, "InventorySerialNumbers",
+				"SELECT * FROM InventorySerialNumbers WHERE (CompanyName = ?)", "CompanyName");
+			// FillDataSetRMAs turns this select into a one-RMA query that binds RMANumber second.
+			this.oleDbDataAdapterRMAs = CreateAdapter(this.oleDbConnection1, out this.oleDbSelectCommand6, "RMAs",
+				"SELECT * FROM RMAs WHERE (CompanyName = ?)", "CompanyName", "RMANumber");
+			CreateSaveCommands(this.oleDbDataAdapterInventory, this.dataSetInventory.Inventory, "CompanyName", "SKUNumber");
+			CreateSaveCommands(this.oleDbDataAdapterInventorySerialNumbers, new DataSetInventorySerialNumbers().InventorySerialNumbers, "CompanyName", "SKUNumber", "SerialNumber");
+			CreateSaveCommands(this.oleDbDataAdapterVendorInventory, new DataSetVendorInventory().Inventory, "CompanyName", "SKUNumber");
+			CreateSaveCommands(this.oleDbDataAdapterSpecialItems, new DataSetInventorySpecialItems().InventorySpecialItems, "CompanyName", "SKUNumber", "ItemSKUNumber");
+			CreateSaveCommands(this.oleDbDataAdapterRMAs, new DataSetRMAs().RMAs, "CompanyName", "RMANumber");
+		}
+
+		/// <summary>
+		/// An adapter on the connection that fills the data set table named, with one text parameter
+		/// per "?" of the select, in marker order.
+		/// </summary>
+		internal static OleDbDataAdapter CreateAdapter(OleDbConnection connection, out OleDbCommand selectCommand, string strTableName, string strSelect, params string[] arrParameters)
+		{
+			selectCommand = new OleDbCommand(strSelect, connection);
+			foreach (string strParameter in arrParameters)
+			{
+				selectCommand.Parameters.Add(new OleDbParameter(strParameter, OleDbType.VarWChar, 255, strParameter));
+			}
+			OleDbDataAdapter adapter = new OleDbDataAdapter(selectCommand);
+			adapter.TableMappings.Add("Table", strTableName);
+			return adapter;
+		}
+
+		/// <summary>
+		/// Gives the adapter insert, update and delete commands over every column of the typed
+		/// table, on the select command's connection. Update and delete find the row by the
+		/// original values of the key columns.
+		/// </summary>
+		internal static void CreateSaveCommands(OleDbDataAdapter adapter, DataTable table, params string[] arrKeys)
+		{
+			string strColumns = "", strValues = "", strSet = "", strWhere = "";
+			adapter.InsertCommand = new OleDbCommand("", adapter.SelectCommand.Connection);
+			adapter.UpdateCommand = new OleDbCommand("", adapter.SelectCommand.Connection);
+			adapter.DeleteCommand = new OleDbCommand("", adapter.SelectCommand.Connection);
+			foreach (DataColumn column in table.Columns)
+			{
+				strColumns += ", " + column.ColumnName;
+				strValues += ", ?";
+				strSet += ", " + column.ColumnName + " = ?";
+				adapter.InsertCommand.Parameters.Add(new OleDbParameter(column.ColumnName, GetOleDbType(column), 0, column.ColumnName));
+				adapter.UpdateCommand.Parameters.Add(new OleDbParameter(column.ColumnName, GetOleDbType(column), 0, column.ColumnName));
+			}
+			foreach (string strKey in arrKeys)
+			{
+				strWhere += " AND (" + strKey + " = ?)";
+				adapter.UpdateCommand.Parameters.Add(new OleDbParameter("Original_" + strKey, GetOleDbType(table.Columns[strKey]), 0, ParameterDirection.Input, false, 0, 0, strKey, DataRowVersion.Original, null));
+				adapter.DeleteCommand.Parameters.Add(new OleDbParameter("Original_" + strKey, GetOleDbType(table.Columns[strKey]), 0, ParameterDirection.Input, false, 0, 0, strKey, DataRowVersion.Original, null));
+			}
+			adapter.InsertCommand.CommandText = "INSERT INTO " + table.TableName + " (" + strColumns.Substring(2) + ") VALUES (" + strValues.Substring(2) + ")";
+			adapter.UpdateCommand.CommandText = "UPDATE " + table.TableName + " SET " + strSet.Substring(2) + " WHERE " + strWhere.Substring(5);
+			adapter.DeleteCommand.CommandText = "DELETE FROM " + table.TableName + " WHERE " + strWhere.Substring(5);
+		}
+
+		private static OleDbType GetOleDbType(DataColumn column)
+		{
+			switch (Type.GetTypeCode(column.DataType))
+			{
+				case TypeCode.Decimal: return OleDbType.Currency;
+				case TypeCode.Boolean: return OleDbType.Boolean;
+				case TypeCode.DateTime: return OleDbType.Date;
+				case TypeCode.Int16:
+				case TypeCode.Int32: return OleDbType.Integer;
+				case TypeCode.Double: return OleDbType.Double;
+				case TypeCode.String: return OleDbType.VarWChar;
+				default: return OleDbType.LongVarBinary;
+			}
+		}
+		#endregion
 	}
 }

@@ -1122,6 +1122,32 @@ namespace InvoiceWinProData {
             ((global::System.ComponentModel.ISupportInitialize)(this.dataSetSalesRepCusInvPOs)).EndInit();
             ((global::System.ComponentModel.ISupportInitialize)(this.dataSetSalesRepresentatives)).EndInit();
         }
+
+        private global::System.Data.OleDb.OleDbCommand oleDbCommand;
+        private global::System.Data.OleDb.OleDbConnection oleDbConnection1;
+        private global::System.Data.OleDb.OleDbDataAdapter oleDbDataAdapter;
+        private global::System.Data.OleDb.OleDbCommand oleDbDeleteCommand1;
+        private global::System.Data.OleDb.OleDbCommand oleDbInsertCommand1;
+        private global::System.Data.OleDb.OleDbCommand oleDbSelectCommand1;
+        private global::System.Data.OleDb.OleDbCommand oleDbUpdateCommand1;
+        private global::System.Data.OleDb.OleDbCommand oleDbSelectCommand2;
+        private global::System.Data.OleDb.OleDbCommand oleDbInsertCommand2;
+        private global::System.Data.OleDb.OleDbCommand oleDbUpdateCommand2;
+        private global::System.Data.OleDb.OleDbCommand oleDbDeleteCommand2;
+        private global::System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterSalesRepCustomers;
+        private global::System.Data.OleDb.OleDbCommand oleDbSelectCommand3;
+        private global::System.Data.OleDb.OleDbCommand oleDbUpdateCommand3;
+        private global::System.Data.OleDb.OleDbCommand oleDbDeleteCommand3;
+        private global::System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterSalesRepInvoices;
+        private global::System.Data.OleDb.OleDbCommand oleDbInsertCommand3;
+        private global::System.Data.OleDb.OleDbCommand oleDbSelectCommand4;
+        private global::System.Data.OleDb.OleDbCommand oleDbUpdateCommand4;
+        private global::System.Data.OleDb.OleDbCommand oleDbDeleteCommand4;
+        private global::System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterSalesRepPurchaseOrders;
+        private global::System.Data.OleDb.OleDbCommand oleDbInsertCommand4;
+        private InvoiceWinProData.DataSetSalesRepCusInvPOs dataSetSalesRepCusInvPOs;
+        private InvoiceWinProData.DataSetSalesRepresentatives dataSetSalesRepresentatives;
+        private global::System.Data.OleDb.OleDbDataReader readNameTbl;
     }
 }
 

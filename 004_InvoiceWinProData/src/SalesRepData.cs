@@ -10,6 +10,18 @@ namespace InvoiceWinProData
 	public partial class SalesRepData : System.ComponentModel.Component
 	{
 		/// <summary>
+		/// Replaces the connection string set in InitializeComponent with settings slot 0.
+		/// </summary>
+		public SalesRepData()
+		{
+			InitializeComponent();
+			string[] softwareSettings;
+			MainData mainData = new MainData();
+			mainData.GetSoftwareSettings(out softwareSettings);
+			oleDbConnection1.ConnectionString = softwareSettings[0];
+		}
+
+		/// <summary>
 		/// Insert hands out the next number for a company and last-name initial and records it,
 		/// while Delete releases a number. The out value is padded to five digits, so a highest
 		/// stored 41 gives "00042" and no stored row gives "00001". Delete and any other request

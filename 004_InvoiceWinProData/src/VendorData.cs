@@ -53,7 +53,20 @@ namespace InvoiceWinProData
         private DataSetVendorFinancesAll dataSetVendorFinancesAll;
         private DataSetVendorPurhaseOrders dataSetVendorPurhaseOrders;
         private DataSetVendorFinance dataSetVendorFinance;
+        private System.Data.OleDb.OleDbDataReader readNameTbl;
         #endregion
+
+        /// <summary>
+        /// Replaces the connection string set in InitializeComponent with settings slot 0.
+        /// </summary>
+        public VendorData()
+        {
+            InitializeComponent();
+            string[] softwareSettings;
+            MainData mainData = new MainData();
+            mainData.GetSoftwareSettings(out softwareSettings);
+            oleDbConnection1.ConnectionString = softwareSettings[0];
+        }
 
         #region Component Designer generated code
         /// <summary> 

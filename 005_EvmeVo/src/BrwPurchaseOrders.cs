@@ -1,4 +1,3 @@
-using DALVEREX.Utilities.UPGI;
 using System;
 using System.Data;
 using System.Drawing;
@@ -11,7 +10,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using InvoiceWinProBusiness;
-using EvmeVo.Utilities;
 using InvoiceWinProData;
 using IxviVan;
 namespace EvmeVo

@@ -32,8 +32,8 @@ namespace EvmeVo
 			UpdateReportData();   // save report settings that are not stored as part of the database record
 			// The refresh runs only when a handler is attached; with none, the form still saves
 			// and closes.
-			if(ag != null)
-				ag(this, System.EventArgs.Empty);  // refresh the Company list
+			if(Saved != null)
+				Saved(this, System.EventArgs.Empty);  // refresh the Company list
 				
 			this.Close();
 		}

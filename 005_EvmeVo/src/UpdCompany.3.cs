@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Data.SqlTypes;
 using System.Drawing;
-using IGS.Utilities;
 using InvoiceWinProBusiness;
 using InvoiceWinProData;
 using DevExpress.XtraEditors;

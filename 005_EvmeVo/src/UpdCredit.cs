@@ -1818,7 +1818,7 @@ namespace EvmeVo
 				requestParamHash["bcity"] = strCCCity;
 				requestParamHash["bstate"] = strCCState;
 				requestParamHash["bzip"] = strCCPostalCode;
-				requestParamHash["bzip"] = strCCCountry;
+				requestParamHash["bcountry"] = strCCCountry;
 				requestParamHash["bphone"] = strCCPhoneNumber;
 				requestParamHash["ordernumber"] = strCreditNumber;
 				requestParamHash["email"] = strCCEmail;
@@ -1917,7 +1917,7 @@ namespace EvmeVo
 
             // Print Credit
             bool blnPrintPreview = false;
-            string strDesignerFile = "";
+            string strDesignerFile = "PrintCredit";
             string[] arrReports;
 
             // Get report designer settings
@@ -1931,7 +1931,7 @@ namespace EvmeVo
             if (dataSetReports.Reports[0].AutoPrintCredits == true)
             {
                 // Element 3 of the designer settings is the flag for a custom credit layout; when
-                // it is not "True" the designer name stays empty.
+                // it is not "True" the standard credit report is printed.
                 if (arrReports[3].ToString() == "True")
                 {
                     strDesignerFile = "DesignerCredits";

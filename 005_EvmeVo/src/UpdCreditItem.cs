@@ -305,14 +305,14 @@ namespace EvmeVo
                 decItemAmount = Convert.ToDecimal(editItemAmount.EditValue.ToString());
 
                 InvoiceWinProBusiness.InvoiceBusiness clsBusiness = new InvoiceWinProBusiness.InvoiceBusiness();
-                // decTotals order, going by the reads below: 0 subtotal, 1 discount, 2 county, 3
-                // city, 4 state, 5 total taxes, 6 total due.
+                // decTotals order: 0 subtotal, 1 discount, 2 city, 3 county, 4 state, 5 total
+                // taxes, 6 total due.
                 clsBusiness.FigureInvoiceItemTotals(strCustomerNumber, decDiscountPercent, decCustomerDiscount, decItemPrice, decItemAmount, bolInventoryItemIsTaxable, strCompanyName, out decTotals);
 
                 editSubTotal.EditValue = Convert.ToDecimal(decTotals[0].ToString());
                 editStateTax.EditValue = Convert.ToDecimal(decTotals[4].ToString());
-                editCountyTax.EditValue = Convert.ToDecimal(decTotals[2].ToString());
-                editCityTax.EditValue = Convert.ToDecimal(decTotals[3].ToString());
+                editCountyTax.EditValue = Convert.ToDecimal(decTotals[3].ToString());
+                editCityTax.EditValue = Convert.ToDecimal(decTotals[2].ToString());
                 editItemDiscount.EditValue = Convert.ToDecimal(decTotals[1].ToString());
                 editTotalTaxes.EditValue = Convert.ToDecimal(decTotals[5].ToString());
                 editTotalDue.EditValue = Convert.ToDecimal(decTotals[6].ToString());

@@ -488,7 +488,7 @@ namespace EvmeVo
                 posted["bcity"] = strCity;
                 posted["bstate"] = strState;
                 posted["bzip"] = strZip;
-                posted["bzip"] = strCountry;
+                posted["bcountry"] = strCountry;
                 posted["bphone"] = strPhone;
                 posted["ordernumber"] = strInvoiceNumber;
                 posted["email"] = strEmail;

@@ -584,7 +584,7 @@ public class UpdInventorySpecialItem : DevExpress.XtraEditors.XtraForm
 
                 // In Change mode each edit adds the previously saved quantity back to stock before
                 // the on-hand check. This runs on every edit, so it can repeat within one session.
-                invData.UpdateInventoryAmountOnHand(decOldItemAmount, strItemSKUNumber, strCompanyName, "");
+                invData.UpdateInventoryAmountOnHand(decOldItemAmount, strItemSKUNumber, strCompanyName, "Add");
             }
 
             // decAmountOnHand was read when the part was selected. It does not include the amount

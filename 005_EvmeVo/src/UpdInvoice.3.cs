@@ -383,7 +383,7 @@ namespace EvmeVo
 		}
 
 		/// <summary>
-		/// In View mode nothing is saved: the form only runs auto-print and closes, so the au event
+		/// In View mode nothing is saved: the form only runs auto-print and closes, so the Saved event
 		/// is not raised.
 		/// </summary>
 		private void btnSave_Click(object sender, System.EventArgs e)
@@ -395,12 +395,12 @@ namespace EvmeVo
 				return;
 			}
 			CheckDropDownUpdate();
-			// The invoice is saved before AutoPrintInvoice runs, and au is raised only after
+			// The invoice is saved before AutoPrintInvoice runs, and Saved is raised only after
 			// printing has been started.
 			UpdateInvoiceData();
 			AutoPrintInvoice();
-			if (au != null)
-				au(this, System.EventArgs.Empty);
+			if (Saved != null)
+				Saved(this, System.EventArgs.Empty);
 			this.Close();
 		}
 

@@ -1,7 +1,7 @@
 #region Using Directives
 
-using MiraFenBusiness;
-using MiraFenData;
+using InvoiceWinProBusiness;
+using InvoiceWinProData;
 using IxviVan;
 
 using DevExpress.Data.Filtering;
@@ -171,107 +171,6 @@ namespace EvmeVo
 
         #region Windows Form Controls
 
-        private DevExpress.XtraEditors.SimpleButton btnSave;
-        private DevExpress.XtraEditors.SimpleButton btnCancel;
-        private System.Windows.Forms.Label lblInvoiceDate;
-        private DevExpress.XtraEditors.TextEdit editPurchaseOrderNumber;
-        private System.Windows.Forms.Label lblInvoiceNumber;
-        private System.Windows.Forms.Label lblPurchaseOrderNumber;
-        private DevExpress.XtraEditors.DateEdit editInvoiceDate;
-        private DevExpress.XtraEditors.GroupControl grpbxInvoiceProfile;
-        private DevExpress.XtraEditors.LookUpEdit editSalesRepNumber;
-        private System.Windows.Forms.Label lblSalesRepNumber;
-        private System.Windows.Forms.Label lblCustomerNumber;
-        private System.Windows.Forms.Label lblName;
-        private System.Windows.Forms.Label lblFirstName;
-        private System.Windows.Forms.Label lblCompany;
-        private System.Windows.Forms.Label lblShippingAddress;
-        private DevExpress.XtraEditors.ComboBoxEdit editReBillCycle;
-        private System.Windows.Forms.Label lblReBillCycle;
-        private DevExpress.XtraEditors.SimpleButton btnDelete;
-        private DevExpress.XtraEditors.SimpleButton btnAdd;
-        private DevExpress.XtraEditors.SimpleButton btnChange;
-        private DevExpress.XtraEditors.GroupControl grpbxTotals;
-        private System.Windows.Forms.Label lblCustomerAccountBalance;
-        private DevExpress.XtraEditors.LookUpEdit editCustomerShippingAddressId;
-        private System.Windows.Forms.Label lblCityTax;
-        private System.Windows.Forms.Label lblDiscount;
-        private System.Windows.Forms.Label lblCountyTax;
-        private System.Windows.Forms.Label lblStateTax;
-        private System.Windows.Forms.Label lblTotalCost;
-        private System.Windows.Forms.Label lblTotalPrice;
-        private System.Windows.Forms.Label lblTotalAmountDue;
-        private System.Windows.Forms.Label lblAmountPaid;
-        private System.Windows.Forms.Label lblAmountOwed;
-        private System.Windows.Forms.Label lblShipping;
-        private DevExpress.XtraGrid.GridControl gridControlInvoiceItems;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridViewInvoiceItems;
-        private DevExpress.XtraGrid.Columns.GridColumn colItemNumber;
-        private DevExpress.XtraGrid.Columns.GridColumn colItemPrice;
-        private DevExpress.XtraGrid.Columns.GridColumn colSKUNumber;
-        private DataSetInvoices dataSetInvoices;
-        private DataSetSalesRepresentatives dataSetSalesRepresentatives;
-        private DataSetCustomerShippingAddresses dataSetCustomerShippingAddresses;
-        private DataSetCustomers dataSetCustomers;
-        private DevExpress.XtraEditors.LookUpEdit editCustomerNumber;
-        private DevExpress.XtraGrid.Columns.GridColumn colItemDescription;
-        private DataSetInvoiceItems dataSetInvoiceItems;
-        private DevExpress.XtraEditors.TextEdit editTotalCost;
-        private DevExpress.XtraEditors.TextEdit editAmountOwed;
-        private DevExpress.XtraEditors.TextEdit editAmountPaid;
-        private DevExpress.XtraEditors.TextEdit editTotalAmountDue;
-        private DevExpress.XtraEditors.TextEdit editStateTax;
-        private DevExpress.XtraEditors.TextEdit editCountyTax;
-        private DevExpress.XtraEditors.TextEdit editCityTax;
-        private DevExpress.XtraEditors.TextEdit editDiscount;
-        private DevExpress.XtraEditors.TextEdit editTotalPrice;
-        private DevExpress.XtraEditors.TextEdit editAccountBalance;
-        private DevExpress.XtraGrid.Columns.GridColumn colQuantityPurchased;
-        private DevExpress.XtraGrid.Columns.GridColumn colSubTotal;
-        private DevExpress.XtraGrid.Columns.GridColumn gridTotalCost;
-        private DevExpress.XtraGrid.Columns.GridColumn gridCityTax;
-        private DevExpress.XtraGrid.Columns.GridColumn gridCountyTax;
-        private DevExpress.XtraGrid.Columns.GridColumn gridStateTax;
-        private DevExpress.XtraGrid.Columns.GridColumn gridItemDiscount;
-        private DevExpress.XtraTab.XtraTabControl xtraTabControl;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPageInvoiceBody;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPageShippingTermsMemo;
-        private DevExpress.XtraEditors.GroupControl grpbxShippingCharges;
-        private DevExpress.XtraEditors.DateEdit editShippingDate;
-        private System.Windows.Forms.Label lblShippingDate;
-        private DevExpress.XtraEditors.TextEdit editShippingTrackingNumber;
-        private System.Windows.Forms.Label lblShippingTrackingNumber;
-        private DevExpress.XtraEditors.LookUpEdit editShippingMethod;
-        private System.Windows.Forms.Label lblSelectShippingMethod;
-        private DevExpress.XtraEditors.CheckEdit editTaxShipping;
-        private DevExpress.XtraEditors.TextEdit editTotalShippingCharge;
-        private System.Windows.Forms.Label lblShippingCharge;
-        private DataSetShippers dataSetShippers;
-        private DevExpress.XtraEditors.GroupControl grpbxComments;
-        /// <summary>
-        /// Unlike the other controls, the comments memo is public, so code outside the form can
-        /// read or set the comments directly.
-        /// </summary>
-        public DevExpress.XtraEditors.MemoEdit editComments;
-        private DevExpress.XtraEditors.TextEdit editTerms30Days;
-        private DevExpress.XtraEditors.TextEdit editTerms60Days;
-        private DevExpress.XtraEditors.TextEdit editTerms90days;
-        private System.Windows.Forms.Label lblTerms30Days;
-        private System.Windows.Forms.Label lblTerms60Days;
-        private System.Windows.Forms.Label lblTerms90Days;
-        private DevExpress.XtraEditors.SimpleButton btnStandardMemos;
-        private RepositoryItemMemoEdit repositoryItemMemoEdit1;
-        private DevExpress.XtraEditors.TextEdit editCustomerDiscount;
-        private System.Windows.Forms.Label lblCustomerDiscount;
-        private DevExpress.XtraEditors.TextEdit editCustomerCompanyName;
-        private DevExpress.XtraEditors.TextEdit editLastName;
-        private DevExpress.XtraEditors.TextEdit editFirstName;
-        private DevExpress.XtraEditors.GroupControl grpbxPaymentTerms;
-        private DataSetToDoList dataSetToDoList;
-        private DevExpress.XtraEditors.TextEdit editInvoiceNumber;
-        private DataSetCustomerFinance dataSetCustomerFinance;
-        private System.Windows.Forms.HelpProvider helpProvider;
-        private DevExpress.XtraGrid.Columns.GridColumn gridInvoiceNumber;
 
 
         /// <summary>
@@ -281,32 +180,10 @@ namespace EvmeVo
         public event EventHandler Saved;
     
     
-        private GroupControl grpbxVoidInformation;
-        private Label lblVoidCheckDate;
-        private DevExpress.XtraEditors.DateEdit editVoidInvoiceDate;
-        private DevExpress.XtraEditors.CheckEdit editVoidInvoice;
-        private DataSetReports dataSetReports;
-        private Label lblCredit;
-        private TextEdit editAmountCustomerCredit;
-        private DevExpress.XtraEditors.CheckEdit editQuote;
-        private DataSetCompanies dataSetCompanies;
-        private SimpleButton btnUp;
-        private SimpleButton btnDown;
-        private DevExpress.XtraGrid.Columns.GridColumn gridWeight;
-        private Label lblTotalWeight;
-        private TextEdit editTotalWeight;
-        private DataSetShippingCost dataSetShippingCost;
-        /// <summary>
-        /// Binding source that sits between the shipping cost data set and the shipping charge
-        /// lookup.
-        /// </summary>
-        private System.Windows.Forms.BindingSource bindingSourceShippingCost;
-        private LookUpEdit editShippingCharge;
         #endregion
 
         #region Windows Container
 
-        private System.ComponentModel.IContainer components;
 
         #endregion
 

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using InvoiceWinProData;
 using InvoiceWinProBusiness;
 using System.Data;
-using IGSUPGI;
 
 namespace EvmeVo
 {
@@ -526,6 +525,7 @@ namespace EvmeVo
             this.helpProvider.SetShowHelp(this.editCustomerLastName, true);
             this.editCustomerLastName.Size = new System.Drawing.Size(203, 20);
             this.editCustomerLastName.TabIndex = 17;
+            this.editCustomerLastName.Leave += new System.EventHandler(this.editCustomerLastName_Leave);
             // 
             // editCustomerFirstName
             // 
@@ -1826,6 +1826,7 @@ namespace EvmeVo
             this.helpProvider.SetShowHelp(this.editTaxShipping, true);
             this.editTaxShipping.Size = new System.Drawing.Size(128, 19);
             this.editTaxShipping.TabIndex = 0;
+            this.editTaxShipping.CheckedChanged += new System.EventHandler(this.editTaxShipping_CheckedChanged);
             // 
             // helpProvider
             // 

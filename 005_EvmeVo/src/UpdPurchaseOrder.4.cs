@@ -370,7 +370,7 @@ namespace EvmeVo
 			decShippingCharge = Convert.ToDecimal(editTotalShippingCharge.EditValue);
 			// The shipping charge is also kept in decShippingCharge, which the amount-due sum adds
 			// later.
-			pb.FigureShippingTaxes(strCustomerNumber, strCheckShippingTax, decShippingCharge, strCompanyName, out arrTotalAmountDue);
+			pb.FigureShippingTaxes(strVendorNumber, strCheckShippingTax, decShippingCharge, strCompanyName, out arrTotalAmountDue);
 
 			arrShippingTaxRecord[0] = Convert.ToDecimal(arrTotalAmountDue[0].ToString());
 			arrShippingTaxRecord[1] = Convert.ToDecimal(arrTotalAmountDue[1].ToString());
@@ -497,7 +497,7 @@ namespace EvmeVo
 			bool
 				bolCreateInvoice;
 			string
-				strReportName = "";
+				strReportName = "PrintPurchaseOrder";
 
 			string[]
 				arrReportOptions;
@@ -520,9 +520,9 @@ namespace EvmeVo
 
 			if(dataSetReports.Reports[0].AutoPrintPurchaseOrders)
 			{
-				// Slot 5 of the designer options chooses the designed purchase order layout.
-				// Otherwise strReportName stays empty.
-				if(arrReportOptions[5].ToString() == "True")
+				// Slot 6 of the designer options chooses the designed purchase order layout.
+				// Otherwise the standard purchase order report is printed.
+				if(arrReportOptions[6].ToString() == "True")
 				{
 					strReportName = "DesignerPurchaseOrders";
 				}
@@ -553,11 +553,14 @@ namespace EvmeVo
 					string[]
 						arrGetInvoiceNumber = {arrPurchaseOrderRecord[3].ToString()};
 
-					// Slot 4 chooses the designed invoice layout. If it is not set, the purchase
-					// order report name carries over.
+					// Slot 4 chooses the designed invoice layout, otherwise the standard invoice.
 					if(arrReportOptions[4].ToString() == "True")
 					{
 						strReportName = "DesignerInvoices";
+					}
+					else
+					{
+						strReportName = "PrintInvoices";
 					}
 
 					if(dataSetReports.Reports[0].PrintPickListWithInvoice)
@@ -565,16 +568,15 @@ namespace EvmeVo
 						if(bolCreateInvoice)
 						{
 							PrintPreview fPrintPreview = null;
-							// The packing list gets the empty strReferenceNumber and null number
-							// lists, so it is keyed on the customer only.
-							fPrintPreview = new PrintPreview("PrintInvoicePackingList", strReferenceNumber, strCustomerNumber, null, null, strCompanyName);
+							// The packing list is printed for the invoice just created.
+							fPrintPreview = new PrintPreview("PrintInvoicePackingLists", strReferenceNumber, strCustomerNumber, null, arrGetInvoiceNumber, strCompanyName);
 							fPrintPreview.MdiParent = MdiParent;
 							fPrintPreview.Show();
 							fPrintPreview.Focus();
 						}
 						else
 						{
-							PrintReport pr = new PrintReport("PrintInvoicePackingList", strReferenceNumber, strCustomerNumber, null, null, strCompanyName);
+							PrintReport pr = new PrintReport("PrintInvoicePackingLists", strReferenceNumber, strCustomerNumber, null, arrGetInvoiceNumber, strCompanyName);
 						}
 					}
 
@@ -758,9 +760,9 @@ namespace EvmeVo
 
 			// Saved is raised before Close so the listener can refresh while this form still
 			// exists.
-			if (Saved != null) 
+			if (savedHandler != null) 
 			{
-				Saved(this, EventArgs.Empty);
+				savedHandler(this, EventArgs.Empty);
 			}
 			Close();
 		}

@@ -11,7 +11,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 
-using IGS.Utilities;
 
 
 namespace EvmeVo

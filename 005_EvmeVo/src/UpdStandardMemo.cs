@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using InvoiceWinProData;
 using InvoiceWinProBusiness;
-using InvoiceWinProBusiness.Statics;
 using IGS.Utilities.UPGI;
 
 namespace EvmeVo

@@ -51,9 +51,8 @@ namespace IxviVan
      #region Designer Reports
 
      /// <summary>
-     /// The label data sets are filled by ref in LoadCustomDesigner and then bound as the saved
-     /// layout's data source. The credit, invoice and purchase order data sets are bound there too,
-     /// but nothing in this class fills them.
+     /// The data sets are filled by ref in LoadCustomDesigner and then bound as the saved
+     /// layout's data source.
      /// </summary>
      private InvoiceWinProData.DataSetDesignerVendorLabels dataSetDesignerVendorLabels;
      private InvoiceWinProData.DataSetDesignerCustomerLabels dataSetDesignerCustomerLabels;
@@ -273,18 +272,22 @@ namespace IxviVan
                     break;
 
                case "PrintConsolidationAnnual":
+               case "PrintConsolidationAnnualReport":
                     PrintConsolidationAnnual();
                     break;
 
                case "PrintConsolidationDaily":
+               case "PrintConsolidationDailyReport":
                     PrintConsolidationDaily();
                     break;
 
                case "PrintConsolidationMonthly":
+               case "PrintConsolidationMonthlyReport":
                     PrintConsolidationMonthly();
                     break;
 
                case "PrintCredit":
+               case "PrintCredits":
                     PrintCredit();
                     break;
 
@@ -296,7 +299,7 @@ namespace IxviVan
                     PrintCreditListingByDates();
                     break;
 
-               case "PrintCustomerAnnualConsolidation()":
+               case "PrintCustomerAnnualConsolidation":
                     PrintCustomerAnnualConsolidation();
                     break;
 
@@ -368,11 +371,11 @@ namespace IxviVan
                     PrintInventoryListingByVendors();
                     break;
 
-               case "PrintInventoryOnHandList()":
+               case "PrintInventoryOnHandList":
                     PrintInventoryOnHandList();
                     break;
 
-               case "PrintInventoryOutOfStockList()":
+               case "PrintInventoryOutOfStockList":
                     PrintInventoryOutOfStockList();
                     break;
 
@@ -417,6 +420,7 @@ namespace IxviVan
                     break;
 
                case "PrintPurchaseOrder":
+               case "PrintPurchaseOrders":
                     PrintPurchaseOrder();
                     break;
 
@@ -461,14 +465,17 @@ namespace IxviVan
                     break;
 
                case "PrintSalesRepresentativesConsolidationAnnual":
+               case "PrintSalesRepresentativesConsolidationAnnualReport":
                     PrintSalesRepresentativesConsolidationAnnual();
                     break;
 
                case "PrintSalesRepresentativesConsolidationDaily":
+               case "PrintSalesRepresentativesConsolidationDailyReport":
                     PrintSalesRepresentativesConsolidationDaily();
                     break;
 
                case "PrintSalesRepresentativesConsolidationMonthly":
+               case "PrintSalesRepresentativesConsolidationMonthlyReport":
                     PrintSalesRepresentativesConsolidationMonthly();
                     break;
 
@@ -1149,8 +1156,8 @@ namespace IxviVan
      //  and prints the report.
      private void LoadCustomDesigner()
      {
-          // Only the label layouts fill their data set here. Each fill receives the number array,
-          // so only the selected customers or vendors are loaded.
+          // Each layout fills its data set here. Each fill receives the number array, so only the
+          // selected customers, vendors or documents are loaded.
           InvoiceWinProData.CustomDesignerData objCustomDesignerData = new InvoiceWinProData.CustomDesignerData();
 
           //   These are dedicated to the Labels in the Designer.
@@ -1160,8 +1167,7 @@ namespace IxviVan
                // object built next becomes the target that LoadLayout writes into.
                objCustomDesignerData.FillDataSetDesignerCustomerLabels(ref dataSetDesignerCustomerLabels, arrInvoiceNumber, strCompanyName);
                XtraReportDesignerCustomerLabels cr = new XtraReportDesignerCustomerLabels(arrInvoiceNumber, strCompanyName);
-               // OldRpt is the object that the saved layout is loaded into and printed from. It is
-               // set only in the two label branches above.
+               // OldRpt is the object that the saved layout is loaded into and printed from.
                OldRpt = cr;
           }
 
@@ -1170,6 +1176,27 @@ namespace IxviVan
                objCustomDesignerData.FillDataSetDesignerVendorLabels(ref dataSetDesignerVendorLabels, arrInvoiceNumber, strCompanyName);
                XtraReportDesignerVendorLabels cr = new XtraReportDesignerVendorLabels(arrInvoiceNumber, strCompanyName);
                OldRpt = cr;
+          }
+
+          if (strReportName == "DesignerCredits")
+          {
+               objCustomDesignerData.FillDataSetDesignerCredits(ref dataSetDesignerCredits, arrInvoiceNumber, strCompanyName);
+               OldRpt = new XtraCredit(arrInvoiceNumber, strCompanyName);
+          }
+
+          if ((strReportName == "DesignerInvoices") || (strReportName == "DesignerInvoicePackingLists"))
+          {
+               objCustomDesignerData.FillDataSetDesignerInvoices(ref dataSetDesignerInvoices, arrInvoiceNumber, strCompanyName);
+               if (strReportName == "DesignerInvoices")
+                    OldRpt = new XtraInvoice(arrInvoiceNumber, strCompanyName);
+               else
+                    OldRpt = new XtraInvoicePackingList(arrInvoiceNumber, strCompanyName);
+          }
+
+          if (strReportName == "DesignerPurchaseOrders")
+          {
+               objCustomDesignerData.FillDataSetDesignerPurchaseOrders(ref dataSetDesignerPurchaseOrders, arrInvoiceNumber, strCompanyName);
+               OldRpt = new XtraPurchaseOrder(arrInvoiceNumber, strCompanyName);
           }
 
 

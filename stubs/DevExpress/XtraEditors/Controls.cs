@@ -1,0 +1,106 @@
+// Stand-in for DevExpress.XtraEditors' forms and plain controls (XtraForm, SimpleButton, GroupControl,
+// LabelControl, ListBoxControl) and for DevExpress.XtraTab: the WinForms controls with an Appearance.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors
+{
+	/// <summary>A form whose Appearance sets its colours and font.</summary>
+	public class XtraForm : Form
+	{
+		readonly AppearanceObject appearance = new AppearanceObject();
+		public XtraForm() { appearance.Changed += delegate { appearance.ApplyTo(this); }; }
+		public AppearanceObject Appearance { get { return appearance; } }
+		public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+	}
+
+	public class SimpleButton : Button
+	{
+		static readonly ToolTip tips = new ToolTip();
+		readonly AppearanceObject appearance = new AppearanceObject();
+		string toolTip = "";
+
+		public SimpleButton()
+		{
+			appearance.Changed += delegate { appearance.ApplyTo(this); };
+			UseVisualStyleBackColor = true;
+		}
+
+		public AppearanceObject Appearance { get { return appearance; } }
+
+		public string ToolTip
+		{
+			get { return toolTip; }
+			set { toolTip = value ?? ""; tips.SetToolTip(this, toolTip); }
+		}
+	}
+
+	public class GroupControl : GroupBox, ISupportInitialize
+	{
+		readonly AppearanceObject appearance = new AppearanceObject();
+		public GroupControl() { appearance.Changed += delegate { appearance.ApplyTo(this); }; }
+		public AppearanceObject Appearance { get { return appearance; } }
+		public void BeginInit() { }
+		public void EndInit() { }
+	}
+
+	public class LabelControl : Label
+	{
+		readonly AppearanceObject appearance = new AppearanceObject();
+		public LabelControl() { AutoSize = true; appearance.Changed += delegate { appearance.ApplyTo(this); }; }
+		public AppearanceObject Appearance { get { return appearance; } }
+	}
+
+	public class ListBoxControl : ListBox, ISupportInitialize
+	{
+		readonly AppearanceObject appearance = new AppearanceObject();
+		public ListBoxControl() { appearance.Changed += delegate { appearance.ApplyTo(this); }; }
+		public AppearanceObject Appearance { get { return appearance; } }
+		public void BeginInit() { }
+		public void EndInit() { }
+	}
+}
+
+namespace DevExpress.XtraTab
+{
+	public class XtraTabPage : TabPage { }
+
+	public class TabPageChangedEventArgs : EventArgs
+	{
+		public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
+		public XtraTabPage PrevPage { get; private set; }
+		public XtraTabPage Page { get; private set; }
+	}
+
+	public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
+
+	/// <summary>A tab control of XtraTabPages; SelectedPageChanged names the page left and the page shown.</summary>
+	public class XtraTabControl : TabControl, ISupportInitialize
+	{
+		XtraTabPage shown;
+		public event TabPageChangedEventHandler SelectedPageChanged;
+
+		public XtraTabPage SelectedTabPage
+		{
+			get { return SelectedTab as XtraTabPage; }
+			set { SelectedTab = value; }
+		}
+
+		protected override void OnSelectedIndexChanged(EventArgs e)
+		{
+			base.OnSelectedIndexChanged(e);
+			XtraTabPage prev = shown;
+			shown = SelectedTabPage;
+			if (SelectedPageChanged != null && prev != shown) SelectedPageChanged(this, new TabPageChangedEventArgs(prev, shown));
+		}
+
+		public void BeginInit() { }
+		public void EndInit() { shown = SelectedTabPage; }
+	}
+}
+
+namespace DevExpress.XtraNavBar { }

@@ -1,0 +1,27 @@
+using System;
+using System.IO;
+using Xunit;
+
+// The working folder, the data file and the registry are the process's own: tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace InvoiceWinPro.Tests {
+    /// <summary>A new working folder with a fresh data file, under a HOME of the tests' own (Mono keeps the registry there).</summary>
+    public static class Fresh {
+        static readonly string root = Path.Combine(Path.GetTempPath(), "InvoiceWinProTests-" + Guid.NewGuid().ToString("N"));
+
+        static Fresh() {
+            Directory.CreateDirectory(root);
+            Environment.SetEnvironmentVariable("HOME", root);
+        }
+
+        /// <summary>Makes the folder the current one; the data file is created there from data/Invoices.sql at first use.</summary>
+        public static string Folder() {
+            string folder = Path.Combine(root, Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(folder, "data"));
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "Invoices.sql"), Path.Combine(folder, "data", "Invoices.sql"));
+            Environment.CurrentDirectory = folder;
+            return folder;
+        }
+    }
+}
