@@ -1231,7 +1231,7 @@ namespace InvoiceWinProData
 			{
 				// Assigning variables
 				// Begin Invoice Data
-				while(Convert.ToDateTime(strStartDate).Month <= Convert.ToDateTime(strEndDate).Month)
+				while(string.CompareOrdinal(Convert.ToDateTime(strStartDate).ToString("yyyyMM"), Convert.ToDateTime(strEndDate).ToString("yyyyMM")) <= 0)
 				{
 					myRow = dataSetConsolidationTotals.Consolidations.NewRow();
 					myRow["FilteredDate"] = Convert.ToDateTime(strStartDate).ToShortDateString();
@@ -1242,10 +1242,7 @@ namespace InvoiceWinProData
 					// Begin - InvoiceData, Assign variables
 					while(iCount != dataSetInvoices.Invoices.Rows.Count)
 					{
-						// Matching is by month number alone, so invoices from the same month of
-						// different years in the loaded range fall into one bucket. The same holds
-						// for the credit, expense and payment matches below.
-						if(dataSetInvoices.Invoices[iCount].InvoiceDate.Month == Convert.ToDateTime(strStartDate).Month)
+						if(dataSetInvoices.Invoices[iCount].InvoiceDate.ToString("yyyyMM") == Convert.ToDateTime(strStartDate).ToString("yyyyMM"))
 						{
 							decStateTax += dataSetInvoices.Invoices[iCount].StateTax;
 							decCountyTax += dataSetInvoices.Invoices[iCount].CountyTax;
@@ -1262,7 +1259,7 @@ namespace InvoiceWinProData
 					// Credits
 					while(iCreditsCount != dataSetCredits.Credits.Rows.Count)
 					{
-						if(dataSetCredits.Credits[iCreditsCount].CreditDate.Month == Convert.ToDateTime(strStartDate).Month)
+						if(dataSetCredits.Credits[iCreditsCount].CreditDate.ToString("yyyyMM") == Convert.ToDateTime(strStartDate).ToString("yyyyMM"))
 						{
 							decTotalCreditAmount += dataSetCredits.Credits[iCreditsCount].TotalCredit;
 							decTotalCreditCount += 1;
@@ -1271,7 +1268,7 @@ namespace InvoiceWinProData
 					}
 					while(iBusinessExpenseCount != dataSetBusinessExpenses.BusinessExpenses.Rows.Count)
 					{
-						if(dataSetBusinessExpenses.BusinessExpenses[iBusinessExpenseCount].DateTransaction.Month == Convert.ToDateTime(strStartDate).Month)
+						if(dataSetBusinessExpenses.BusinessExpenses[iBusinessExpenseCount].DateTransaction.ToString("yyyyMM") == Convert.ToDateTime(strStartDate).ToString("yyyyMM"))
 						{
 							decExpensesAmountDue += dataSetBusinessExpenses.BusinessExpenses[iBusinessExpenseCount].AmountDue;
 							decExpensesAmountPaid += dataSetBusinessExpenses.BusinessExpenses[iBusinessExpenseCount].AmountPaid;
@@ -1282,7 +1279,7 @@ namespace InvoiceWinProData
 					// Begin - CustomerFinance
 					while(iCustomerFinanceCount != dataSetCustomerFinancesAll.CustomerFinance.Rows.Count)
 					{
-						if(dataSetCustomerFinancesAll.CustomerFinance[iCustomerFinanceCount].PaymentDate.Month == Convert.ToDateTime(strStartDate).Month)
+						if(dataSetCustomerFinancesAll.CustomerFinance[iCustomerFinanceCount].PaymentDate.ToString("yyyyMM") == Convert.ToDateTime(strStartDate).ToString("yyyyMM"))
 						{
 							decReceiptsAmountPaid += dataSetCustomerFinancesAll.CustomerFinance[iCustomerFinanceCount].AmountPaid;
 

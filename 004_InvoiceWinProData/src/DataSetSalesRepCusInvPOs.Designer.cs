@@ -7,6 +7,255 @@ namespace InvoiceWinProData {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DataSetSalesRepCusInvPOs : DataSet {
+        // The data set, its four tables and their relations; the row classes are in the parts below and in InvoiceWinPro.cs.
+        private SalesRepresentativesDataTable tableSalesRepresentatives;
+        private CustomersDataTable tableCustomers;
+        private InvoicesDataTable tableInvoices;
+        private PurchaseOrdersDataTable tablePurchaseOrders;
+
+        public DataSetSalesRepCusInvPOs() {
+            this.DataSetName = "DataSetSalesRepCusInvPOs";
+            this.Tables.Add(this.tableSalesRepresentatives = new SalesRepresentativesDataTable());
+            this.Tables.Add(this.tableCustomers = new CustomersDataTable());
+            this.Tables.Add(this.tableInvoices = new InvoicesDataTable());
+            this.Tables.Add(this.tablePurchaseOrders = new PurchaseOrdersDataTable());
+            this.Relations.Add(new DataRelation("SalesRepresentatives_Customers", new DataColumn[] { this.tableSalesRepresentatives.CompanyNameColumn, this.tableSalesRepresentatives.SalesRepNumberColumn },
+                new DataColumn[] { this.tableCustomers.CompanyNameColumn, this.tableCustomers.SalesRepNumberColumn }, false));
+            this.Relations.Add(new DataRelation("SalesRepresentatives_Invoices", new DataColumn[] { this.tableSalesRepresentatives.CompanyNameColumn, this.tableSalesRepresentatives.SalesRepNumberColumn },
+                new DataColumn[] { this.tableInvoices.CompanyNameColumn, this.tableInvoices.SalesRepNumberColumn }, false));
+            this.Relations.Add(new DataRelation("SalesRepresentatives_PurchaseOrders", new DataColumn[] { this.tableSalesRepresentatives.CompanyNameColumn, this.tableSalesRepresentatives.SalesRepNumberColumn },
+                new DataColumn[] { this.tablePurchaseOrders.CompanyNameColumn, this.tablePurchaseOrders.SalesRepNumberColumn }, false));
+        }
+
+        public SalesRepresentativesDataTable SalesRepresentatives { get { return this.tableSalesRepresentatives; } }
+        public CustomersDataTable Customers { get { return this.tableCustomers; } }
+        public InvoicesDataTable Invoices { get { return this.tableInvoices; } }
+        public PurchaseOrdersDataTable PurchaseOrders { get { return this.tablePurchaseOrders; } }
+
+        public partial class SalesRepresentativesDataTable : DataTable {
+            public SalesRepresentativesDataTable() : base("SalesRepresentatives") {
+                foreach (string column in new string[] { "Address1", "Address2", "Address3", "City", "Comments", "CommissionType", "CompanyName", "Country", "County", "EmailAddress", "FirstName", "LastName", "PhoneNumber1", "PhoneNumber2", "PostalCode", "SalesRepNumber", "SSAN", "State" })
+                    this.Columns.Add(column, typeof(string));
+                foreach (string column in new string[] { "AllowCommission" })
+                    this.Columns.Add(column, typeof(bool));
+                foreach (string column in new string[] { "CommissionRate", "TotalCommissionToDate" })
+                    this.Columns.Add(column, typeof(decimal));
+                foreach (string column in new string[] { "DateAdded" })
+                    this.Columns.Add(column, typeof(DateTime));
+                foreach (string column in new string[] { "PhotoGraph" })
+                    this.Columns.Add(column, typeof(byte[]));
+            }
+
+            internal DataColumn Address1Column { get { return this.Columns["Address1"]; } }
+            internal DataColumn Address2Column { get { return this.Columns["Address2"]; } }
+            internal DataColumn Address3Column { get { return this.Columns["Address3"]; } }
+            internal DataColumn AllowCommissionColumn { get { return this.Columns["AllowCommission"]; } }
+            internal DataColumn CityColumn { get { return this.Columns["City"]; } }
+            internal DataColumn CommentsColumn { get { return this.Columns["Comments"]; } }
+            internal DataColumn CommissionRateColumn { get { return this.Columns["CommissionRate"]; } }
+            internal DataColumn CommissionTypeColumn { get { return this.Columns["CommissionType"]; } }
+            internal DataColumn CompanyNameColumn { get { return this.Columns["CompanyName"]; } }
+            internal DataColumn CountryColumn { get { return this.Columns["Country"]; } }
+            internal DataColumn CountyColumn { get { return this.Columns["County"]; } }
+            internal DataColumn DateAddedColumn { get { return this.Columns["DateAdded"]; } }
+            internal DataColumn EmailAddressColumn { get { return this.Columns["EmailAddress"]; } }
+            internal DataColumn FirstNameColumn { get { return this.Columns["FirstName"]; } }
+            internal DataColumn LastNameColumn { get { return this.Columns["LastName"]; } }
+            internal DataColumn PhoneNumber1Column { get { return this.Columns["PhoneNumber1"]; } }
+            internal DataColumn PhoneNumber2Column { get { return this.Columns["PhoneNumber2"]; } }
+            internal DataColumn PhotoGraphColumn { get { return this.Columns["PhotoGraph"]; } }
+            internal DataColumn PostalCodeColumn { get { return this.Columns["PostalCode"]; } }
+            internal DataColumn SalesRepNumberColumn { get { return this.Columns["SalesRepNumber"]; } }
+            internal DataColumn SSANColumn { get { return this.Columns["SSAN"]; } }
+            internal DataColumn StateColumn { get { return this.Columns["State"]; } }
+            internal DataColumn TotalCommissionToDateColumn { get { return this.Columns["TotalCommissionToDate"]; } }
+
+            public SalesRepresentativesRow this[int index] { get { return (SalesRepresentativesRow)this.Rows[index]; } }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SalesRepresentativesRow(builder); }
+            protected override Type GetRowType() { return typeof(SalesRepresentativesRow); }
+        }
+
+        public partial class CustomersDataTable : DataTable {
+            public CustomersDataTable() : base("Customers") {
+                foreach (string column in new string[] { "CompanyName", "CustomerNumber", "Title", "LastName", "FirstName", "CustomerCompanyName", "ATTNLine", "Address1", "Address2", "Address3", "City", "State", "County", "Country", "PostalCode", "TaxNumber", "PhoneNumber1", "PhoneExt1", "PhoneNumber2", "PhoneExt2", "FaxNumber", "CellPhoneNumber", "EmailAddress", "WebSiteAddress", "SalesRepNumber", "PerferredMethodOfPayment", "CustomerShippingMethod", "Comments", "PrintingMethod", "ReferrerNumber" })
+                    this.Columns.Add(column, typeof(string));
+                foreach (string column in new string[] { "DateAdded" })
+                    this.Columns.Add(column, typeof(DateTime));
+                foreach (string column in new string[] { "MakeShippingAddressSameAsBilling", "CustomerIsTaxable" })
+                    this.Columns.Add(column, typeof(bool));
+                foreach (string column in new string[] { "StateTaxRate", "CountyTaxRate", "CityTaxRate", "CustomerDiscountRate", "CreditLimit", "AvailableCredit", "AccountBalance" })
+                    this.Columns.Add(column, typeof(decimal));
+            }
+
+            internal DataColumn CompanyNameColumn { get { return this.Columns["CompanyName"]; } }
+            internal DataColumn CustomerNumberColumn { get { return this.Columns["CustomerNumber"]; } }
+            internal DataColumn DateAddedColumn { get { return this.Columns["DateAdded"]; } }
+            internal DataColumn TitleColumn { get { return this.Columns["Title"]; } }
+            internal DataColumn LastNameColumn { get { return this.Columns["LastName"]; } }
+            internal DataColumn FirstNameColumn { get { return this.Columns["FirstName"]; } }
+            internal DataColumn CustomerCompanyNameColumn { get { return this.Columns["CustomerCompanyName"]; } }
+            internal DataColumn ATTNLineColumn { get { return this.Columns["ATTNLine"]; } }
+            internal DataColumn Address1Column { get { return this.Columns["Address1"]; } }
+            internal DataColumn Address2Column { get { return this.Columns["Address2"]; } }
+            internal DataColumn Address3Column { get { return this.Columns["Address3"]; } }
+            internal DataColumn CityColumn { get { return this.Columns["City"]; } }
+            internal DataColumn StateColumn { get { return this.Columns["State"]; } }
+            internal DataColumn CountyColumn { get { return this.Columns["County"]; } }
+            internal DataColumn CountryColumn { get { return this.Columns["Country"]; } }
+            internal DataColumn PostalCodeColumn { get { return this.Columns["PostalCode"]; } }
+            internal DataColumn MakeShippingAddressSameAsBillingColumn { get { return this.Columns["MakeShippingAddressSameAsBilling"]; } }
+            internal DataColumn StateTaxRateColumn { get { return this.Columns["StateTaxRate"]; } }
+            internal DataColumn CountyTaxRateColumn { get { return this.Columns["CountyTaxRate"]; } }
+            internal DataColumn CityTaxRateColumn { get { return this.Columns["CityTaxRate"]; } }
+            internal DataColumn TaxNumberColumn { get { return this.Columns["TaxNumber"]; } }
+            internal DataColumn CustomerIsTaxableColumn { get { return this.Columns["CustomerIsTaxable"]; } }
+            internal DataColumn PhoneNumber1Column { get { return this.Columns["PhoneNumber1"]; } }
+            internal DataColumn PhoneExt1Column { get { return this.Columns["PhoneExt1"]; } }
+            internal DataColumn PhoneNumber2Column { get { return this.Columns["PhoneNumber2"]; } }
+            internal DataColumn PhoneExt2Column { get { return this.Columns["PhoneExt2"]; } }
+            internal DataColumn FaxNumberColumn { get { return this.Columns["FaxNumber"]; } }
+            internal DataColumn CellPhoneNumberColumn { get { return this.Columns["CellPhoneNumber"]; } }
+            internal DataColumn EmailAddressColumn { get { return this.Columns["EmailAddress"]; } }
+            internal DataColumn WebSiteAddressColumn { get { return this.Columns["WebSiteAddress"]; } }
+            internal DataColumn SalesRepNumberColumn { get { return this.Columns["SalesRepNumber"]; } }
+            internal DataColumn CustomerDiscountRateColumn { get { return this.Columns["CustomerDiscountRate"]; } }
+            internal DataColumn CreditLimitColumn { get { return this.Columns["CreditLimit"]; } }
+            internal DataColumn AvailableCreditColumn { get { return this.Columns["AvailableCredit"]; } }
+            internal DataColumn AccountBalanceColumn { get { return this.Columns["AccountBalance"]; } }
+            internal DataColumn PerferredMethodOfPaymentColumn { get { return this.Columns["PerferredMethodOfPayment"]; } }
+            internal DataColumn CustomerShippingMethodColumn { get { return this.Columns["CustomerShippingMethod"]; } }
+            internal DataColumn CommentsColumn { get { return this.Columns["Comments"]; } }
+            internal DataColumn PrintingMethodColumn { get { return this.Columns["PrintingMethod"]; } }
+            internal DataColumn ReferrerNumberColumn { get { return this.Columns["ReferrerNumber"]; } }
+
+            public CustomersRow this[int index] { get { return (CustomersRow)this.Rows[index]; } }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CustomersRow(builder); }
+            protected override Type GetRowType() { return typeof(CustomersRow); }
+        }
+
+        public partial class InvoicesDataTable : DataTable {
+            public InvoicesDataTable() : base("Invoices") {
+                foreach (string column in new string[] { "CompanyName", "InvoiceNumber", "CustomerNumber", "CustomerShippingAddress", "PurchaseOrderNumber", "SalesRepNumber", "ShippingMethod", "ShippingTrackingNumber", "PaymentTerms", "ReBillCycle", "Comments" })
+                    this.Columns.Add(column, typeof(string));
+                foreach (string column in new string[] { "InvoiceDate", "ShippingDate", "VoidInvoiceDate" })
+                    this.Columns.Add(column, typeof(DateTime));
+                foreach (string column in new string[] { "CustomerDiscount", "StateTax", "StateTaxRate", "CountyTax", "CountyTaxRate", "CityTax", "CityTaxRate", "TotalCost", "TotalPrice", "TotalDiscount", "LineItemDiscount", "AmountPaid", "AmountOwed", "TotalAmountDue", "AmountCustomerCredit", "Terms30Days", "Terms60Days", "Terms90Days", "ShippingCharge", "TotalWeight", "TotalItemsOnInvoice" })
+                    this.Columns.Add(column, typeof(decimal));
+                foreach (string column in new string[] { "UseCustomerCredit", "TaxShippingCharge", "InvoiceIsPrinted", "InvoiceIsVoid", "NeedsToBePrinted", "Quote" })
+                    this.Columns.Add(column, typeof(bool));
+            }
+
+            internal DataColumn CompanyNameColumn { get { return this.Columns["CompanyName"]; } }
+            internal DataColumn InvoiceNumberColumn { get { return this.Columns["InvoiceNumber"]; } }
+            internal DataColumn CustomerNumberColumn { get { return this.Columns["CustomerNumber"]; } }
+            internal DataColumn CustomerShippingAddressColumn { get { return this.Columns["CustomerShippingAddress"]; } }
+            internal DataColumn PurchaseOrderNumberColumn { get { return this.Columns["PurchaseOrderNumber"]; } }
+            internal DataColumn SalesRepNumberColumn { get { return this.Columns["SalesRepNumber"]; } }
+            internal DataColumn InvoiceDateColumn { get { return this.Columns["InvoiceDate"]; } }
+            internal DataColumn CustomerDiscountColumn { get { return this.Columns["CustomerDiscount"]; } }
+            internal DataColumn StateTaxColumn { get { return this.Columns["StateTax"]; } }
+            internal DataColumn StateTaxRateColumn { get { return this.Columns["StateTaxRate"]; } }
+            internal DataColumn CountyTaxColumn { get { return this.Columns["CountyTax"]; } }
+            internal DataColumn CountyTaxRateColumn { get { return this.Columns["CountyTaxRate"]; } }
+            internal DataColumn CityTaxColumn { get { return this.Columns["CityTax"]; } }
+            internal DataColumn CityTaxRateColumn { get { return this.Columns["CityTaxRate"]; } }
+            internal DataColumn TotalCostColumn { get { return this.Columns["TotalCost"]; } }
+            internal DataColumn TotalPriceColumn { get { return this.Columns["TotalPrice"]; } }
+            internal DataColumn TotalDiscountColumn { get { return this.Columns["TotalDiscount"]; } }
+            internal DataColumn LineItemDiscountColumn { get { return this.Columns["LineItemDiscount"]; } }
+            internal DataColumn AmountPaidColumn { get { return this.Columns["AmountPaid"]; } }
+            internal DataColumn AmountOwedColumn { get { return this.Columns["AmountOwed"]; } }
+            internal DataColumn TotalAmountDueColumn { get { return this.Columns["TotalAmountDue"]; } }
+            internal DataColumn AmountCustomerCreditColumn { get { return this.Columns["AmountCustomerCredit"]; } }
+            internal DataColumn UseCustomerCreditColumn { get { return this.Columns["UseCustomerCredit"]; } }
+            internal DataColumn Terms30DaysColumn { get { return this.Columns["Terms30Days"]; } }
+            internal DataColumn Terms60DaysColumn { get { return this.Columns["Terms60Days"]; } }
+            internal DataColumn Terms90DaysColumn { get { return this.Columns["Terms90Days"]; } }
+            internal DataColumn TaxShippingChargeColumn { get { return this.Columns["TaxShippingCharge"]; } }
+            internal DataColumn ShippingChargeColumn { get { return this.Columns["ShippingCharge"]; } }
+            internal DataColumn ShippingMethodColumn { get { return this.Columns["ShippingMethod"]; } }
+            internal DataColumn ShippingTrackingNumberColumn { get { return this.Columns["ShippingTrackingNumber"]; } }
+            internal DataColumn ShippingDateColumn { get { return this.Columns["ShippingDate"]; } }
+            internal DataColumn PaymentTermsColumn { get { return this.Columns["PaymentTerms"]; } }
+            internal DataColumn InvoiceIsPrintedColumn { get { return this.Columns["InvoiceIsPrinted"]; } }
+            internal DataColumn TotalWeightColumn { get { return this.Columns["TotalWeight"]; } }
+            internal DataColumn ReBillCycleColumn { get { return this.Columns["ReBillCycle"]; } }
+            internal DataColumn TotalItemsOnInvoiceColumn { get { return this.Columns["TotalItemsOnInvoice"]; } }
+            internal DataColumn InvoiceIsVoidColumn { get { return this.Columns["InvoiceIsVoid"]; } }
+            internal DataColumn VoidInvoiceDateColumn { get { return this.Columns["VoidInvoiceDate"]; } }
+            internal DataColumn CommentsColumn { get { return this.Columns["Comments"]; } }
+            internal DataColumn NeedsToBePrintedColumn { get { return this.Columns["NeedsToBePrinted"]; } }
+            internal DataColumn QuoteColumn { get { return this.Columns["Quote"]; } }
+
+            public InvoicesRow this[int index] { get { return (InvoicesRow)this.Rows[index]; } }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new InvoicesRow(builder); }
+            protected override Type GetRowType() { return typeof(InvoicesRow); }
+        }
+
+        public partial class PurchaseOrdersDataTable : DataTable {
+            public PurchaseOrdersDataTable() : base("PurchaseOrders") {
+                foreach (string column in new string[] { "CompanyName", "PurchaseOrderNumber", "VendorNumber", "CustomerNumber", "CustomerShippingAddress", "SalesRepNumber", "InvoiceNumber", "Comments", "ShippingTrackingNumber", "ShippingMethod" })
+                    this.Columns.Add(column, typeof(string));
+                foreach (string column in new string[] { "PurchaseOrderDate", "VoidPurchaseOrderDate", "ShippingDate" })
+                    this.Columns.Add(column, typeof(DateTime));
+                foreach (string column in new string[] { "VendorDiscount", "StateTax", "StateTaxRate", "CountyTax", "CountyTaxRate", "CityTax", "CityTaxRate", "TotalCost", "TotalDiscount", "LineItemDiscount", "AmountPaid", "AmountOwed", "TotalAmountDue", "ShippingCharge", "TotalWeight", "TotalItemsOnPurchaseOrder" })
+                    this.Columns.Add(column, typeof(decimal));
+                foreach (string column in new string[] { "TaxShippingCharge", "PurchaseOrderIsPrinted", "PurchaseOrderIsVoid", "NeedsToBePrinted", "PurchaseOrderIsReconciled" })
+                    this.Columns.Add(column, typeof(bool));
+            }
+
+            internal DataColumn CompanyNameColumn { get { return this.Columns["CompanyName"]; } }
+            internal DataColumn PurchaseOrderNumberColumn { get { return this.Columns["PurchaseOrderNumber"]; } }
+            internal DataColumn VendorNumberColumn { get { return this.Columns["VendorNumber"]; } }
+            internal DataColumn CustomerNumberColumn { get { return this.Columns["CustomerNumber"]; } }
+            internal DataColumn CustomerShippingAddressColumn { get { return this.Columns["CustomerShippingAddress"]; } }
+            internal DataColumn SalesRepNumberColumn { get { return this.Columns["SalesRepNumber"]; } }
+            internal DataColumn PurchaseOrderDateColumn { get { return this.Columns["PurchaseOrderDate"]; } }
+            internal DataColumn VendorDiscountColumn { get { return this.Columns["VendorDiscount"]; } }
+            internal DataColumn StateTaxColumn { get { return this.Columns["StateTax"]; } }
+            internal DataColumn StateTaxRateColumn { get { return this.Columns["StateTaxRate"]; } }
+            internal DataColumn CountyTaxColumn { get { return this.Columns["CountyTax"]; } }
+            internal DataColumn CountyTaxRateColumn { get { return this.Columns["CountyTaxRate"]; } }
+            internal DataColumn CityTaxColumn { get { return this.Columns["CityTax"]; } }
+            internal DataColumn CityTaxRateColumn { get { return this.Columns["CityTaxRate"]; } }
+            internal DataColumn TotalCostColumn { get { return this.Columns["TotalCost"]; } }
+            internal DataColumn TotalDiscountColumn { get { return this.Columns["TotalDiscount"]; } }
+            internal DataColumn LineItemDiscountColumn { get { return this.Columns["LineItemDiscount"]; } }
+            internal DataColumn AmountPaidColumn { get { return this.Columns["AmountPaid"]; } }
+            internal DataColumn AmountOwedColumn { get { return this.Columns["AmountOwed"]; } }
+            internal DataColumn TotalAmountDueColumn { get { return this.Columns["TotalAmountDue"]; } }
+            internal DataColumn TaxShippingChargeColumn { get { return this.Columns["TaxShippingCharge"]; } }
+            internal DataColumn ShippingChargeColumn { get { return this.Columns["ShippingCharge"]; } }
+            internal DataColumn PurchaseOrderIsPrintedColumn { get { return this.Columns["PurchaseOrderIsPrinted"]; } }
+            internal DataColumn TotalWeightColumn { get { return this.Columns["TotalWeight"]; } }
+            internal DataColumn TotalItemsOnPurchaseOrderColumn { get { return this.Columns["TotalItemsOnPurchaseOrder"]; } }
+            internal DataColumn PurchaseOrderIsVoidColumn { get { return this.Columns["PurchaseOrderIsVoid"]; } }
+            internal DataColumn VoidPurchaseOrderDateColumn { get { return this.Columns["VoidPurchaseOrderDate"]; } }
+            internal DataColumn InvoiceNumberColumn { get { return this.Columns["InvoiceNumber"]; } }
+            internal DataColumn CommentsColumn { get { return this.Columns["Comments"]; } }
+            internal DataColumn ShippingTrackingNumberColumn { get { return this.Columns["ShippingTrackingNumber"]; } }
+            internal DataColumn ShippingMethodColumn { get { return this.Columns["ShippingMethod"]; } }
+            internal DataColumn ShippingDateColumn { get { return this.Columns["ShippingDate"]; } }
+            internal DataColumn NeedsToBePrintedColumn { get { return this.Columns["NeedsToBePrinted"]; } }
+            internal DataColumn PurchaseOrderIsReconciledColumn { get { return this.Columns["PurchaseOrderIsReconciled"]; } }
+
+            public PurchaseOrdersRow this[int index] { get { return (PurchaseOrdersRow)this.Rows[index]; } }
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new PurchaseOrdersRow(builder); }
+            protected override Type GetRowType() { return typeof(PurchaseOrdersRow); }
+        }
+
+        public partial class SalesRepresentativesRow : DataRow {
+            internal SalesRepresentativesRow(DataRowBuilder rb) : base(rb) { }
+        }
+
+        public partial class CustomersRow {
+            private CustomersDataTable tableCustomers;
+
+            internal CustomersRow(DataRowBuilder rb) : base(rb) {
+                this.tableCustomers = (CustomersDataTable)this.Table;
+            }
+        }
+
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>

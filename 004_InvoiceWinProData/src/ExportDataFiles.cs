@@ -426,7 +426,7 @@ namespace InvoiceWinProData
                         }
                         else
                         {
-                            this.dtExportDataTable = this.dataSetCheckBooks.Tables[this.strExportDataBase].Copy();
+                            this.dtExportDataTable = this.dataSetCheckBooks.Tables["CheckBooks"].Copy();
                         }
 
                         break;

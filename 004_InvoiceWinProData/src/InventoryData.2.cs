@@ -34,6 +34,9 @@ namespace InvoiceWinProData
 
 					// Parameter values bind by position to the "?" markers, so their order in the
 					// collection must match CompanyName, SKUNumber, ItemSKUNumber.
+					oleDbCommand.Parameters.Add(new OleDbParameter("CompanyName", OleDbType.VarWChar, 255, "CompanyName"));
+					oleDbCommand.Parameters.Add(new OleDbParameter("SKUNumber", OleDbType.VarWChar, 255, "SKUNumber"));
+					oleDbCommand.Parameters.Add(new OleDbParameter("ItemSKUNumber", OleDbType.VarWChar, 255, "ItemSKUNumber"));
 					oleDbCommand.Parameters["CompanyName"].Value = strCompanyName;
 					oleDbCommand.Parameters["SKUNumber"].Value = strSKUNumber;
 					oleDbCommand.Parameters["ItemSKUNumber"].Value = strItemSKUNumber;
@@ -41,6 +44,7 @@ namespace InvoiceWinProData
 					oleDbConnection1.Open();
 					oleDbCommand.ExecuteNonQuery();
 					oleDbConnection1.Close();
+					oleDbCommand.Parameters.Clear();
 				}
 				catch(DataException ex)
 				{
@@ -110,11 +114,11 @@ namespace InvoiceWinProData
 					}
 					else
 					{
-						// With no rows yet for this company, the first element of the company's
-						// starting values is used unchanged. Convert.ToInt32 throws
+						// With no rows yet for this company, the company's RMA starting value is
+						// used unchanged. Convert.ToInt32 throws
 						// FormatException on non-numeric text, which the DataException handler
 						// does not catch.
-						intTheValue = Convert.ToInt32(strStartingValue[0].ToString());
+						intTheValue = Convert.ToInt32(strStartingValue[3].ToString());
 					}
 
 					readNameTbl.Close();
@@ -261,14 +265,15 @@ namespace InvoiceWinProData
 					oleDbCommand.CommandText = "DELETE FROM RMAs WHERE (CompanyName = ?) ";
 					oleDbCommand.CommandText +=	"AND (RMANumber = ?)";
 
-					// These rely on "CompanyName" and "RMANumber" already being present on
-					// oleDbCommand. GetRMANumber removes both after each use, so they must come
-					// from the component's own setup.
+					// Both are removed again, as GetRMANumber below adds its own.
+					oleDbCommand.Parameters.Add(new OleDbParameter("CompanyName", OleDbType.VarWChar, 255, "CompanyName"));
+					oleDbCommand.Parameters.Add(new OleDbParameter("RMANumber", OleDbType.VarWChar, 255, "RMANumber"));
 					oleDbCommand.Parameters["CompanyName"].Value = strCompanyName;
 					oleDbCommand.Parameters["RMANumber"].Value = strRMANumber;
 					oleDbConnection1.Open();
 					oleDbCommand.ExecuteNonQuery();
 					oleDbConnection1.Close();
+					oleDbCommand.Parameters.Clear();
 				}
 				catch(DataException ex)
 				{

@@ -882,6 +882,7 @@ namespace InvoiceWinProData
 		private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterInventorySerialNumbersCombined;
 		private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterRMAs;
 		private DataSetInventory dataSetInventory;
+		private DataSetInventorySerialNumbers dataSetInventorySerialNumbers;
 
 		/// <summary>
 		/// Replaces the connection string set in InitializeComponent with settings slot 0.
@@ -906,6 +907,7 @@ namespace InvoiceWinProData
 			this.oleDbCommand = new System.Data.OleDb.OleDbCommand();
 			this.oleDbCommand.Connection = this.oleDbConnection1;
 			this.dataSetInventory = new DataSetInventory();
+			this.dataSetInventorySerialNumbers = new DataSetInventorySerialNumbers();
 			this.oleDbDataAdapterInventorySerialNumbers = CreateAdapter(this.oleDbConnection1, out this.oleDbSelectCommand1, "InventorySerialNumbers",
 				"SELECT * FROM InventorySerialNumbers WHERE (CompanyName = ?) AND (SKUNumber = ?)", "CompanyName", "SKUNumber");
 			this.oleDbDataAdapterInventory = CreateAdapter(this.oleDbConnection1, out this.oleDbSelectCommand2, "Inventory",
@@ -920,7 +922,7 @@ namespace InvoiceWinProData
 			this.oleDbDataAdapterRMAs = CreateAdapter(this.oleDbConnection1, out this.oleDbSelectCommand6, "RMAs",
 				"SELECT * FROM RMAs WHERE (CompanyName = ?)", "CompanyName", "RMANumber");
 			CreateSaveCommands(this.oleDbDataAdapterInventory, this.dataSetInventory.Inventory, "CompanyName", "SKUNumber");
-			CreateSaveCommands(this.oleDbDataAdapterInventorySerialNumbers, new DataSetInventorySerialNumbers().InventorySerialNumbers, "CompanyName", "SKUNumber", "SerialNumber");
+			CreateSaveCommands(this.oleDbDataAdapterInventorySerialNumbers, this.dataSetInventorySerialNumbers.InventorySerialNumbers, "CompanyName", "SKUNumber", "SerialNumber");
 			CreateSaveCommands(this.oleDbDataAdapterVendorInventory, new DataSetVendorInventory().Inventory, "CompanyName", "SKUNumber");
 			CreateSaveCommands(this.oleDbDataAdapterSpecialItems, new DataSetInventorySpecialItems().InventorySpecialItems, "CompanyName", "SKUNumber", "ItemSKUNumber");
 			CreateSaveCommands(this.oleDbDataAdapterRMAs, new DataSetRMAs().RMAs, "CompanyName", "RMANumber");
@@ -932,12 +934,15 @@ namespace InvoiceWinProData
 		/// </summary>
 		internal static OleDbDataAdapter CreateAdapter(OleDbConnection connection, out OleDbCommand selectCommand, string strTableName, string strSelect, params string[] arrParameters)
 		{
-			selectCommand = new OleDbCommand(strSelect, connection);
+			selectCommand = new OleDbCommand();
+			selectCommand.CommandText = strSelect;
+			selectCommand.Connection = connection;
 			foreach (string strParameter in arrParameters)
 			{
 				selectCommand.Parameters.Add(new OleDbParameter(strParameter, OleDbType.VarWChar, 255, strParameter));
 			}
-			OleDbDataAdapter adapter = new OleDbDataAdapter(selectCommand);
+			OleDbDataAdapter adapter = new OleDbDataAdapter();
+			adapter.SelectCommand = selectCommand;
 			adapter.TableMappings.Add("Table", strTableName);
 			return adapter;
 		}
@@ -950,9 +955,9 @@ namespace InvoiceWinProData
 		internal static void CreateSaveCommands(OleDbDataAdapter adapter, DataTable table, params string[] arrKeys)
 		{
 			string strColumns = "", strValues = "", strSet = "", strWhere = "";
-			adapter.InsertCommand = new OleDbCommand("", adapter.SelectCommand.Connection);
-			adapter.UpdateCommand = new OleDbCommand("", adapter.SelectCommand.Connection);
-			adapter.DeleteCommand = new OleDbCommand("", adapter.SelectCommand.Connection);
+			adapter.InsertCommand = new OleDbCommand();
+			adapter.UpdateCommand = new OleDbCommand();
+			adapter.DeleteCommand = new OleDbCommand();
 			foreach (DataColumn column in table.Columns)
 			{
 				strColumns += ", " + column.ColumnName;
@@ -970,6 +975,7 @@ namespace InvoiceWinProData
 			adapter.InsertCommand.CommandText = "INSERT INTO " + table.TableName + " (" + strColumns.Substring(2) + ") VALUES (" + strValues.Substring(2) + ")";
 			adapter.UpdateCommand.CommandText = "UPDATE " + table.TableName + " SET " + strSet.Substring(2) + " WHERE " + strWhere.Substring(5);
 			adapter.DeleteCommand.CommandText = "DELETE FROM " + table.TableName + " WHERE " + strWhere.Substring(5);
+			adapter.InsertCommand.Connection = adapter.UpdateCommand.Connection = adapter.DeleteCommand.Connection = adapter.SelectCommand.Connection;
 		}
 
 		private static OleDbType GetOleDbType(DataColumn column)
@@ -981,7 +987,6 @@ namespace InvoiceWinProData
 				case TypeCode.DateTime: return OleDbType.Date;
 				case TypeCode.Int16:
 				case TypeCode.Int32: return OleDbType.Integer;
-				case TypeCode.Double: return OleDbType.Double;
 				case TypeCode.String: return OleDbType.VarWChar;
 				default: return OleDbType.LongVarBinary;
 			}

@@ -610,7 +610,7 @@ namespace InvoiceWinProData
 					drNew["AmountOwed"] = readNameTbl["TotalAmountDue"].ToString() ;
 					drNew["TotalAmountDue"] = readNameTbl["TotalAmountDue"].ToString() ;
 					drNew["AmountCustomerCredit"] = 0 ;
-					drNew[UseCustomerCredit] = false ;
+					drNew["UseCustomerCredit"] = false ;
 					drNew["Terms30Days"] = readNameTbl["Terms30Days"].ToString() ;
 					drNew["Terms60Days"] = readNameTbl["Terms60Days"].ToString() ;
 					drNew["Terms90Days"] = readNameTbl["Terms90Days"].ToString() ;
@@ -704,6 +704,70 @@ namespace InvoiceWinProData
 				MessageBox.Show(DataException1.Message);
 			}// end catch
 		} // end sub
+		#endregion
+			#region databases and commands objects
+
+		private System.Data.OleDb.OleDbConnection oleDbConnection1;
+		private System.Data.OleDb.OleDbCommand oleDbCommand;
+		private System.Data.OleDb.OleDbDataReader readNameTbl;
+		private System.Data.OleDb.OleDbCommand oleDbSelectCommand1;
+		private System.Data.OleDb.OleDbCommand oleDbSelectCommand2;
+		private System.Data.OleDb.OleDbCommand oleDbSelectCommand3;
+		private System.Data.OleDb.OleDbCommand oleDbSelectCommand4;
+		private System.Data.OleDb.OleDbCommand oleDbSelectCommand5;
+		private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterInvoiceItems;
+		private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterInvoices;
+		private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterInventoryCustomers;
+		private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterInvoicesFull;
+		private System.Data.OleDb.OleDbDataAdapter oleDbDataAdapterInvoiceItemsAll;
+		private DataSetInvoices dataSetInvoices;
+		private DataSetInvoiceItems dataSetInvoiceItems;
+
+		/// <summary>
+		/// Replaces the connection string set in InitializeComponent with settings slot 0.
+		/// </summary>
+		public InvoiceData()
+		{
+			InitializeComponent();
+			string[] softwareSettings;
+			MainData mainData = new MainData();
+			mainData.GetSoftwareSettings(out softwareSettings);
+			oleDbConnection1.ConnectionString = softwareSettings[0];
+		}
+
+		/// <summary>
+		/// Each adapter selects the rows of one company (and of one invoice or SKU where a second
+		/// parameter is given); invoices and their items save through commands over the columns
+		/// of their typed tables, matching rows by key.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.oleDbConnection1 = new System.Data.OleDb.OleDbConnection();
+			this.oleDbCommand = new System.Data.OleDb.OleDbCommand();
+			this.oleDbCommand.Connection = this.oleDbConnection1;
+			this.dataSetInvoices = new DataSetInvoices();
+			this.dataSetInvoiceItems = new DataSetInvoiceItems();
+			this.oleDbDataAdapterInvoiceItems = InventoryData.CreateAdapter(this.oleDbConnection1, out this.oleDbSelectCommand1, "InvoiceItems",
+				"SELECT * FROM InvoiceItems WHERE (CompanyName = ?) AND (InvoiceNumber = ?)", "CompanyName", "InvoiceNumber");
+			this.oleDbDataAdapterInvoices = InventoryData.CreateAdapter(this.oleDbConnection1, out this.oleDbSelectCommand2, "Invoices",
+				"SELECT * FROM Invoices WHERE (CompanyName = ?)", "CompanyName");
+			// The customers who bought one SKU, with what each bought on which invoice.
+			this.oleDbDataAdapterInventoryCustomers = InventoryData.CreateAdapter(this.oleDbConnection1, out this.oleDbSelectCommand3, "Customers",
+				"SELECT InvoiceItems.SKUNumber, Customers.CustomerNumber, Customers.LastName, Customers.FirstName, Customers.CustomerCompanyName, " +
+				"InvoiceItems.InvoiceNumber, InvoiceItems.ItemCost, InvoiceItems.ItemPrice, InvoiceItems.QuantityPurchased " +
+				"FROM InvoiceItems INNER JOIN Customers ON (InvoiceItems.CompanyName = Customers.CompanyName) AND (InvoiceItems.CustomerNumber = Customers.CustomerNumber) " +
+				"WHERE (InvoiceItems.CompanyName = ?) AND (InvoiceItems.SKUNumber = ?) ORDER BY Customers.CustomerNumber", "CompanyName", "SKUNumber");
+			// Every item of the company with the invoice it is on.
+			this.oleDbDataAdapterInvoicesFull = InventoryData.CreateAdapter(this.oleDbConnection1, out this.oleDbSelectCommand4, "InvoiceItems",
+				"SELECT Invoices.*, InvoiceItems.ItemNumber, InvoiceItems.SKUNumber, InvoiceItems.ItemDescription, InvoiceItems.SerialNumber, " +
+				"InvoiceItems.Weight, InvoiceItems.ItemCost, InvoiceItems.ItemPrice, InvoiceItems.ItemDiscount, InvoiceItems.QuantityPurchased, " +
+				"InvoiceItems.SubTotal, InvoiceItems.TotalDue FROM Invoices INNER JOIN InvoiceItems ON (Invoices.CompanyName = InvoiceItems.CompanyName) " +
+				"AND (Invoices.InvoiceNumber = InvoiceItems.InvoiceNumber) WHERE (Invoices.CompanyName = ?) ORDER BY Invoices.InvoiceNumber, InvoiceItems.ItemNumber", "CompanyName");
+			this.oleDbDataAdapterInvoiceItemsAll = InventoryData.CreateAdapter(this.oleDbConnection1, out this.oleDbSelectCommand5, "InvoiceItems",
+				"SELECT * FROM InvoiceItems WHERE (CompanyName = ?)", "CompanyName");
+			InventoryData.CreateSaveCommands(this.oleDbDataAdapterInvoices, this.dataSetInvoices.Invoices, "CompanyName", "InvoiceNumber");
+			InventoryData.CreateSaveCommands(this.oleDbDataAdapterInvoiceItems, this.dataSetInvoiceItems.InvoiceItems, "CompanyName", "InvoiceNumber", "ItemNumber");
+		}
 		#endregion
 	}// end class
 }// end namespace

@@ -788,8 +788,8 @@ namespace InvoiceWinProData
                     else
                     {
                         // With no numbers on record yet for this company, numbering starts at the
-                        // company's configured starting value, taken from element 0.
-                        num = Convert.ToInt32(strStartingValue[0].ToString());
+                        // company's configured purchase order starting value.
+                        num = Convert.ToInt32(strStartingValue[2].ToString());
                     }
                     // The reader must be closed before the connection closes and before the
                     // command is reused for the INSERT.
@@ -1382,14 +1382,14 @@ namespace InvoiceWinProData
         {
             try
             {
-                // This replaces the command text and adds two parameters on oleDbSelectCommand3,
-                // which FillDataSetPurchaseOrdersFull also uses.
-                this.oleDbSelectCommand3.CommandText = "SELECT * FROM PurchaseOrderItems WHERE CompanyName = ? AND DatePurchased BETWEEN ? AND ?";
-                this.oleDbSelectCommand3.Parameters.Add(new OleDbParameter("@StartDate", OleDbType.Date, 0, "DatePurchased"));
-                this.oleDbSelectCommand3.Parameters.Add(new OleDbParameter("@EndingDate", OleDbType.Date, 0, "DatePurchased"));
-                this.oleDbSelectCommand3.Parameters["CompanyName"].Value = strCompanyName;
-                this.oleDbSelectCommand3.Parameters["@StartDate"].Value = Convert.ToDateTime(strStartDate);
-                this.oleDbSelectCommand3.Parameters["@EndingDate"].Value = Convert.ToDateTime(strEndDate);
+                // This replaces the command text and adds two parameters on oleDbSelectCommand4,
+                // the select of the adapter that fills the items below.
+                this.oleDbSelectCommand4.CommandText = "SELECT * FROM PurchaseOrderItems WHERE CompanyName = ? AND DatePurchased BETWEEN ? AND ?";
+                this.oleDbSelectCommand4.Parameters.Add(new OleDbParameter("@StartDate", OleDbType.Date, 0, "DatePurchased"));
+                this.oleDbSelectCommand4.Parameters.Add(new OleDbParameter("@EndingDate", OleDbType.Date, 0, "DatePurchased"));
+                this.oleDbSelectCommand4.Parameters["CompanyName"].Value = strCompanyName;
+                this.oleDbSelectCommand4.Parameters["@StartDate"].Value = Convert.ToDateTime(strStartDate);
+                this.oleDbSelectCommand4.Parameters["@EndingDate"].Value = Convert.ToDateTime(strEndDate);
                 dataSetPurchaseOrderItemsAll.Clear();
                 this.oleDbDataAdapterPurchaseOrderItemsAll.Fill(dataSetPurchaseOrderItemsAll);
             }

@@ -896,7 +896,8 @@ namespace EvmeVo
 
 		private void PrintCheckBook()
 		{
-
+			gridViewBrwCheckBooks.OptionsPrint.PrintSelectedRowsOnly = true;
+			gridControlBrwCheckBooks.Print();
 		}
 
 

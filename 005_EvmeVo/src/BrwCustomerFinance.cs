@@ -164,6 +164,7 @@ namespace EvmeVo
 			}
 			else
 			{
+				dblAmountDue = Convert.ToDouble( gridViewBrwCustomerFinance.GetRowCellValue( gridViewBrwCustomerFinance.FocusedRowHandle, colAmountDue ) );
 				objUpdCustomerFinance = new UpdCustomerFinance( strRequest, strItemNumber, strInvoiceNumber, dblAmountDue, strCustomerNumber, strSalesRepNumber, strCompanyName );
 				objUpdCustomerFinance.MdiParent = this.MdiParent;
 

@@ -255,7 +255,7 @@ namespace EvmeVo
             if (bolPreview)
             {
                 PrintPreview activeChild = new PrintPreview(strReportName, strPurchaseOrderNumber,
-                        strCustomerNumber, strVendorNumber, null, strCompanyName);
+                        strCustomerNumber, strVendorNumber, new string[] { strPurchaseOrderNumber }, strCompanyName);
                 activeChild.MdiParent = this.MdiParent;
                 activeChild.Show();
                 activeChild.Focus();
@@ -265,7 +265,7 @@ namespace EvmeVo
                 // The PrintReport object is never stored, so its constructor has to do the
                 // printing.
                 PrintReport printReport = new PrintReport(strReportName, strPurchaseOrderNumber,
-                    strCustomerNumber, strVendorNumber, null, strCompanyName);
+                    strCustomerNumber, strVendorNumber, new string[] { strPurchaseOrderNumber }, strCompanyName);
             }
             this.Cursor = Cursors.Default;
         }

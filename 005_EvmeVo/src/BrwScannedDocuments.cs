@@ -104,7 +104,8 @@ namespace EvmeVo
             this.btnPrint.Size = new System.Drawing.Size(75, 23);
             this.btnPrint.TabIndex = 5;
             this.btnPrint.Text = "Print";
-            this.btnPrint.ToolTip = "Email Highlighted Record";
+            this.btnPrint.ToolTip = "Print Highlighted Record";
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
             // btnChange
             // 
@@ -402,6 +403,14 @@ namespace EvmeVo
             intRowNumber = gridViewBrwScannedDocuments.FocusedRowHandle;
             DeleteScannedDocumentDataBase();
             SetHighlightedRow();
+        }
+        /// <summary>
+        /// Print Highlighted Row
+        /// </summary>
+        private void btnPrint_Click(object sender, System.EventArgs e)
+        {
+            gridViewBrwScannedDocuments.OptionsPrint.PrintSelectedRowsOnly = true;
+            gridControlBrwScannedDocuments.Print();
         }
         /// <summary>
         /// Close form and return to menu

@@ -192,7 +192,7 @@ namespace EvmeVo
 			this.Text = "Select Memos";
 			switch (strTitle)
 			{
-				case "Select":
+				case "Select Memos":
 					btnSelection.Text = "Select Multiple Memos";
 					btnSelection.ToolTip = "Select memos for inclusion into reports";
 					break;

@@ -538,6 +538,7 @@ namespace EvmeVo
 			}
 			else
 			{
+				dblAmountDue=Convert.ToDouble(gridViewBrwVendorFinance.GetRowCellValue(gridViewBrwVendorFinance.FocusedRowHandle,colAmountDue));
 				frmUpdVendorFinance=new UpdVendorFinance(strRequest,strItemNumber,dblAmountDue,strPurchaseOrderNumber,strVendorNumber,strSalesRepNumber,strCompanyName);
 				frmUpdVendorFinance.MdiParent=this.MdiParent;
 			    frmUpdVendorFinance.Saved+=new EventHandler(UpdVendorFinance_Saved);
@@ -699,6 +700,7 @@ namespace EvmeVo
 		/// </summary>
 		private void UpdVendorFinance_Saved(object sender,System.EventArgs e)
 		{
+			strRequest="Browse";
 			LoadDataSet();
 			SetHighlightedRow();
 		}

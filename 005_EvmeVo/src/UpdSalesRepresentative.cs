@@ -1192,4 +1192,18 @@ namespace EvmeVo
 		}
 		#endregion // *************  Event Procedures
 	}
+
+	/// <summary>
+	/// DataBindings.AddRange as InitializeComponent calls it: each binding is added in turn.
+	/// </summary>
+	internal static class ControlBindingsCollectionAddRange
+	{
+		internal static void AddRange(this ControlBindingsCollection bindings, Binding[] range)
+		{
+			foreach (Binding binding in range)
+			{
+				bindings.Add(binding);
+			}
+		}
+	}
 }

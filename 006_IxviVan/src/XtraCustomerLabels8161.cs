@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using InvoiceWinProBusiness;
-using Resources;
 using DevExpress.XtraPrintingLinks;
 using System.Drawing.Printing;
 

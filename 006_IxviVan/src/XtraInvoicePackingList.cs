@@ -974,6 +974,8 @@ namespace IxviVan
 																		 this.GroupHeader1,
 																		 this.GroupFooter1,
 																		 this.DetailReport});
+			this.DataMember = "InvoiceItems";
+			this.DataSource = this.dataSetDesignerInvoices;
 			this.Font = new System.Drawing.Font("Tahoma", 9.75F);
 			this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
 			((System.ComponentModel.ISupportInitialize)(this.xtraTbInvoiceHeader)).EndInit();

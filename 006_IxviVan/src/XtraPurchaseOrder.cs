@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Data;
+using SelmeRaProData = InvoiceWinProData;
+using SelmeRaProBusiness = InvoiceWinProBusiness;
 
 namespace IxviVan
 {

@@ -1,7 +1,9 @@
 // Stands in for System.Data.OleDb.OleDbConnection over the Jet provider (Mono's only throws). The connection
 // string keeps its Jet form; its Data Source names the data file, which is a SQLite file here, opened through
 // Mono.Data.Sqlite. Where that file does not exist it is created from the schema of the same name beside it
-// (data\Invoices.mdb from data\Invoices.sql).
+// (data\Invoices.mdb from data\Invoices.sql). It is opened in WAL mode so that, as with Jet, a reader left
+// open on one connection does not block another connection's writes.
+using System.Collections.Generic;
 using System.Data.Common;
 using System.IO;
 using Mono.Data.Sqlite;
@@ -12,6 +14,7 @@ namespace System.Data.OleDb
 	{
 		private string connectionString = "";
 		private SqliteConnection sqlite;
+		internal readonly List<OleDbDataReader> Readers = new List<OleDbDataReader>();
 
 		public OleDbConnection()
 		{
@@ -58,7 +61,7 @@ namespace System.Data.OleDb
 		public override void Open()
 		{
 			if (sqlite != null)
-				throw new InvalidOperationException("The connection is already open.");
+				throw new InvalidOperationException("The connection was not closed. The connection's current state is open.");
 			string file = DataSource;
 			try
 			{
@@ -68,7 +71,7 @@ namespace System.Data.OleDb
 				string schema = Path.ChangeExtension(file, ".sql");
 				if (create && !File.Exists(schema))
 					throw new OleDbException("Could not find file '" + Path.GetFullPath(file) + "'.", null);
-				var connection = new SqliteConnection("Data Source=" + file + ";Version=3");
+				var connection = new SqliteConnection("Data Source=" + file + ";Version=3;Journal Mode=WAL");
 				connection.Open();
 				if (create)
 					CreateFromSchema(connection, file, schema);
@@ -80,14 +83,14 @@ namespace System.Data.OleDb
 			}
 		}
 
-		// A new data file: the schema's statements, and WAL so that an open reader does not block a writer.
+		// A new data file: the schema's statements. A file that fails to take them is not left behind.
 		private static void CreateFromSchema(SqliteConnection connection, string file, string schema)
 		{
 			try
 			{
 				using (var command = connection.CreateCommand())
 				{
-					command.CommandText = File.ReadAllText(schema) + ";\nPRAGMA journal_mode=WAL;";
+					command.CommandText = File.ReadAllText(schema);
 					command.ExecuteNonQuery();
 				}
 			}
@@ -99,10 +102,13 @@ namespace System.Data.OleDb
 			}
 		}
 
+		// Closing the connection closes its open readers, which would otherwise keep the file open.
 		public override void Close()
 		{
 			if (sqlite == null)
 				return;
+			foreach (OleDbDataReader reader in Readers.ToArray())
+				reader.Close();
 			sqlite.Dispose();
 			sqlite = null;
 		}

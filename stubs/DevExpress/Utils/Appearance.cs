@@ -104,6 +104,6 @@ namespace DevExpress.Utils
 	}
 }
 
-namespace DevExpress.Utils.Localization { }
-namespace DevExpress.Utils.Menu { }
-namespace DevExpress.Utils.Paint { }
+namespace DevExpress.Utils.Localization { internal class NamespaceMarker { } }
+namespace DevExpress.Utils.Menu { internal class NamespaceMarker { } }
+namespace DevExpress.Utils.Paint { internal class NamespaceMarker { } }

@@ -6,6 +6,7 @@ namespace DevExpress.Data
 	public enum ColumnSortOrder { None, Ascending, Descending }
 	public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
 	public enum CustomSummaryProcess { Start, Calculate, Finalize }
+	public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
 
 	/// <summary>One step of a custom summary: Start, then Calculate once a row, then Finalize.</summary>
 	public class CustomSummaryEventArgs : EventArgs
@@ -26,4 +27,4 @@ namespace DevExpress.Data
 	public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
 }
 
-namespace DevExpress.Data.Filtering { }
+namespace DevExpress.Data.Filtering { internal class NamespaceMarker { } }

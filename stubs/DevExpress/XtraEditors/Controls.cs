@@ -103,4 +103,4 @@ namespace DevExpress.XtraTab
 	}
 }
 
-namespace DevExpress.XtraNavBar { }
+namespace DevExpress.XtraNavBar { internal class NamespaceMarker { } }

@@ -35,6 +35,8 @@ namespace DevExpress.XtraEditors
 			inner.KeyDown += delegate(object s, KeyEventArgs e) { OnKeyDown(e); };
 			inner.Click += delegate { OnClick(EventArgs.Empty); };
 			inner.DoubleClick += delegate { OnDoubleClick(EventArgs.Empty); };
+			properties.PropertiesChanged += delegate { ApplyProperties(); };
+			ApplyProperties();
 		}
 
 		protected RepositoryItem BaseProperties { get { return properties; } }
@@ -45,10 +47,13 @@ namespace DevExpress.XtraEditors
 			get { return editValue; }
 			set
 			{
+				bool fromBinding = pushed;
+				pushed = false;
 				if (Equals(editValue, value)) return;
 				editValue = value;
 				ShowValue();
 				OnEditValueChanged();
+				if (!fromBinding) WriteBindings();
 			}
 		}
 
@@ -58,6 +63,32 @@ namespace DevExpress.XtraEditors
 			if (showing || Equals(editValue, value)) return;
 			editValue = value;
 			OnEditValueChanged();
+			WriteBindings();
+		}
+
+		bool pushed;
+
+		/// <summary>A binding is about to give the editor its data source's value, which goes not back.</summary>
+		protected override void OnBindingContextChanged(EventArgs e)
+		{
+			base.OnBindingContextChanged(e);
+			foreach (Binding b in DataBindings)
+			{
+				b.Format -= MarkPushed;
+				b.Format += MarkPushed;
+			}
+		}
+
+		void MarkPushed(object sender, ConvertEventArgs e) { pushed = true; }
+
+		/// <summary>
+		/// A value typed, picked or set in code goes to the bound data source at once, so that the form's
+		/// EndCurrentEdit finds it there (Mono's EndCurrentEdit reads no control).
+		/// </summary>
+		protected void WriteBindings()
+		{
+			foreach (Binding b in DataBindings)
+				if (b.IsBinding && b.BindingManagerBase != null && b.BindingManagerBase.Count > 0) b.WriteValue();
 		}
 
 		protected virtual void OnEditValueChanged()
@@ -286,7 +317,7 @@ namespace DevExpress.XtraEditors
 
 		class Item
 		{
-			public object Row; public string Text;
+			internal object Row; internal string Text;
 			public override string ToString() { return Text; }
 		}
 

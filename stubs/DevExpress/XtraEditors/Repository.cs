@@ -26,7 +26,7 @@ namespace DevExpress.XtraEditors.Mask
 	}
 }
 
-namespace DevExpress.XtraEditors.DXErrorProvider { }
+namespace DevExpress.XtraEditors.DXErrorProvider { internal class NamespaceMarker { } }
 
 namespace DevExpress.XtraEditors.Controls
 {
@@ -157,6 +157,7 @@ namespace DevExpress.XtraEditors.Repository
 	public class RepositoryItemComboBox : RepositoryItemButtonEdit
 	{
 		public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+		public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
 		public int DropDownRows { get; set; } = 7;
 	}
 

@@ -99,6 +99,8 @@ namespace DevExpress.XtraReports.UI
 	public class GroupFooterBand : Band
 	{
 		public int Level { get; set; }
+		/// <summary>Printed at the foot of the page, above the page footer.</summary>
+		public bool PrintAtBottom { get; set; }
 	}
 
 	/// <summary>A band that holds a report's bands: the report itself, or a detail report inside it.</summary>

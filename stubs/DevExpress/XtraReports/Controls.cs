@@ -181,7 +181,7 @@ namespace DevExpress.XtraReports.UI
 	public class XRLabel : XRControl
 	{
 		XRSummary summary = new XRSummary();
-		public int Angle { get; set; }
+		public float Angle { get; set; }
 
 		public XRSummary Summary
 		{
@@ -366,7 +366,7 @@ namespace DevExpress.XtraReports.UI
 		public IEnumerator GetEnumerator() { return items.GetEnumerator(); }
 	}
 
-	public enum SummaryFunc { Sum, Count, RecordNumber, Avg, Min, Max }
+	public enum SummaryFunc { Sum, Count, RecordNumber }
 
 	public enum SummaryRunning { None, Group, Report, Page }
 
@@ -398,7 +398,7 @@ namespace DevExpress.XtraReports.UI
 			return report == null ? null : report.SummaryResult(this);
 		}
 
-		/// <summary>Sum, count, record number, average, least or greatest of the values.</summary>
+		/// <summary>Sum, count or record number of the values.</summary>
 		internal object Compute(List<object> values, int records)
 		{
 			List<object> kept = new List<object>();
@@ -421,25 +421,9 @@ namespace DevExpress.XtraReports.UI
 					return records;
 			}
 			decimal total = 0;
-			decimal? min = null, max = null;
 			foreach (object v in kept)
-			{
-				decimal d = Convert.ToDecimal(v);
-				total += d;
-				if (min == null || d < min) min = d;
-				if (max == null || d > max) max = d;
-			}
-			switch (Func)
-			{
-				case SummaryFunc.Avg:
-					return kept.Count == 0 ? 0m : total / kept.Count;
-				case SummaryFunc.Min:
-					return min ?? 0m;
-				case SummaryFunc.Max:
-					return max ?? 0m;
-				default:
-					return total;
-			}
+				total += Convert.ToDecimal(v);
+			return total;
 		}
 	}
 }

@@ -1,0 +1,351 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using InvoiceWinProData;
+using Xunit;
+
+namespace InvoiceWinPro.Tests {
+    /// <summary>The jobs of 004's data classes on a fresh data file, then the slips mended in them.</summary>
+    public class DataTests {
+        const string Company = "Test Company";
+
+        /// <summary>The company, with the numbers its invoices and RMAs start from.</summary>
+        static void SaveCompany() {
+            CompanyData companyData = new CompanyData();
+            DataSetCompanies companies = new DataSetCompanies();
+            companyData.FillDataSet(ref companies, "Insert", Company);
+            DataRow row = NewRow(companies.Companies, DateTime.Today);
+            row["CompanyName"] = Company;
+            row["InvoiceStartingValue"] = "1000";
+            row["PurchaseOrderStartingValue"] = "200";
+            row["RMAStartingValue"] = "500";
+            companies.Companies.Rows.Add(row);
+            companyData.SaveData(ref companies);
+        }
+
+        static void SaveCustomer(string number, string lastName) {
+            CustomerData customerData = new CustomerData();
+            DataSetCustomers customers = new DataSetCustomers();
+            customerData.FillDataSetCustomers(ref customers, "Insert", "", Company);
+            DataRow row = customers.Customers.NewRow();
+            row["CompanyName"] = Company;
+            row["CustomerNumber"] = number;
+            row["LastName"] = lastName;
+            row["FirstName"] = "Ann";
+            row["AccountBalance"] = 12.50m;
+            row["CustomerIsTaxable"] = true;
+            row["DateAdded"] = new DateTime(2026, 1, 5);
+            customers.Customers.Rows.Add(row);
+            customerData.SaveDataCustomer(ref customers);
+        }
+
+        /// <summary>A row with every column set, as the invoice windows leave it.</summary>
+        static DataRow NewRow(DataTable table, DateTime date) {
+            DataRow row = table.NewRow();
+            foreach (DataColumn column in table.Columns) {
+                if (column.DataType == typeof(decimal)) row[column] = 0m;
+                else if (column.DataType == typeof(bool)) row[column] = false;
+                else if (column.DataType == typeof(string)) row[column] = "";
+                else if (column.DataType == typeof(DateTime)) row[column] = date;
+            }
+            return row;
+        }
+
+        static void SaveInvoice(string number, DateTime date, decimal totalAmountDue, decimal totalCost, params decimal[] itemPrices) {
+            InvoiceData invoiceData = new InvoiceData();
+            DataSetInvoices invoices = new DataSetInvoices();
+            DataRow row = NewRow(invoices.Invoices, date);
+            row["CompanyName"] = Company;
+            row["InvoiceNumber"] = number;
+            row["CustomerNumber"] = "S00001";
+            row["TotalAmountDue"] = totalAmountDue;
+            row["AmountOwed"] = totalAmountDue;
+            row["TotalCost"] = totalCost;
+            row["TotalPrice"] = itemPrices.Sum();
+            row["StateTax"] = totalAmountDue - itemPrices.Sum();
+            invoices.Invoices.Rows.Add(row);
+            invoiceData.SaveDataInvoice(ref invoices);
+
+            DataSetInvoiceItems items = new DataSetInvoiceItems();
+            for (int i = 0; i < itemPrices.Length; i++) {
+                DataRow item = NewRow(items.InvoiceItems, date);
+                item["CompanyName"] = Company;
+                item["InvoiceNumber"] = number;
+                item["ItemNumber"] = i + 1;
+                item["SKUNumber"] = "SKU" + i;
+                item["QuantityPurchased"] = 1m;
+                item["ItemPrice"] = itemPrices[i];
+                item["InvoiceDate"] = date;
+                items.InvoiceItems.Rows.Add(item);
+            }
+            invoiceData.SaveDataInvoiceItem(ref items);
+        }
+
+        [Fact]
+        public void SavedCustomerIsReadBack() {
+            Fresh.Folder();
+            Dialogs.Answer(DialogResult.OK);
+            SaveCustomer("S00001", "Smith");
+            SaveCustomer("J00001", "Jones");
+
+            // A second save of a loaded customer goes through the adapter's update command.
+            CustomerData customerData = new CustomerData();
+            DataSetCustomers customers = new DataSetCustomers();
+            customerData.FillDataSetCustomers(ref customers, "Browse", null, Company);
+            customers.Customers.Rows.Cast<DataRow>().Single(r => (string)r["CustomerNumber"] == "S00001")["City"] = "Springfield";
+            customerData.SaveDataCustomer(ref customers);
+
+            DataSetCustomers read = new DataSetCustomers();
+            new CustomerData().FillDataSetCustomers(ref read, "Change", "S00001", Company);
+            Assert.Empty(Dialogs.Shown);
+            Assert.Equal(1, read.Customers.Count);
+            Assert.Equal("Smith", read.Customers[0].LastName);
+            Assert.Equal("Springfield", read.Customers[0].City);
+            Assert.Equal(12.50m, read.Customers[0].AccountBalance);
+            Assert.True(read.Customers[0].CustomerIsTaxable);
+            Assert.Equal(new DateTime(2026, 1, 5), read.Customers[0].DateAdded);
+        }
+
+        [Fact]
+        public void DefaultCompanyIsFoundWithItsBillingOption() {
+            Fresh.Folder();
+            Dialogs.Answer(DialogResult.OK);
+            SaveCompany();
+            CompanyData companyData = new CompanyData();
+            DataSetCompanies companies = new DataSetCompanies();
+            companyData.FillDataSet(ref companies, "Insert", "Other Company");
+            DataRow other = NewRow(companies.Companies, DateTime.Today);
+            other["CompanyName"] = "Other Company";
+            companies.Companies.Rows.Add(other);
+            companyData.SaveData(ref companies);
+            companyData.CreateDefaultCompany(Company);
+
+            ReportData reportData = new ReportData();
+            DataSetReports reports = new DataSetReports();
+            reportData.FillReportDataSet(ref reports, Company);
+            DataRow report = NewRow(reports.Reports, DateTime.Today);
+            report["CompanyName"] = Company;
+            report["UseRecurringBilling"] = true;
+            reports.Reports.Rows.Add(report);
+            reportData.SaveData(ref reports);
+
+            bool recurringBilling;
+            string companyName;
+            new MainData().GetCompanyName(out recurringBilling, out companyName);
+            Assert.Equal(Company, companyName);
+            Assert.True(recurringBilling);
+            Assert.Empty(Dialogs.Shown);
+        }
+
+        [Fact]
+        public void NumbersAreHandedOutInOrder() {
+            Fresh.Folder();
+            Dialogs.Answer(DialogResult.OK);
+            CustomerData customerData = new CustomerData();
+            string first, second, other, again;
+            customerData.GetCustomerNumber("Insert", 0, "S", Company, out first);
+            customerData.GetCustomerNumber("Insert", 0, "S", Company, out second);
+            customerData.GetCustomerNumber("Insert", 0, "J", Company, out other);
+            // Releasing the highest number hands it out again.
+            customerData.GetCustomerNumber("Delete", 2, "S", Company, out again);
+            customerData.GetCustomerNumber("Insert", 0, "S", Company, out again);
+            Assert.Equal(new[] { "00001", "00002", "00001", "00002" }, new[] { first, second, other, again });
+
+            // Invoice numbers start from the company's starting value.
+            SaveCompany();
+            InvoiceData invoiceData = new InvoiceData();
+            string invoice1, invoice2;
+            invoiceData.GetInvoiceNumber("Insert", 0, Company, out invoice1);
+            invoiceData.GetInvoiceNumber("Insert", 0, Company, out invoice2);
+            Assert.Equal(new[] { "00001000", "00001001" }, new[] { invoice1, invoice2 });
+            // Purchase orders start from their own starting value, not the invoices' one.
+            string purchaseOrder;
+            new PurchaseOrderData().GetPurchaseOrderNumber("Insert", 0, Company, out purchaseOrder);
+            Assert.Equal("00000200", purchaseOrder);
+            Assert.Empty(Dialogs.Shown);
+        }
+
+        [Fact]
+        public void ConsolidationTotalsTheInvoicesOfTheRange() {
+            Fresh.Folder();
+            Dialogs.Answer(DialogResult.OK);
+            SaveInvoice("00000001", new DateTime(2026, 3, 2), 107m, 40m, 60m, 40m);
+            SaveInvoice("00000002", new DateTime(2026, 3, 2), 50m, 20m, 50m);
+            SaveInvoice("00000003", new DateTime(2026, 3, 4), 30m, 10m, 30m);
+            SaveInvoice("00000004", new DateTime(2026, 4, 1), 99m, 9m, 99m);
+
+            DataSetConsolidationTotals totals = new DataSetConsolidationTotals();
+            new ConsolidationData().FillConsolidationData(ref totals, "2026-03-01", "2026-03-31", false, Company);
+
+            // Days without invoices are left out; each other day sums its invoices.
+            DataRow[] days = totals.Consolidations.Select("", "FilteredDate");
+            Assert.Equal(new[] { new DateTime(2026, 3, 2), new DateTime(2026, 3, 4) }, days.Select(r => (DateTime)r["FilteredDate"]));
+            Assert.Equal(new[] { 157m, 30m }, days.Select(r => (decimal)r["TotalAmountDue"]));
+            Assert.Equal(new[] { 60m, 10m }, days.Select(r => (decimal)r["TotalCost"]));
+            Assert.Equal(new[] { 150m, 30m }, days.Select(r => (decimal)r["TotalPrice"]));
+            Assert.Equal(new[] { 2, 1 }, days.Select(r => Convert.ToInt32(r["InvoiceCount"])));
+            Assert.Empty(Dialogs.Shown);
+
+            DataSetInvoiceItems items = new DataSetInvoiceItems();
+            new InvoiceData().FillDataSetInvoiceItems(ref items, "Browse", 0, "00000001", Company);
+            Assert.Equal(new[] { 60m, 40m }, items.InvoiceItems.Rows.Cast<DataRow>().OrderBy(r => r["ItemNumber"]).Select(r => (decimal)r["ItemPrice"]));
+        }
+
+        [Fact]
+        public void MonthlyConsolidationRunsFromDecemberIntoJanuary() {
+            Fresh.Folder();
+            Dialogs.Answer(DialogResult.OK);
+            SaveInvoice("00000001", new DateTime(2025, 12, 10), 100m, 50m, 100m);
+            SaveInvoice("00000002", new DateTime(2026, 1, 10), 20m, 5m, 20m);
+            SaveInvoice("00000003", new DateTime(2026, 12, 10), 7m, 1m, 7m);
+
+            DataSetConsolidationTotals totals = new DataSetConsolidationTotals();
+            Task run = Task.Run(() => new ConsolidationData().FillConsolidationDataMonth(ref totals, "2025-12-01", "2026-12-31", false, Company));
+            Assert.True(run.Wait(TimeSpan.FromSeconds(60)), "the month loop does not end");
+
+            // Thirteen months, and December 2025 is kept apart from December 2026.
+            DataRow[] months = totals.Consolidations.Select("", "Year, Month");
+            Assert.Equal(13, months.Length);
+            Assert.Equal(new object[] { 2025, 12, 100m }, new[] { months[0]["Year"], months[0]["Month"], months[0]["TotalAmountDue"] });
+            Assert.Equal(new object[] { 2026, 1, 20m }, new[] { months[1]["Year"], months[1]["Month"], months[1]["TotalAmountDue"] });
+            Assert.Equal(new object[] { 2026, 12, 7m }, new[] { months[12]["Year"], months[12]["Month"], months[12]["TotalAmountDue"] });
+        }
+
+        [Fact]
+        public void CustomersAreExported() {
+            string folder = Fresh.Folder();
+            Directory.CreateDirectory(Path.Combine(folder, "ExportFiles"));
+            Dialogs.Answer(DialogResult.OK);
+            SaveCustomer("S00001", "Smith");
+            SaveCustomer("J00001", "Jones");
+
+            new ExportDataFiles("Customers", Company);
+
+            string text = File.ReadAllText(Path.Combine(folder, "ExportFiles", "Customers.txt"));
+            Assert.Contains("Smith", text);
+            Assert.Contains("Jones", text);
+            Assert.Contains("successfully exported", Dialogs.Shown.Single());
+        }
+
+        [Fact]
+        public void CheckBookIsExportedFromItsTable() {
+            string folder = Fresh.Folder();
+            Directory.CreateDirectory(Path.Combine(folder, "ExportFiles"));
+            Dialogs.Answer(DialogResult.OK);
+            CheckBookData checkBookData = new CheckBookData();
+            DataSetCheckBooks checkBooks = new DataSetCheckBooks();
+            DataRow row = checkBooks.CheckBooks.NewRow();
+            row["CompanyName"] = Company;
+            row["ItemDate"] = new DateTime(2026, 2, 3);
+            row["CheckNumber"] = "1001";
+            row["PaidTo"] = "Paper Supply";
+            row["CheckAmount"] = 25m;
+            checkBooks.CheckBooks.Rows.Add(row);
+            checkBookData.SaveData(ref checkBooks);
+
+            new ExportDataFiles("CheckBook", Company);
+
+            Assert.Contains("Paper Supply", File.ReadAllText(Path.Combine(folder, "ExportFiles", "CheckBook.txt")));
+        }
+
+        [Fact]
+        public void BackupZipRestoresTheData() {
+            string folder = Fresh.Folder();
+            Dialogs.Answer(DialogResult.OK);
+            SaveCustomer("S00001", "Smith");
+
+            // As the backup and restore windows do: the Data\ folder into a zip, Invoices.mdb back.
+            new ZipDataFiles().ZipBuilder("backup.zip", @"Data\", true, 9);
+            SaveCustomer("J00001", "Jones");
+            new ZipDataFiles().UnZipFile("backup.zip", "Invoices.mdb", @"Data\", true, false);
+
+            DataSetCustomers customers = new DataSetCustomers();
+            new CustomerData().FillDataSetCustomers(ref customers, "Browse", null, Company);
+            Assert.Equal(new[] { "Smith" }, customers.Customers.Rows.Cast<DataRow>().Select(r => (string)r["LastName"]));
+            Assert.True(File.Exists(Path.Combine(folder, "backup.zip")));
+        }
+
+        [Fact]
+        public void CopiedInvoiceStartsUnpaidWithoutCustomerCredit() {
+            Fresh.Folder();
+            Dialogs.Answer(DialogResult.OK);
+            SaveInvoice("00000001", new DateTime(2026, 3, 2), 107m, 40m, 60m, 40m);
+            // The copy moves the stock of the items' SKUs, which come from the inventory.
+            InventoryData inventoryData = new InventoryData();
+            DataSetInventory inventory = new DataSetInventory();
+            foreach (string sku in new[] { "SKU0", "SKU1" }) {
+                DataRow item = NewRow(inventory.Inventory, DateTime.Today);
+                item["CompanyName"] = Company;
+                item["SKUNumber"] = sku;
+                item["DoNotTrackThisItem"] = true;
+                inventory.Inventory.Rows.Add(item);
+            }
+            inventoryData.SaveData(ref inventory);
+            InvoiceData invoiceData = new InvoiceData();
+            DataSetInvoices invoices = new DataSetInvoices();
+            invoiceData.FillDataSetInvoices(ref invoices, "Change", "00000001", Company);
+            invoices.Invoices[0]["UseCustomerCredit"] = true;
+            invoices.Invoices[0]["AmountPaid"] = 107m;
+            invoiceData.SaveDataInvoice(ref invoices);
+
+            new InvoiceData().CopyInvoice("00000001", "00000002", Company);
+
+            DataSetInvoices copy = new DataSetInvoices();
+            new InvoiceData().FillDataSetInvoices(ref copy, "Change", "00000002", Company);
+            Assert.Equal(1, copy.Invoices.Count);
+            Assert.False((bool)copy.Invoices[0]["UseCustomerCredit"]);
+            Assert.Equal(0m, copy.Invoices[0]["AmountPaid"]);
+            Assert.Equal(107m, copy.Invoices[0]["AmountOwed"]);
+            DataSetInvoiceItems items = new DataSetInvoiceItems();
+            new InvoiceData().FillDataSetInvoiceItems(ref items, "Browse", 0, "00000002", Company);
+            Assert.Equal(2, items.InvoiceItems.Count);
+        }
+
+        [Fact]
+        public void SpecialItemsAndRMAsAreDeleted() {
+            Fresh.Folder();
+            Dialogs.Answer(DialogResult.Yes);
+            InventoryData inventoryData = new InventoryData();
+            DataSetInventorySpecialItems specialItems = new DataSetInventorySpecialItems();
+            foreach (string itemSku in new[] { "PART-1", "PART-2" }) {
+                DataRow row = specialItems.InventorySpecialItems.NewRow();
+                row["CompanyName"] = Company;
+                row["SKUNumber"] = "KIT-1";
+                row["ItemSKUNumber"] = itemSku;
+                specialItems.InventorySpecialItems.Rows.Add(row);
+            }
+            inventoryData.SaveDataSpecialItem(ref specialItems);
+
+            inventoryData.DeleteInventorySpecialItem("PART-1", "KIT-1", Company);
+
+            inventoryData.FillDataSetSpecialItems(ref specialItems, "Browse", "", "KIT-1", Company);
+            Assert.Equal(new[] { "PART-2" }, specialItems.InventorySpecialItems.Rows.Cast<DataRow>().Select(r => (string)r["ItemSKUNumber"]));
+
+            SaveCompany();
+            string rma1, rma2;
+            inventoryData.GetRMANumber("Insert", 0, Company, out rma1);
+            inventoryData.GetRMANumber("Insert", 0, Company, out rma2);
+            Assert.Equal(new[] { "00000500", "00000501" }, new[] { rma1, rma2 });
+            DataSetRMAs rmas = new DataSetRMAs();
+            foreach (string number in new[] { rma1, rma2 }) {
+                DataRow row = rmas.RMAs.NewRow();
+                row["CompanyName"] = Company;
+                row["RMANumber"] = number;
+                rmas.RMAs.Rows.Add(row);
+            }
+            inventoryData.SaveDataRMA(ref rmas);
+
+            inventoryData.DeleteRMA(rma2, Company);
+
+            inventoryData.FillDataSetRMAs(ref rmas, "Browse", "", Company);
+            Assert.Equal(new[] { rma1 }, rmas.RMAs.Rows.Cast<DataRow>().Select(r => (string)r["RMANumber"]));
+            // The released number is handed out again.
+            string rma3;
+            inventoryData.GetRMANumber("Insert", 0, Company, out rma3);
+            Assert.Equal(rma2, rma3);
+        }
+    }
+}

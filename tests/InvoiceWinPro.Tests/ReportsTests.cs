@@ -1,0 +1,326 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraReports.UI;
+using InvoiceWinProData;
+using InvoiceWinProDesigner;
+using IxviVan;
+using Xunit;
+
+namespace InvoiceWinPro.Tests {
+    /// <summary>The reports of each menu group printed through PrintReport on a fresh data file, the
+    /// preview window, and a layout saved by the user's designer.</summary>
+    public class ReportsTests {
+        const string Company = "Test Company";
+
+        /// <summary>A row with every column set to an empty value of its type, then the given column/value pairs.</summary>
+        static DataRow Add(DataTable table, params object[] pairs) {
+            DataRow row = table.NewRow();
+            foreach (DataColumn column in table.Columns) {
+                if (column.DataType == typeof(decimal)) row[column] = 0m;
+                else if (column.DataType == typeof(bool)) row[column] = false;
+                else if (column.DataType == typeof(string)) row[column] = "";
+                else if (column.DataType == typeof(int)) row[column] = 0;
+            }
+            row["CompanyName"] = Company;
+            for (int i = 0; i < pairs.Length; i += 2) row[(string)pairs[i]] = pairs[i + 1];
+            table.Rows.Add(row);
+            return row;
+        }
+
+        static readonly DateTime Jan5 = new DateTime(2026, 1, 5), Feb10 = new DateTime(2026, 2, 10);
+
+        /// <summary>A fresh data file with the company's settings, two customers, a referrer, two vendors, two
+        /// inventory items, two invoices, three credits, two purchase orders, three expenses, two sales
+        /// representatives and an RMA, saved through 004's classes.</summary>
+        static string Seed() {
+            string folder = Fresh.Folder();
+            Dialogs.Answer(DialogResult.OK);
+
+            DataSetCompanies companies = new DataSetCompanies();
+            Add(companies.Companies, "TaxSystem", "United States", "Address1", "1 Main St", "City", "Springfield", "DefaultCompany", true);
+            new CompanyData().SaveData(ref companies);
+
+            DataSetReports reports = new DataSetReports();
+            Add(reports.Reports, "ReportPrinter", "Office Printer", "LabelPrinter", "Label Printer",
+                "CustomerAddressLabel", "Avery - 8160", "VendorAddressLabel", "Avery - 8160",
+                "CustomerEnvelopeSize", "Number11Envelope", "VendorEnvelopeSize", "Number10Envelope");
+            new ReportData().SaveData(ref reports);
+
+            DataSetCustomers customers = new DataSetCustomers();
+            Add(customers.Customers, "CustomerNumber", "C00001", "CustomerCompanyName", "Acme Tools", "LastName", "Smith", "FirstName", "Ann",
+                "Address1", "5 Oak Rd", "City", "Dover", "EmailAddress", "b@acme.test", "ReferrerNumber", "R0001", "AccountBalance", 12.5m);
+            Add(customers.Customers, "CustomerNumber", "C00002", "LastName", "Jones", "FirstName", "Bob",
+                "Address1", "9 Elm St", "City", "Salem", "EmailAddress", "a@jones.test", "AccountBalance", 3m);
+            new CustomerData().SaveDataCustomer(ref customers);
+            DataSetCustomerShippingAddresses shippingAddresses = new DataSetCustomerShippingAddresses();
+            Add(shippingAddresses.CustomerShippingAddresses, "CustomerNumber", "C00001", "ShippingAddress1", "5 Oak Rd", "City", "Dover");
+            new CustomerData().SaveDataShippingAddress(ref shippingAddresses);
+
+            DataSetReferrers referrers = new DataSetReferrers();
+            Add(referrers.Referrers, "ReferrerNumber", "R0001", "LastName", "Parker", "FirstName", "Ray");
+            new ReferrerData().SaveDataReferrers(ref referrers);
+
+            DataSetVendors vendors = new DataSetVendors();
+            Add(vendors.Vendors, "VendorNumber", "V00001", "VendorCompanyName", "Zeta Supply", "Address1", "2 Dock St", "City", "Bath");
+            Add(vendors.Vendors, "VendorNumber", "V00002", "VendorCompanyName", "Alpha Parts", "Address1", "7 Mill Ln", "City", "Hull");
+            new VendorData().SaveDataVendor(ref vendors);
+
+            DataSetInventory inventory = new DataSetInventory();
+            Add(inventory.Inventory, "SKUNumber", "SKU1", "ItemDescription", "Hammer", "VendorNumber", "V00001", "AmountOnHand", "5", "Price1", 10m);
+            Add(inventory.Inventory, "SKUNumber", "SKU2", "ItemDescription", "Saw", "VendorNumber", "V00001", "AmountOnHand", "0", "Price1", 10m);
+            new InventoryData().SaveData(ref inventory);
+
+            InvoiceData invoiceData = new InvoiceData();
+            DataSetInvoices invoices = new DataSetInvoices();
+            Add(invoices.Invoices, "InvoiceNumber", "I00001", "CustomerNumber", "C00001", "CustomerShippingAddress", "5 Oak Rd", "InvoiceDate", Jan5,
+                "TotalPrice", 30m, "StateTax", 1.5m, "TotalAmountDue", 31.5m, "AmountOwed", 31.5m);
+            Add(invoices.Invoices, "InvoiceNumber", "I00002", "CustomerNumber", "C00002", "InvoiceDate", Feb10,
+                "TotalPrice", 40m, "StateTax", 2m, "TotalAmountDue", 42m, "AmountPaid", 42m);
+            invoiceData.SaveDataInvoice(ref invoices);
+            DataSetInvoiceItems items = new DataSetInvoiceItems();
+            Add(items.InvoiceItems, "InvoiceNumber", "I00001", "ItemNumber", 1, "InvoiceDate", Jan5, "Year", 2026, "Month", 1,
+                "SKUNumber", "SKU1", "ItemDescription", "Hammer", "QuantityPurchased", 2m, "ItemPrice", 10m, "SubTotal", 20m, "TotalCost", 8m);
+            Add(items.InvoiceItems, "InvoiceNumber", "I00001", "ItemNumber", 2, "InvoiceDate", Jan5, "Year", 2026, "Month", 1,
+                "SKUNumber", "SKU2", "ItemDescription", "Saw", "QuantityPurchased", 1m, "ItemPrice", 10m, "SubTotal", 10m, "TotalCost", 6m);
+            Add(items.InvoiceItems, "InvoiceNumber", "I00002", "ItemNumber", 1, "InvoiceDate", Feb10, "Year", 2026, "Month", 2,
+                "SKUNumber", "SKU2", "ItemDescription", "Saw", "QuantityPurchased", 4m, "ItemPrice", 10m, "SubTotal", 40m, "TotalCost", 24m);
+            invoiceData.SaveDataInvoiceItem(ref items);
+
+            DataSetCredits credits = new DataSetCredits();
+            Add(credits.Credits, "CreditNumber", "K00001", "CustomerNumber", "C00001", "CreditDate", new DateTime(2026, 1, 20), "TotalPrice", 10m, "StateTaxCredit", 0.5m, "TotalCredit", 10.5m);
+            Add(credits.Credits, "CreditNumber", "K00002", "CustomerNumber", "C00001", "CreditDate", new DateTime(2026, 1, 25), "TotalPrice", 5m, "TotalCredit", 5m);
+            Add(credits.Credits, "CreditNumber", "K00003", "CustomerNumber", "C00002", "CreditDate", new DateTime(2026, 1, 26), "TotalPrice", 7m, "TotalCredit", 7m);
+            new CreditData().SaveDataCredit(ref credits);
+
+            PurchaseOrderData purchaseOrderData = new PurchaseOrderData();
+            DataSetPurchaseOrders purchaseOrders = new DataSetPurchaseOrders();
+            Add(purchaseOrders.PurchaseOrders, "PurchaseOrderNumber", "P00001", "VendorNumber", "V00001", "CustomerNumber", "C00001", "CustomerShippingAddress", "5 Oak Rd", "PurchaseOrderDate", Jan5,
+                "TotalCost", 100m, "TotalAmountDue", 100m, "AmountPaid", 40m, "AmountOwed", 60m);
+            Add(purchaseOrders.PurchaseOrders, "PurchaseOrderNumber", "P00002", "VendorNumber", "V00002", "PurchaseOrderDate", Feb10,
+                "TotalCost", 50m, "TotalAmountDue", 50m, "AmountOwed", 50m);
+            purchaseOrderData.SaveDataPurchaseOrder(ref purchaseOrders);
+            DataSetPurchaseOrderItems purchaseOrderItems = new DataSetPurchaseOrderItems();
+            Add(purchaseOrderItems.PurchaseOrderItems, "PurchaseOrderNumber", "P00001", "ItemNumber", 1, "VendorNumber", "V00001", "PurchaseOrderDate", Jan5,
+                "SKUNumber", "SKU1", "PartNumber", "HM-1", "ItemDescription", "Hammer", "QuantityPurchased", 10m, "ItemCost", 10m, "SubTotal", 100m, "TotalDue", 100m);
+            purchaseOrderData.SaveDataPurchaseOrderItem(ref purchaseOrderItems);
+
+            DataSetBusinessExpenses expenses = new DataSetBusinessExpenses();
+            Add(expenses.BusinessExpenses, "ItemNumber", 1, "Description", "Rent", "DateTransaction", Jan5, "DatePaid", new DateTime(2026, 1, 31), "AmountPaid", 500m);
+            Add(expenses.BusinessExpenses, "ItemNumber", 2, "Description", "Phone", "DateTransaction", Jan5, "DateDue", new DateTime(2026, 2, 5), "AmountDue", 80m);
+            Add(expenses.BusinessExpenses, "ItemNumber", 3, "Description", "Power", "DateTransaction", new DateTime(2026, 1, 7), "DatePaid", new DateTime(2026, 1, 31), "AmountPaid", 120m);
+            new BusinessExpenseData().SaveData(ref expenses);
+
+            DataSetSalesRepresentatives salesReps = new DataSetSalesRepresentatives();
+            Add(salesReps.SalesRepresentatives, "SalesRepNumber", "SR002", "LastName", "Adams", "FirstName", "Al");
+            Add(salesReps.SalesRepresentatives, "SalesRepNumber", "SR001", "LastName", "Young", "FirstName", "Yu");
+            new SalesRepData().SaveDataSalesRep(ref salesReps);
+
+            DataSetRMAs rmas = new DataSetRMAs();
+            Add(rmas.RMAs, "RMANumber", "RMA001", "CustomerNumber", "C00001", "InvoiceNumber", "I00001", "RMADateIssued", Jan5);
+            new InventoryData().SaveDataRMA(ref rmas);
+            return folder;
+        }
+
+        /// <summary>The printed lines of the report class, the printer's name first.</summary>
+        static string[] Printed(string folder, string reportClass) {
+            return File.ReadAllLines(Path.Combine(folder, "Printed", reportClass + ".txt"));
+        }
+
+        static string Line(string[] lines, string text) {
+            return lines.Single(l => l.Contains(text));
+        }
+
+        static void Print(string name, string reportNumber, string customerNumber, params string[] numbers) {
+            new PrintReport(name, reportNumber, customerNumber, null, numbers, Company);
+        }
+
+        [Fact]
+        public void BusinessExpensesPaidPrintsThePaidExpensesOfEachDay() {
+            string folder = Seed();
+            Print("PrintBusinessExpensesPaid", "01/01/2026", "02/28/2026");
+
+            string[] lines = Printed(folder, "XtraBusinessExpensesPaid");
+            Assert.Equal("Office Printer", lines[0]);
+            Assert.Contains("Rent", Line(lines, "Rent"));
+            Assert.Contains("120.00", Line(lines, "Power"));
+            Assert.DoesNotContain(lines, l => l.Contains("Phone"));
+            Assert.Contains("620.00", Line(lines, "Expenses Paid:"));
+            Assert.Contains("620.00", Line(lines, "Total Paid:"));
+        }
+
+        [Fact]
+        public void ConsolidationSentWithTheMenusReportSuffixPrintsTheDailyConsolidation() {
+            string folder = Seed();
+            Print("PrintConsolidationDailyReport", "01/01/2026", "02/28/2026");
+
+            string text = string.Join("\n", Printed(folder, "XtraConsolidationDaily"));
+            Assert.Contains("73.50", text);
+        }
+
+        [Fact]
+        public void CreditListingByCustomersTotalsEachCustomersCredits() {
+            string folder = Seed();
+            Print("PrintCreditListingByCustomers", "01/01/2026", "01/31/2026");
+
+            List<string> lines = Printed(folder, "XtraCreditListingByCustomers").ToList();
+            int smith = lines.FindIndex(l => l.Contains("Customer #: C00001"));
+            int jones = lines.FindIndex(l => l.Contains("Customer #: C00002"));
+            Assert.True(smith > 0 && jones > smith);
+            Assert.Contains("K00002", lines[smith + 2]);
+            Assert.Contains("15.50", lines[smith + 3]);
+            Assert.Contains("22.50", Line(lines.ToArray(), "Totals:"));
+        }
+
+        [Fact]
+        public void CustomerInvoiceListPrintsOnlyTheSelectedCustomersWithTheirNames() {
+            string folder = Seed();
+            Print("PrintCustomerInvoiceList", "", "", "C00002");
+
+            string[] lines = Printed(folder, "XtraCustomerInvoiceList");
+            Assert.Contains("Bob Jones", Line(lines, "Customer #: C00002"));
+            Assert.Contains("42.00", Line(lines, "I00002"));
+            Assert.DoesNotContain(lines, l => l.Contains("I00001"));
+        }
+
+        [Fact]
+        public void BestSellersListTheMostSoldItemFirst() {
+            string folder = Seed();
+            Print("PrintInventoryBestSellersList", "01/01/2026", "02/28/2026");
+
+            List<string> lines = Printed(folder, "XtraInventoryBestSellersList").ToList();
+            int saw = lines.FindIndex(l => l.Contains("SKU2"));
+            int hammer = lines.FindIndex(l => l.Contains("SKU1"));
+            Assert.True(saw > 0 && hammer > saw);
+            Assert.Contains("5.00  50.00", lines[saw]);
+            Assert.Contains("7.00  70.00", Line(lines.ToArray(), "Totals:"));
+        }
+
+        [Fact]
+        public void OnHandListSentWithoutTheBracketsOfItsCase() {
+            string folder = Seed();
+            Print("PrintInventoryOnHandList", "", "");
+
+            string[] lines = Printed(folder, "XtraInventoryOnHandList");
+            Assert.Contains("Hammer  5", Line(lines, "SKU1"));
+        }
+
+        [Fact]
+        public void InvoicePreviewShowsTheInvoiceAndPrintsItOnlyOnRequest() {
+            string folder = Seed();
+            PrintPreview preview = new PrintPreview("PrintInvoices", "", "C00001", "", new[] { "I00001" }, Company);
+            preview.Show();
+
+            Assert.False(File.Exists(Path.Combine(folder, "Printed", "XtraInvoice.txt")));
+            TextBox shown = preview.Controls.OfType<TextBox>().Single();
+            Assert.Contains("I00001", shown.Text);
+            preview.Controls.OfType<Panel>().Single().Controls.OfType<Button>().First(b => b.Name == "btnPrint").PerformClick();
+            Assert.Equal(shown.Text.Replace("\r\n", "\n").Trim(), string.Join("\n", Printed(folder, "XtraInvoice")).Trim());
+        }
+
+        [Fact]
+        public void PurchaseOrdersSentInThePluralPrintTheSelectedOrder() {
+            string folder = Seed();
+            Print("PrintPurchaseOrders", "", "", "P00001");
+
+            string text = string.Join("\n", Printed(folder, "XtraPurchaseOrder"));
+            Assert.Contains("P00001", text);
+            Assert.Contains("HM-1", text);
+            Assert.DoesNotContain("P00002", text);
+        }
+
+        [Fact]
+        public void ReferrersListingOfCustomersNamesTheReferrerOverItsCustomers() {
+            string folder = Seed();
+            Print("PrintReferrersListingOfCustomers", "", "");
+
+            List<string> lines = Printed(folder, "XtraReferrersListingOfCustomers").ToList();
+            int referrer = lines.FindIndex(l => l.Contains("Referrer #: R0001  Ray Parker"));
+            Assert.Contains("C00001", lines[referrer + 1]);
+            Assert.DoesNotContain(lines, l => l.Contains("C00002"));
+        }
+
+        [Fact]
+        public void RmaListingPrintsTheRma() {
+            string folder = Seed();
+            Print("PrintRMAListing", "", "");
+
+            Assert.Contains("C00001", Line(Printed(folder, "XtraRMAListing"), "RMA001"));
+        }
+
+        [Fact]
+        public void SalesRepresentativesPrintInNumberOrder() {
+            string folder = Seed();
+            Print("PrintSalesRepresentativesBySalesRepNumber", "", "");
+
+            List<string> lines = Printed(folder, "XtraSalesRepresentativesBySalesRepNumber").ToList();
+            Assert.True(lines.FindIndex(l => l.Contains("SR001")) < lines.FindIndex(l => l.Contains("SR002")));
+        }
+
+        [Fact]
+        public void MonthlyTaxesTotalEachMonthsInvoices() {
+            string folder = Seed();
+            Print("PrintCompanyMonthlyTaxes", "01/01/2026", "02/28/2026");
+
+            string[] lines = Printed(folder, "XtraCompanyMonthlyTaxes");
+            Assert.Contains("1  30.00  .00  1.50", Line(lines, "January 2026"));
+            Assert.Contains("1  40.00  .00  2.00", Line(lines, "February 2026"));
+            Assert.Contains("2  70.00  .00  3.50", Line(lines, "Totals:"));
+        }
+
+        [Fact]
+        public void VendorListingByNamePrintsInNameOrder() {
+            string folder = Seed();
+            Print("PrintVendorListingByVendorName", "", "");
+
+            List<string> lines = Printed(folder, "XtraVendorListingByVendorName").ToList();
+            Assert.True(lines.FindIndex(l => l.Contains("Alpha Parts")) < lines.FindIndex(l => l.Contains("Zeta Supply")));
+        }
+
+        [Fact]
+        public void VendorLabelsAndCustomerEnvelopesTakeTheCompanysStock() {
+            string folder = Seed();
+            Print("PrintVendorAddressLabels", "", "", "V00001", "V00002");
+            Print("PrintCustomerEnvelopes", "", "", "C00002");
+
+            string[] labels = Printed(folder, "XtraVendorLabels8160");
+            Assert.Equal("Label Printer", labels[0]);
+            Assert.Contains("Alpha Parts", Line(labels, "Zeta Supply"));
+            string envelope = string.Join("\n", Printed(folder, "XtraCustomerNumber11Envelope"));
+            Assert.Contains("9 Elm St", envelope);
+            Assert.Contains("1 Main St", envelope);
+        }
+
+        [Fact]
+        public void InventorySalesCostsChartByYearPlotsTheYearsSalesAndCosts() {
+            string folder = Seed();
+            Print("PrintChartInventorySalesCostsByYear", "01/01/2026", "12/31/2026");
+
+            string chart = Line(Printed(folder, "XtraChartInventorySalesCostsByYear"), "Sales:");
+            Assert.Contains("2026", chart);
+            Assert.Contains("70", chart);
+        }
+
+        [Fact]
+        public void DesignerInvoicesPrintWithTheLayoutTheUserSaved() {
+            string folder = Seed();
+            ReportDesignerUser designer = new ReportDesignerUser("DesignerInvoices", Company);
+            designer.Show();
+            TreeView tree = designer.Controls.OfType<TreeView>().Single();
+            tree.SelectedNode = tree.Nodes.Find("xrCellBlank", true).Single();
+            PropertyGrid grid = designer.Controls.OfType<PropertyGrid>().Single();
+            ((XRControl)grid.SelectedObject).Text = "Items Total:";
+            designer.Controls.OfType<Panel>().Single().Controls.OfType<Button>().First(b => b.Name == "btnSave").PerformClick();
+            designer.Close();
+
+            Print("DesignerInvoices", "", "C00001", "I00001");
+            string[] lines = Printed(folder, "XtraInvoice");
+            Assert.Contains(lines, l => l.Contains("SKU1  Hammer"));
+            Assert.Contains("Items Total:", Line(lines, "31.50"));
+            Assert.DoesNotContain(lines, l => l.Contains("Sub-Total:"));
+        }
+    }
+}
