@@ -633,7 +633,7 @@ namespace InvoiceWinProData
 				// Clearing the invoice fields marks the serial number as free again.
 				// ReturnNumberOfSerialNumbers counts only rows whose InvoiceNumber is empty.
 				recEditRow["InvoiceNumber"] = @"";
-				recEditRow["InvoiceDate"] = @"";
+				recEditRow["InvoiceDate"] = DBNull.Value;
 				recEditRow["CustomerNumber"] = @"";
 
 				recEditRow.EndEdit();
@@ -929,8 +929,8 @@ namespace InvoiceWinProData
 		}
 
 		/// <summary>
-		/// An adapter on the connection that fills the data set table named, with one text parameter
-		/// per "?" of the select, in marker order.
+		/// An adapter on the connection that fills the data set table named, with a text parameter
+		/// for each name given, in the order of the select's "?" markers.
 		/// </summary>
 		internal static OleDbDataAdapter CreateAdapter(OleDbConnection connection, out OleDbCommand selectCommand, string strTableName, string strSelect, params string[] arrParameters)
 		{
@@ -949,8 +949,8 @@ namespace InvoiceWinProData
 
 		/// <summary>
 		/// Gives the adapter insert, update and delete commands over every column of the typed
-		/// table, on the select command's connection. Update and delete find the row by the
-		/// original values of the key columns.
+		/// table but its AutoNumber, on the select command's connection. Update and delete find
+		/// the row by the original values of the key columns.
 		/// </summary>
 		internal static void CreateSaveCommands(OleDbDataAdapter adapter, DataTable table, params string[] arrKeys)
 		{
@@ -960,6 +960,8 @@ namespace InvoiceWinProData
 			adapter.DeleteCommand = new OleDbCommand();
 			foreach (DataColumn column in table.Columns)
 			{
+				if (column.AutoIncrement)
+					continue;
 				strColumns += ", " + column.ColumnName;
 				strValues += ", ?";
 				strSet += ", " + column.ColumnName + " = ?";

@@ -185,6 +185,8 @@ namespace InvoiceWinProData
 		/// <param name="compressionLevel">the level of compression</param>
 		public void ZipBuilder(string zipFileName, string zipDataPath, bool deflateFiles, int compressionLevel)
 		{
+			zipFileName = LocalPath(zipFileName);
+			zipDataPath = LocalPath(zipDataPath);
 			this.zipFileName = zipFileName;
 			this.zipDataPath = zipDataPath;
 			baseDataPath = zipDataPath;
@@ -347,8 +349,9 @@ namespace InvoiceWinProData
 			// concatenation.
 			if (!_extractLocation.EndsWith("\\"))
 				_extractLocation += "\\";
+			_extractLocation = LocalPath(_extractLocation);
 
-			ZipInputStream s = new ZipInputStream(File.OpenRead(zipFileName));
+			ZipInputStream s = new ZipInputStream(File.OpenRead(LocalPath(zipFileName)));
 			ZipEntry theEntry;
 			bool IsThere = false;
 			while ((theEntry = s.GetNextEntry()) != null)
@@ -410,6 +413,32 @@ namespace InvoiceWinProData
 			s.Close();
 		}
 		#endregion
+
+		/// <summary>
+		/// The program names its folders the Windows way (Data\, BackUp\Invoices_x.zip). Where
+		/// the separator is "/" and names differ by case, this turns the separators and takes
+		/// each folder or file that exists under the name it has on disk.
+		/// </summary>
+		private static string LocalPath(string path)
+		{
+			string local = path.Replace('\\', Path.DirectorySeparatorChar);
+			string result = Path.IsPathRooted(local) ? Path.GetPathRoot(local) : "";
+			foreach (string part in local.Substring(result.Length).Split(Path.DirectorySeparatorChar))
+			{
+				string name = part;
+				string parent = (result == "") ? "." : result;
+				if (part != "" && Directory.Exists(parent) && !File.Exists(Path.Combine(parent, part)) && !Directory.Exists(Path.Combine(parent, part)))
+				{
+					foreach (string entry in Directory.GetFileSystemEntries(parent))
+					{
+						if (string.Equals(Path.GetFileName(entry), part, StringComparison.OrdinalIgnoreCase))
+							name = Path.GetFileName(entry);
+					}
+				}
+				result = (result == "" || result.EndsWith(Path.DirectorySeparatorChar.ToString())) ? result + name : result + Path.DirectorySeparatorChar + name;
+			}
+			return result;
+		}
 
 		#endregion
 

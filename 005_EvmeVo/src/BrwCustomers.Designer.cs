@@ -289,7 +289,9 @@ namespace EvmeVo {
 			// customersBindingSource
 			// 
 			this.customersBindingSource.DataMember = "Customers";
-			this.customersBindingSource.DataSource = this.bindingSourceCustomerInvoices;
+			// Bound to the data set itself: Mono's BindingSource does not find a DataMember through
+			// another BindingSource, and lists that source's own item instead.
+			this.customersBindingSource.DataSource = this.dataSetCustomerInvoices;
 			// 
 			// bindingSourceCustomerInvoices
 			// 

@@ -305,7 +305,9 @@ namespace EvmeVo
 			// InventoryBindingSource
 			// 
 			this.InventoryBindingSource.DataMember = "Inventory";
-			this.InventoryBindingSource.DataSource = this.bindingSourceInventorySerialNumbers;
+			// Bound to the data set itself: Mono's BindingSource does not find a DataMember through
+			// another BindingSource, and lists that source's own item instead.
+			this.InventoryBindingSource.DataSource = this.dataSetInventorySerialNumbersCombined;
 			// 
 			// bindingSourceInventorySerialNumbers
 			// 

@@ -311,7 +311,9 @@ namespace EvmeVo
 			// salesRepresentativesBindingSource
 			// 
 			this.salesRepresentativesBindingSource.DataMember = "SalesRepresentatives";
-			this.salesRepresentativesBindingSource.DataSource = this.bindingSource;
+			// Bound to the data set itself: Mono's BindingSource does not find a DataMember through
+			// another BindingSource, and lists that source's own item instead.
+			this.salesRepresentativesBindingSource.DataSource = this.dataSetSalesRepCusInvPOs;
 			// 
 			// bindingSource
 			// 

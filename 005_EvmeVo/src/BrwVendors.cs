@@ -333,7 +333,9 @@ namespace EvmeVo
       // vendorsBindingSource
       // 
       this.vendorsBindingSource.DataMember = "Vendors";
-      this.vendorsBindingSource.DataSource = this.bindingSourceVendorPurchaseOrders;
+      // Bound to the data set itself: Mono's BindingSource does not find a DataMember through
+      // another BindingSource, and lists that source's own item instead.
+      this.vendorsBindingSource.DataSource = this.dataSetVendorPurhaseOrders;
       // 
       // bindingSourceVendorPurchaseOrders
       // 

@@ -10,7 +10,7 @@ namespace IxviVan
 {
 	/// <summary>
 	/// A letter to each selected customer, a page each (after XtraCustomerMailMergeBirthday): the
-	/// date, the customer's address, "Dear" and the customer's name, the body, and "Sincerely," over
+	/// date, the customer's address, "Dear" and the customer's first and last name, the body, and "Sincerely," over
 	/// the company's name.
 	/// </summary>
 	public class XtraCustomerMailMerge : DevExpress.XtraReports.UI.XtraReport
@@ -56,10 +56,10 @@ namespace IxviVan
 				AddressBusiness cCustomerAddress = new AddressBusiness();
 				cCustomerAddress.GetCustomerAddress(GetCurrentColumnValue("CustomerNumber").ToString(), strCompanyName, out strCustomerAddress);
 
-				lblCustomerName.Text = "Dear " + strCustomerAddress[1] + ",";
+				lblCustomerName.Text = "Dear " + (GetCurrentColumnValue("FirstName").ToString() + " " + GetCurrentColumnValue("LastName").ToString()).Trim() + ",";
 				for (int i = 0; i < arrAddress.Length; i++)
 				{
-					arrAddress[i].Text = strCustomerAddress[i + 1];
+					arrAddress[i].Text = strCustomerAddress[i];
 				}
 			}
 		}
@@ -74,7 +74,7 @@ namespace IxviVan
 			List<XRControl> lstLetter = new List<XRControl>();
 			this.lblDate = XtraLayout.Label("lblDate", "", 540, 150, 167);
 			lstLetter.Add(this.lblDate);
-			this.arrAddress = new XRLabel[5];
+			this.arrAddress = new XRLabel[6];
 			for (int i = 0; i < this.arrAddress.Length; i++)
 			{
 				this.arrAddress[i] = XtraLayout.Label("lblCustomerAddress" + i, "", 49, 200 + i * 23, 400);

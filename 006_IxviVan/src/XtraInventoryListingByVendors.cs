@@ -12,6 +12,7 @@ namespace IxviVan
 			: base("Inventory Listing By Vendors", "", "", strCompanyNameType, Load(arrVendorNumberType, strCompanyNameType), "Inventory")
 		{
 			Layout("VendorNumber", "Vendor #: {0}", "SKUNumber", XtraVendorInventoryList.Columns());
+			NameGroups("Vendor #: ", "VendorNumber", delegate(string strVendorNumber) { return XtraVendorPurchaseOrderList.VendorName(strVendorNumber, strCompanyName); });
 			LoadPrinter();
 		}
 

@@ -19,7 +19,7 @@ namespace IxviVan
 				new Column("Total Due", "TotalAmountDue", "{0:#.00}", 95, true),
 				new Column("Paid", "AmountPaid", "{0:#.00}", 90, true),
 				new Column("Owed", "AmountOwed", "{0:#.00}", 90, true));
-			NameGroups("Vendor #: ", "VendorNumber", VendorName);
+			NameGroups("Vendor #: ", "VendorNumber", delegate(string strVendorNumber) { return VendorName(strVendorNumber, strCompanyName); });
 			LoadPrinter();
 		}
 
@@ -34,7 +34,7 @@ namespace IxviVan
 		/// <summary>
 		/// The vendor's name.
 		/// </summary>
-		private string VendorName(string strVendorNumber)
+		internal static string VendorName(string strVendorNumber, string strCompanyName)
 		{
 			string strVendorFullName;
 			VendorData objVendorData = new VendorData();

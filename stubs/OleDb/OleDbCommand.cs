@@ -200,7 +200,8 @@ namespace System.Data.OleDb
 		public override DataTable GetSchemaTable() { return reader.GetSchemaTable(); }
 		public override IEnumerator GetEnumerator() { return new DbEnumerator(this); }
 
-		// Jet has no 64-bit integers: its Long Integer, AutoNumber and Count come back as Int32.
+		// Jet has no 64-bit integers: its Long Integer, AutoNumber and Count come back as Int32. Its Currency
+		// comes back as a decimal of four decimal places (0 as 0.0000).
 		public override Type GetFieldType(int ordinal)
 		{
 			Type type = reader.GetFieldType(ordinal);
@@ -210,7 +211,11 @@ namespace System.Data.OleDb
 		public override object GetValue(int ordinal)
 		{
 			object value = reader.GetValue(ordinal);
-			return value is long ? (object)Convert.ToInt32((long)value) : value;
+			if (value is long)
+				return Convert.ToInt32((long)value);
+			if (value is decimal && string.Equals(reader.GetDataTypeName(ordinal), "CURRENCY", StringComparison.OrdinalIgnoreCase))
+				return decimal.Round((decimal)value, 4) + 0.0000m;
+			return value;
 		}
 
 		public override int GetValues(object[] values)

@@ -132,16 +132,18 @@ namespace System.Data.OleDb
 		}
 
 		// The value as Jet would have coerced it to the parameter's type, in the form the SQLite file keeps:
-		// Yes/No as 1/0, money as a number, dates as sortable text (so that BETWEEN and = compare them).
+		// Yes/No as 1/0 (it holds no Null: a Null is stored as No), money as a number of four decimals, dates
+		// as sortable text (so that BETWEEN and = compare them).
 		internal object SqliteValue()
 		{
 			if (value == null || value is DBNull)
-				return DBNull.Value;
+				return OleDbType == OleDbType.Boolean ? (object)0 : DBNull.Value;
 			switch (OleDbType)
 			{
 				case OleDbType.Boolean:
 					return Convert.ToBoolean(value, CultureInfo.CurrentCulture) ? 1 : 0;
 				case OleDbType.Currency:
+					return Convert.ToDouble(Math.Round(Convert.ToDecimal(value, CultureInfo.CurrentCulture), 4));
 				case OleDbType.Numeric:
 					return Convert.ToDouble(Convert.ToDecimal(value, CultureInfo.CurrentCulture));
 				case OleDbType.Integer:

@@ -15,40 +15,66 @@ namespace InvoiceWinPro.Tests {
         const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
         static object Get(object owner, string field) {
-            for (Type type = owner.GetType(); type != null; type = type.BaseType) {
-                FieldInfo info = type.GetField(field, Members);
-                if (info != null) return info.GetValue(owner);
-            }
-            throw new MissingFieldException(owner.GetType().Name, field);
+            return owner.GetType().GetField(field, Members).GetValue(owner);
         }
 
-        static void Click(object owner, string button) {
-            object item = Get(owner, button);
-            if (item is DevExpress.XtraBars.BarItem) ((DevExpress.XtraBars.BarItem)item).PerformClick();
-            else ((Button)item).PerformClick();
+        static readonly MethodInfo onLoad = typeof(Form).GetMethod("OnLoad", Members);
+        static readonly MethodInfo onCreateControl = typeof(Control).GetMethod("OnCreateControl", Members);
+        static readonly MethodInfo onClick = typeof(Control).GetMethod("OnClick", Members);
+        static readonly System.Collections.Generic.HashSet<Form> loaded = new System.Collections.Generic.HashSet<Form>();
+
+        /// <summary>Clicks an enabled button as the user would; a hidden main window's children can't be clicked otherwise.</summary>
+        static void Click(Form form, string button) {
+            Button control = (Button)Get(form, button);
+            Assert.True(control.Enabled, button + " is disabled");
+            onClick.Invoke(control, new object[] { EventArgs.Empty });
+            Application.DoEvents();
         }
 
-        /// <summary>The MDI child of the given class that the main window shows last.</summary>
+        static void Menu(MainInvoice main, string item) {
+            ((DevExpress.XtraBars.BarItem)Get(main, item)).PerformClick();
+        }
+
+        /// <summary>The MDI child of the given class opened last; its grids' Load and then its own run once, as showing it would run them.</summary>
         static Form Child(Form main, string type) {
-            return main.MdiChildren.Last(f => f.GetType().Name == type);
+            Form form = main.MdiChildren.Last(f => f.GetType().Name == type);
+            if (loaded.Add(form)) {
+                foreach (FieldInfo grid in form.GetType().GetFields(Members).Where(f => f.FieldType == typeof(DevExpress.XtraGrid.GridControl)))
+                    onCreateControl.Invoke(grid.GetValue(form), null);
+                onLoad.Invoke(form, new object[] { EventArgs.Empty });
+            }
+            return form;
         }
 
-        /// <summary>A fresh data file; the program's first start asks for the company, which is given through its window.</summary>
+        /// <summary>A fresh data file with the default company and its report options, and the main window loaded behind the licence.</summary>
         static MainInvoice Start() {
             Fresh.Folder();
+            DataSetCompanies companies = new DataSetCompanies();
+            DataRow company = companies.Companies.NewRow();
+            company["CompanyName"] = Company;
+            company["DefaultCompany"] = true;
+            companies.Companies.Rows.Add(company);
+            new CompanyData().SaveData(ref companies);
+
+            DataSetReports reports = new DataSetReports();
+            DataRow options = reports.Reports.NewRow();
+            foreach (DataColumn column in reports.Reports.Columns)
+                if (column.DataType == typeof(bool)) options[column] = false;
+                else if (column.DataType == typeof(string)) options[column] = "";
+            options["CompanyName"] = Company;
+            options["CustomerAddressLabel"] = "Avery - 8160";
+            reports.Reports.Rows.Add(options);
+            new ReportData().SaveData(ref reports);
+
             Dialogs.Answer(DialogResult.OK);
             MainInvoice main = new MainInvoice();
             main.LoadDataSet();
-            Form company = Child(main, "UpdCompany");
-            ((Control)Get(company, "editCompanyName")).Text = Company;
-            ((Control)Get(company, "editLastName")).Text = "Owner";
-            Click(company, "btnSave");
             return main;
         }
 
         static GridView View(Form window) {
-            return window.GetType().GetFields(Members).Where(f => f.FieldType == typeof(GridView))
-                .Select(f => (GridView)f.GetValue(window)).First();
+            return (GridView)window.GetType().GetFields(Members).Where(f => f.FieldType == typeof(DevExpress.XtraGrid.GridControl))
+                .Select(f => ((DevExpress.XtraGrid.GridControl)f.GetValue(window)).MainView).First();
         }
 
         static int RowOf(GridView view, string value) {
@@ -61,10 +87,7 @@ namespace InvoiceWinPro.Tests {
         static void Fill(Form editor, string[] fields) {
             foreach (string field in fields) {
                 string[] pair = field.Split('=');
-                object control = Get(editor, pair[0]);
-                DevExpress.XtraEditors.CheckEdit check = control as DevExpress.XtraEditors.CheckEdit;
-                if (check != null) check.Checked = pair[1] == "True";
-                else ((Control)control).Text = pair[1];
+                ((DevExpress.XtraEditors.BaseEdit)Get(editor, pair[0])).EditValue = pair[1];
             }
         }
 
@@ -83,8 +106,8 @@ namespace InvoiceWinPro.Tests {
         [InlineData("barButtonItemFileSecurityUsers", "UpdUser", "clerk", "editUsersName=clerk", "editRole=User")]
         public void SetupWindowListsWhatIsAddedAndNotWhatIsDeleted(string menuItem, string editorType, string shown, params string[] fields) {
             MainInvoice main = Start();
-            Click(main, menuItem);
-            Form browse = main.MdiChildren.Last(f => f.GetType().Name.StartsWith("Brw"));
+            Menu(main, menuItem);
+            Form browse = Child(main, main.MdiChildren.Last().GetType().Name);
             GridView view = View(browse);
             Assert.Equal(-1, RowOf(view, shown));
 
@@ -132,7 +155,7 @@ namespace InvoiceWinPro.Tests {
             SaveCustomer("J00001", "Jones");
             SaveCustomer("B00001", "Baker");
 
-            Click(main, "barButtonItemCustomersCustomerAddressLabels");
+            Menu(main, "barButtonItemCustomersCustomerAddressLabels");
             Form select = Child(main, "BrwCustomersSelect");
             Tick(select, "S00001", "B00001");
             Click(select, "btnSelection");
@@ -166,7 +189,7 @@ namespace InvoiceWinPro.Tests {
             SaveInvoice("I00002", "S00001");
             SaveInvoice("I00003", "S00001");
 
-            Click(main, "barButtonItemDeleteMultipleRecordsInvoices");
+            Menu(main, "barButtonItemDeleteMultipleRecordsInvoices");
             Form select = Child(main, "BrwInvoicesSelect");
             Tick(select, "I00001", "I00003");
             Dialogs.Answer(DialogResult.Yes);

@@ -12,7 +12,7 @@ namespace InvoiceWinPro.Tests {
     public class DataTests {
         const string Company = "Test Company";
 
-        /// <summary>The company, with the numbers its invoices and RMAs start from.</summary>
+        /// <summary>The company, with the numbers its invoices, purchase orders and RMAs start from.</summary>
         static void SaveCompany() {
             CompanyData companyData = new CompanyData();
             DataSetCompanies companies = new DataSetCompanies();
@@ -195,7 +195,7 @@ namespace InvoiceWinPro.Tests {
         }
 
         [Fact]
-        public void MonthlyConsolidationRunsFromDecemberIntoJanuary() {
+        public async Task MonthlyConsolidationRunsFromDecemberIntoJanuary() {
             Fresh.Folder();
             Dialogs.Answer(DialogResult.OK);
             SaveInvoice("00000001", new DateTime(2025, 12, 10), 100m, 50m, 100m);
@@ -204,7 +204,8 @@ namespace InvoiceWinPro.Tests {
 
             DataSetConsolidationTotals totals = new DataSetConsolidationTotals();
             Task run = Task.Run(() => new ConsolidationData().FillConsolidationDataMonth(ref totals, "2025-12-01", "2026-12-31", false, Company));
-            Assert.True(run.Wait(TimeSpan.FromSeconds(60)), "the month loop does not end");
+            Assert.True(await Task.WhenAny(run, Task.Delay(TimeSpan.FromSeconds(60))) == run, "the month loop does not end");
+            await run;
 
             // Thirteen months, and December 2025 is kept apart from December 2026.
             DataRow[] months = totals.Consolidations.Select("", "Year, Month");
@@ -346,6 +347,44 @@ namespace InvoiceWinPro.Tests {
             string rma3;
             inventoryData.GetRMANumber("Insert", 0, Company, out rma3);
             Assert.Equal(rma2, rma3);
+        }
+
+        [Fact]
+        public void ReturnedInvoiceItemsFreeTheirSerialNumbersAndStock() {
+            Fresh.Folder();
+            Dialogs.Answer(DialogResult.OK);
+            InventoryData inventoryData = new InventoryData();
+            DataSetInventory inventory = new DataSetInventory();
+            DataRow item = NewRow(inventory.Inventory, DateTime.Today);
+            item["CompanyName"] = Company;
+            item["SKUNumber"] = "SKU0";
+            item["AmountOnHand"] = 4m;
+            inventory.Inventory.Rows.Add(item);
+            inventoryData.SaveData(ref inventory);
+            DataSetInventorySerialNumbers serialNumbers = new DataSetInventorySerialNumbers();
+            DataRow serial = NewRow(serialNumbers.InventorySerialNumbers, new DateTime(2026, 3, 2));
+            serial["CompanyName"] = Company;
+            serial["SKUNumber"] = "SKU0";
+            serial["SerialNumber"] = "SN-1";
+            serial["InvoiceNumber"] = "00000001";
+            serialNumbers.InventorySerialNumbers.Rows.Add(serial);
+            inventoryData.SaveDataSerialNumber(ref serialNumbers);
+            SaveInvoice("00000001", new DateTime(2026, 3, 2), 60m, 40m, 60m);
+            DataSetInvoiceItems items = new DataSetInvoiceItems();
+            InvoiceData invoiceData = new InvoiceData();
+            invoiceData.FillDataSetInvoiceItems(ref items, "Browse", 0, "00000001", Company);
+            items.InvoiceItems[0]["SerialNumber"] = "SN-1";
+            invoiceData.SaveDataInvoiceItem(ref items);
+
+            invoiceData.ReturnInvoiceItems("00000001", Company);
+
+            decimal free;
+            inventoryData.ReturnNumberOfSerialNumbers("SKU0", Company, out free);
+            Assert.Equal(1m, free);
+            inventoryData.FillDataSet(ref inventory, "Change", "SKU0", Company);
+            Assert.Equal(5m, inventory.Inventory[0].AmountOnHand);
+            invoiceData.FillDataSetInvoiceItems(ref items, "Browse", 0, "00000001", Company);
+            Assert.Equal(0, items.InvoiceItems.Count);
         }
     }
 }

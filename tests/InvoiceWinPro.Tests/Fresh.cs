@@ -15,10 +15,13 @@ namespace InvoiceWinPro.Tests {
             Environment.SetEnvironmentVariable("HOME", root);
         }
 
-        /// <summary>Makes the folder the current one; the data file is created there from data/Invoices.sql at first use.</summary>
+        /// <summary>
+        /// Makes the folder, laid out as the program's own (data, ExportFiles, BackUp), the current one; the data file
+        /// is created there from data/Invoices.sql at first use.
+        /// </summary>
         public static string Folder() {
             string folder = Path.Combine(root, Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(folder, "data"));
+            foreach (string sub in new[] { "data", "ExportFiles", "BackUp" }) Directory.CreateDirectory(Path.Combine(folder, sub));
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "Invoices.sql"), Path.Combine(folder, "data", "Invoices.sql"));
             Environment.CurrentDirectory = folder;
             return folder;

@@ -272,6 +272,22 @@ namespace InvoiceWinPro.Tests {
         }
 
         [Fact]
+        public void TaxesOfAnHstCompanyPrintTheOneTax() {
+            string folder = Seed();
+            CompanyData companyData = new CompanyData();
+            DataSetCompanies companies = new DataSetCompanies();
+            companyData.FillDataSet(ref companies, "Change", Company);
+            companies.Companies[0].TaxSystem = "Canadian (HST)";
+            companyData.SaveData(ref companies);
+            Print("PrintCompanyAnnualTaxes", "01/01/2026", "02/28/2026");
+
+            string[] lines = Printed(folder, "XtraCompanyAnnualTaxes");
+            Assert.Contains("HST Tax", lines[2]);
+            Assert.DoesNotContain("County Tax", lines[2]);
+            Assert.EndsWith("2  70.00  .00  3.50  73.50", Line(lines, "Totals:"));
+        }
+
+        [Fact]
         public void VendorListingByNamePrintsInNameOrder() {
             string folder = Seed();
             Print("PrintVendorListingByVendorName", "", "");
@@ -319,6 +335,7 @@ namespace InvoiceWinPro.Tests {
             Print("DesignerInvoices", "", "C00001", "I00001");
             string[] lines = Printed(folder, "XtraInvoice");
             Assert.Contains(lines, l => l.Contains("SKU1  Hammer"));
+            Assert.Contains(lines, l => l.Contains("SKU2  Saw"));
             Assert.Contains("Items Total:", Line(lines, "31.50"));
             Assert.DoesNotContain(lines, l => l.Contains("Sub-Total:"));
         }

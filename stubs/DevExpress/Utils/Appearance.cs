@@ -104,6 +104,7 @@ namespace DevExpress.Utils
 	}
 }
 
+// Namespaces the forms import without using a type of them; a type makes each exist in the assembly.
 namespace DevExpress.Utils.Localization { internal class NamespaceMarker { } }
 namespace DevExpress.Utils.Menu { internal class NamespaceMarker { } }
 namespace DevExpress.Utils.Paint { internal class NamespaceMarker { } }

@@ -27,4 +27,5 @@ namespace DevExpress.Data
 	public delegate void CustomSummaryEventHandler(object sender, CustomSummaryEventArgs e);
 }
 
+// Namespaces the forms import without using a type of them; a type makes each exist in the assembly.
 namespace DevExpress.Data.Filtering { internal class NamespaceMarker { } }

@@ -351,6 +351,14 @@ namespace DevExpress.XtraCharts
 					g.DrawString(Diagram.AxisY.Title.Text, font, Brushes.Black, bounds.Left + 2, plot.Top + plot.Height / 2);
 				if (Diagram != null && Diagram.AxisX.Title.Visible)
 					g.DrawString(Diagram.AxisX.Title.Text, font, Brushes.Black, plot.Left + plot.Width / 2, bounds.Bottom - 16);
+				if (Legend.Visible)
+					for (int k = 0; k < Series.Count; k++)
+						using (Brush brush = new SolidBrush(colors[k % colors.Length]))
+						{
+							float ly = plot.Top + k * 14;
+							g.FillRectangle(brush, plot.Right - 90, ly + 2, 10, 10);
+							g.DrawString(Series[k].Name, font, Brushes.Black, plot.Right - 76, ly);
+						}
 				if (arguments.Count == 0)
 					return;
 				float slot = (float)plot.Width / arguments.Count;
@@ -489,7 +497,6 @@ namespace DevExpress.XtraCharts
 		public Legend Legend { get { return model.Legend; } }
 		public ChartTitleCollection Titles { get { return model.Titles; } }
 		public FillStyle FillStyle { get { return model.FillStyle; } }
-		public object DataSource { get { return model.DataSource; } set { model.DataSource = value; Invalidate(); } }
 
 		public void BeginInit() { }
 		public void EndInit() { }

@@ -456,5 +456,6 @@ namespace DevExpress.XtraBars
 	}
 }
 
+// Namespaces the forms import without using a type of them; a type makes each exist in the assembly.
 namespace DevExpress.XtraBars.Ribbon { internal class NamespaceMarker { } }
 namespace DevExpress.XtraBars.Alerter { internal class NamespaceMarker { } }

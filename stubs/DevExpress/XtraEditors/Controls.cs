@@ -32,6 +32,22 @@ namespace DevExpress.XtraEditors
 
 		public AppearanceObject Appearance { get { return appearance; } }
 
+		/// <summary>
+		/// The Click handlers run before the button's DialogResult goes to the form, which closes a modal form
+		/// at once under Mono; a result the handlers gave the form themselves stays.
+		/// </summary>
+		protected override void OnClick(EventArgs e)
+		{
+			DialogResult result = DialogResult;
+			Form form = FindForm();
+			if (result == DialogResult.None || form == null) { base.OnClick(e); return; }
+			DialogResult before = form.DialogResult;
+			DialogResult = DialogResult.None;
+			try { base.OnClick(e); }
+			finally { DialogResult = result; }
+			if (form.DialogResult == before) form.DialogResult = result;
+		}
+
 		public string ToolTip
 		{
 			get { return toolTip; }
@@ -103,4 +119,5 @@ namespace DevExpress.XtraTab
 	}
 }
 
+// Namespaces the forms import without using a type of them; a type makes each exist in the assembly.
 namespace DevExpress.XtraNavBar { internal class NamespaceMarker { } }

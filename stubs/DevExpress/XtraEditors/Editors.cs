@@ -2,6 +2,9 @@
 // EditValue, Text and the WinForms data bindings on "EditValue" (through EditValueChanged) in step.
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Reflection;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -36,6 +39,7 @@ namespace DevExpress.XtraEditors
 			inner.Click += delegate { OnClick(EventArgs.Empty); };
 			inner.DoubleClick += delegate { OnDoubleClick(EventArgs.Empty); };
 			properties.PropertiesChanged += delegate { ApplyProperties(); };
+			DataBindings.CollectionChanged += delegate { HookBindings(); };
 			ApplyProperties();
 		}
 
@@ -44,7 +48,7 @@ namespace DevExpress.XtraEditors
 		[Bindable(true)]
 		public virtual object EditValue
 		{
-			get { return editValue; }
+			get { EnsureHooked(); return editValue; }
 			set
 			{
 				bool fromBinding = pushed;
@@ -60,35 +64,154 @@ namespace DevExpress.XtraEditors
 		/// <summary>Takes a value from the inner control, as if typed or picked.</summary>
 		protected void TakeValue(object value)
 		{
+			bool fromBinding = pushed;
+			pushed = false;
 			if (showing || Equals(editValue, value)) return;
 			editValue = value;
 			OnEditValueChanged();
-			WriteBindings();
+			if (!fromBinding) WriteBindings();
 		}
 
-		bool pushed;
+		// ---- data bindings ----
+		// Mono binds a control only once its window exists, and the MDI children of a window that is
+		// never shown get none; the editor then reads and writes its bound field itself.
 
-		/// <summary>A binding is about to give the editor its data source's value, which goes not back.</summary>
+		bool pushed, reading;
+		readonly List<BindingManagerBase> hooked = new List<BindingManagerBase>();
+		readonly List<IBindingList> hookedLists = new List<IBindingList>();
+
 		protected override void OnBindingContextChanged(EventArgs e)
 		{
 			base.OnBindingContextChanged(e);
+			HookBindings();
+		}
+
+		readonly List<Control> ancestors = new List<Control>();
+
+		/// <summary>The binding context comes with the form: the editor hooks again when any of its containers is moved.</summary>
+		protected override void OnParentChanged(EventArgs e)
+		{
+			base.OnParentChanged(e);
+			OnAncestorChanged(this, e);
+		}
+
+		void OnAncestorChanged(object sender, EventArgs e)
+		{
+			foreach (Control a in ancestors) a.ParentChanged -= OnAncestorChanged;
+			ancestors.Clear();
+			for (Control p = Parent; p != null; p = p.Parent)
+			{
+				ancestors.Add(p);
+				p.ParentChanged += OnAncestorChanged;
+			}
+			HookBindings();
+		}
+
+		/// <summary>Bindings made before the editor's panel was put on its form are hooked when the value is first read.</summary>
+		protected void EnsureHooked()
+		{
+			if (hooked.Count == 0 && DataBindings.Count > 0) HookBindings();
+		}
+
+		void HookBindings()
+		{
+			foreach (BindingManagerBase bm in hooked) { bm.CurrentChanged -= OnCurrentChanged; bm.CurrentItemChanged -= OnCurrentChanged; }
+			foreach (IBindingList list in hookedLists) list.ListChanged -= OnListChanged;
+			hooked.Clear();
+			hookedLists.Clear();
 			foreach (Binding b in DataBindings)
 			{
 				b.Format -= MarkPushed;
 				b.Format += MarkPushed;
+				BindingManagerBase bm = Manager(b);
+				if (bm == null || hooked.Contains(bm)) continue;
+				hooked.Add(bm);
+				bm.CurrentChanged += OnCurrentChanged;
+				bm.CurrentItemChanged += OnCurrentChanged;
+				CurrencyManager cm = bm as CurrencyManager;
+				IBindingList rows = cm == null ? null : cm.List as IBindingList;
+				if (rows == null) continue;
+				hookedLists.Add(rows);
+				rows.ListChanged += OnListChanged;
+			}
+			ReadBindings();
+		}
+
+		/// <summary>A binding is about to give the editor its data source's value, which goes not back.</summary>
+		void MarkPushed(object sender, ConvertEventArgs e) { pushed = true; }
+
+		void OnCurrentChanged(object sender, EventArgs e) { ReadBindings(); }
+		void OnListChanged(object sender, ListChangedEventArgs e) { ReadBindings(); }
+
+		/// <summary>The binding's row list, from this editor's binding context (Mono gives an unbound binding none).</summary>
+		BindingManagerBase Manager(Binding b)
+		{
+			return BindingContext == null || b.DataSource == null ? null : BindingContext[b.DataSource, b.BindingMemberInfo.BindingPath];
+		}
+
+		PropertyDescriptor Field(Binding b)
+		{
+			BindingManagerBase bm = Manager(b);
+			return bm == null ? null : bm.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true);
+		}
+
+		bool OnRow(Binding b)
+		{
+			BindingManagerBase bm = Manager(b);
+			return bm != null && bm.Count > 0 && bm.Position >= 0;
+		}
+
+		/// <summary>Shows the bound fields of the current row, where Mono's binding does not.</summary>
+		void ReadBindings()
+		{
+			foreach (Binding b in DataBindings)
+			{
+				PropertyDescriptor pd = Field(b);
+				PropertyInfo pi = GetType().GetProperty(b.PropertyName);
+				if (b.IsBinding || pd == null || pi == null || !OnRow(b)) continue;
+				object v = pd.GetValue(Manager(b).Current);
+				if (pi.PropertyType == typeof(string)) v = v == null || v is DBNull ? "" : v.ToString();
+				else if (pi.PropertyType == typeof(bool)) v = v is bool && (bool)v;
+				reading = true;
+				try { pi.SetValue(this, v, null); }
+				finally { reading = false; }
 			}
 		}
 
-		void MarkPushed(object sender, ConvertEventArgs e) { pushed = true; }
-
 		/// <summary>
-		/// A value typed, picked or set in code goes to the bound data source at once, so that the form's
+		/// A value typed, picked or set in code goes to the bound field at once, so that the form's
 		/// EndCurrentEdit finds it there (Mono's EndCurrentEdit reads no control).
 		/// </summary>
 		protected void WriteBindings()
 		{
+			if (reading) return;
 			foreach (Binding b in DataBindings)
-				if (b.IsBinding && b.BindingManagerBase != null && b.BindingManagerBase.Count > 0) b.WriteValue();
+			{
+				if (!OnRow(b)) continue;
+				// Text that does not parse (a number half typed) leaves the field as it was.
+				try
+				{
+					if (b.IsBinding) { b.WriteValue(); continue; }
+					PropertyDescriptor pd = Field(b);
+					PropertyInfo pi = GetType().GetProperty(b.PropertyName);
+					if (pd == null || pi == null || pd.IsReadOnly) continue;
+					object current = Manager(b).Current;
+					object v = ToField(pi.GetValue(this, null), pd.PropertyType);
+					if (!Equals(pd.GetValue(current), v)) pd.SetValue(current, v);
+				}
+				catch (ArgumentException) { }
+				catch (FormatException) { }
+				catch (InvalidCastException) { }
+				catch (OverflowException) { }
+			}
+		}
+
+		static object ToField(object v, Type type)
+		{
+			Type t = Nullable.GetUnderlyingType(type) ?? type;
+			if (v == null || v is DBNull || (v as string == "" && t != typeof(string))) return DBNull.Value;
+			if (t == typeof(object) || t.IsInstanceOfType(v)) return v;
+			return Convert.ChangeType(v, t, CultureInfo.CurrentCulture);
 		}
 
 		protected virtual void OnEditValueChanged()
@@ -116,7 +239,7 @@ namespace DevExpress.XtraEditors
 
 		public override string Text
 		{
-			get { return inner.Text; }
+			get { EnsureHooked(); return inner.Text; }
 			set { inner.Text = value; }
 		}
 
@@ -187,7 +310,7 @@ namespace DevExpress.XtraEditors
 		[Bindable(true)]
 		public bool Checked
 		{
-			get { return Check.Checked; }
+			get { EnsureHooked(); return Check.Checked; }
 			set { EditValue = value; }
 		}
 
@@ -211,7 +334,8 @@ namespace DevExpress.XtraEditors
 
 		public DateEdit() : base(new DateTimePicker { Format = DateTimePickerFormat.Short }, new RepositoryItemDateEdit())
 		{
-			Picker.ValueChanged += delegate { TakeValue(Picker.Value.Date); };
+			Picker.ValueChanged += delegate { Picker.Format = DateTimePickerFormat.Short; TakeValue(Picker.Value.Date); };
+			ShowValue();
 		}
 
 		DateTimePicker Picker { get { return (DateTimePicker)inner; } }
@@ -228,8 +352,15 @@ namespace DevExpress.XtraEditors
 			object v = EditValue;
 			DateTime d;
 			if (v is DateTime) d = (DateTime)v;
-			else if (v == null || v is DBNull || !DateTime.TryParse(v.ToString(), out d)) return;
+			else if (v == null || v is DBNull || !DateTime.TryParse(v.ToString(), out d))
+			{
+				// No date: the box is blank.
+				Picker.Format = DateTimePickerFormat.Custom;
+				Picker.CustomFormat = " ";
+				return;
+			}
 			if (d < Picker.MinDate) d = Picker.MinDate;
+			Picker.Format = DateTimePickerFormat.Short;
 			Show(() => Picker.Value = d);
 		}
 

@@ -26,6 +26,7 @@ namespace DevExpress.XtraEditors.Mask
 	}
 }
 
+// Namespaces the forms import without using a type of them; a type makes each exist in the assembly.
 namespace DevExpress.XtraEditors.DXErrorProvider { internal class NamespaceMarker { } }
 
 namespace DevExpress.XtraEditors.Controls

@@ -121,29 +121,18 @@ namespace DevExpress.XtraGrid.Views.Base
 			source = list;
 			watched = list as IBindingList;
 			if (watched != null) watched.ListChanged += OnListChanged;
-			props = null;
-			if (list != null)
-			{
-				ITypedList typed = list as ITypedList;
-				props = typed != null ? typed.GetItemProperties(null) : ListBindingHelper.GetListItemProperties(list);
-			}
 			Rebuild();
 		}
 
-		void OnListChanged(object sender, ListChangedEventArgs e)
-		{
-			if (e.ListChangedType == ListChangedType.PropertyDescriptorChanged || e.ListChangedType == ListChangedType.PropertyDescriptorAdded)
-			{
-				ITypedList typed = source as ITypedList;
-				if (typed != null) props = typed.GetItemProperties(null);
-			}
-			Rebuild();
-		}
+		void OnListChanged(object sender, ListChangedEventArgs e) { Rebuild(); }
 
 		internal void Rebuild()
 		{
 			if (initialising || sorting) return;
 			object before = focused >= 0 && focused < rows.Count ? rows[focused] : null;
+			// The fields are taken again each time: a BindingSource gets its list's fields only once its own source is set.
+			ITypedList typed = source as ITypedList;
+			props = source == null ? null : typed != null ? typed.GetItemProperties(null) : ListBindingHelper.GetListItemProperties(source);
 			List<object> list = new List<object>();
 			if (source != null) foreach (object o in source) list.Add(o);
 			Sort(list);
@@ -360,7 +349,8 @@ namespace DevExpress.XtraGrid.Views.Base
 					object total = start.TotalValue;
 					for (int h = 0; h < rows.Count; h++)
 					{
-						CustomSummaryEventArgs e = new CustomSummaryEventArgs(CustomSummaryProcess.Calculate, item, h, GetValue(rows[h], field), true, total);
+						object value = GetValue(rows[h], field);
+						CustomSummaryEventArgs e = new CustomSummaryEventArgs(CustomSummaryProcess.Calculate, item, h, value is DBNull ? null : value, true, total);
 						CustomSummaryCalculate(this, e);
 						total = e.TotalValue;
 					}
@@ -601,6 +591,7 @@ namespace DevExpress.XtraGrid.Views.Card
 	}
 }
 
+// Namespaces the forms import without using a type of them; a type makes each exist in the assembly.
 namespace DevExpress.XtraGrid.Views.Card.ViewInfo { internal class NamespaceMarker { } }
 namespace DevExpress.XtraGrid.Views.BandedGrid { internal class NamespaceMarker { } }
 namespace DevExpress.XtraGrid.Views.Layout { internal class NamespaceMarker { } }

@@ -404,13 +404,9 @@ namespace DevExpress.XtraReports.UI
 			List<object> kept = new List<object>();
 			foreach (object v in values)
 			{
-				if (v == null || v == DBNull.Value)
-				{
-					if (IgnoreNullValues)
-						continue;
-					if (Func != SummaryFunc.Count)
-						continue;
-				}
+				// A count takes the nulls too unless IgnoreNullValues; a sum never adds them.
+				if ((v == null || v == DBNull.Value) && (IgnoreNullValues || Func != SummaryFunc.Count))
+					continue;
 				kept.Add(v);
 			}
 			switch (Func)

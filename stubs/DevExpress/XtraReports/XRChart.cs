@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraReports.UI.XRChart: a chart on a report, over the series' (or its own)
-// DataSource. It prints its picture's points as text and keeps the picture for the preview.
+// DataSource. It prints its series' points as text.
 using System.ComponentModel;
 using DevExpress.XtraCharts;
 

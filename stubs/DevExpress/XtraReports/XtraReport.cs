@@ -33,7 +33,24 @@ namespace DevExpress.XtraReports.UI
 		}
 
 		public string PrinterName { get; set; }
-		public bool Landscape { get; set; }
+		bool landscape;
+
+		/// <summary>Turning the page swaps PageWidth and PageHeight, which always give the page as it lies.</summary>
+		public bool Landscape
+		{
+			get { return landscape; }
+			set
+			{
+				if (value != landscape)
+				{
+					int width = PageWidth;
+					PageWidth = PageHeight;
+					PageHeight = width;
+				}
+				landscape = value;
+			}
+		}
+
 		public int PageWidth { get; set; }
 		public int PageHeight { get; set; }
 		public Margins Margins { get; set; }
@@ -165,6 +182,8 @@ namespace DevExpress.XtraReports.UI
 		public void LoadLayout(Stream stream)
 		{
 			XmlDocument doc = new XmlDocument();
+			if (stream.CanSeek)
+				stream.Position = 0;
 			doc.Load(stream);
 			XmlElement root = doc.DocumentElement;
 			if (root.GetAttribute("DataMember") != "")
@@ -201,9 +220,19 @@ namespace DevExpress.XtraReports.UI
 			}
 			c.Visible = e.GetAttribute("Visible") != "False";
 			if (e.SelectNodes("Binding").Count > 0)
+			{
+				// A binding the control already had keeps its data source, unless that is the report's own.
+				List<XRBinding> had = new List<XRBinding>();
+				foreach (XRBinding b in c.DataBindings)
+					had.Add(b);
 				c.DataBindings.Clear();
-			foreach (XmlElement b in e.SelectNodes("Binding"))
-				c.DataBindings.Add(new XRBinding(b.GetAttribute("Property"), null, b.GetAttribute("DataMember"), b.GetAttribute("Format")));
+				foreach (XmlElement b in e.SelectNodes("Binding"))
+				{
+					XRBinding old = had.Find(delegate(XRBinding h) { return h.PropertyName == b.GetAttribute("Property") && h.DataMember == b.GetAttribute("DataMember"); });
+					object source = old == null || old.DataSource == DataSource ? null : old.DataSource;
+					c.DataBindings.Add(new XRBinding(b.GetAttribute("Property"), source, b.GetAttribute("DataMember"), b.GetAttribute("Format")));
+				}
+			}
 			foreach (XmlElement child in e.SelectNodes("Control"))
 				ReadControl(child, c);
 		}
@@ -254,12 +283,14 @@ namespace DevExpress.XtraReports.UI
 		// The detail run now being laid out in columns.
 		float runTop;
 		int runCount, runRows;
+		// The report's record printed last on the page: the page footer shows its values.
+		int lastOnPage = -1;
 
 		public ReportRenderer(XtraReport report)
 		{
 			this.report = report;
-			int pageWidth = report.Landscape ? report.PageHeight : report.PageWidth;
-			int pageHeight = report.Landscape ? report.PageWidth : report.PageHeight;
+			int pageWidth = report.PageWidth;
+			int pageHeight = report.PageHeight;
 			Margins m = report.Margins ?? new Margins(100, 100, 100, 100);
 			top = m.Top;
 			bottom = pageHeight - m.Bottom;
@@ -637,14 +668,15 @@ namespace DevExpress.XtraReports.UI
 		void PrintBand(Band band, DataContext ctx)
 		{
 			runCount = 0;
+			// The page breaks before the band's BeforePrint runs, as its handlers may read the new page's data.
+			bool visible = band.Visible;
+			if (visible)
+				BreakBefore(band);
 			List<Brick> bricks = Render(band, ctx);
 			if (bricks == null)
 				return;
-			if ((band.PageBreak == PageBreak.BeforeBand && pageHasContent) || (breakPending && pageHasContent))
-				NextPage();
-			breakPending = false;
-			if (y + band.Height > bottom && pageHasContent)
-				NextPage();
+			if (!visible)
+				BreakBefore(band);
 			GroupFooterBand footer = band as GroupFooterBand;
 			if (footer != null && footer.PrintAtBottom)
 				y = Math.Max(y, bottom - band.Height);
@@ -654,6 +686,15 @@ namespace DevExpress.XtraReports.UI
 			band.RaiseAfterPrint();
 			if (band.PageBreak == PageBreak.AfterBand)
 				breakPending = true;
+		}
+
+		void BreakBefore(Band band)
+		{
+			if ((band.PageBreak == PageBreak.BeforeBand || breakPending) && pageHasContent)
+				NextPage();
+			breakPending = false;
+			if (y + band.Height > bottom && pageHasContent)
+				NextPage();
 		}
 
 		/// <summary>The detail band, side by side in columns when it is multi-column.</summary>
@@ -728,6 +769,7 @@ namespace DevExpress.XtraReports.UI
 				line.Top = at;
 				page.Lines.Add(line);
 			}
+			lastOnPage = main.Index;
 			foreach (Brick b in bricks)
 			{
 				b.Rect = new RectangleF(b.Rect.X + x, b.Rect.Y + at, b.Rect.Width, b.Rect.Height);
@@ -758,12 +800,15 @@ namespace DevExpress.XtraReports.UI
 		{
 			if (pageFooter == null)
 				return;
+			int index = main.Index;
+			main.Index = lastOnPage;
 			List<Brick> bricks = Render(pageFooter, main);
 			if (bricks != null)
 			{
 				Place(bricks, 0, bottom);
 				pageFooter.RaiseAfterPrint();
 			}
+			main.Index = index;
 		}
 
 		void NextPage()

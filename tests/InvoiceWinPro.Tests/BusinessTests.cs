@@ -1,0 +1,164 @@
+using System;
+using System.Data;
+using InvoiceWinProBusiness;
+using InvoiceWinProData;
+using Xunit;
+
+namespace InvoiceWinPro.Tests {
+    /// <summary>002: line totals and taxes, payments, the invoice made from a purchase order, recurring billing.</summary>
+    public class BusinessTests {
+        const string Co = "Harbor Test Co";
+
+        static DataRow Add(DataTable table, params object[] columnsAndValues) {
+            DataRow row = table.NewRow();
+            for (int i = 0; i < columnsAndValues.Length; i += 2) row[(string)columnsAndValues[i]] = columnsAndValues[i + 1];
+            table.Rows.Add(row);
+            return row;
+        }
+
+        static void Company(string taxSystem) {
+            var companies = new DataSetCompanies();
+            Add(companies.Companies, "CompanyName", Co, "DefaultCompany", true, "TaxSystem", taxSystem, "UseInventoryMarkUp", false,
+                "Price1MarkUp", 0m, "InvoiceStartingValue", "1000", "PurchaseOrderStartingValue", "500", "CreditStartingValue", "1");
+            new CompanyData().SaveData(ref companies);
+        }
+
+        /// <summary>A customer with city 1%, county 2% and state 5%.</summary>
+        static void Customer(string number, bool taxable) {
+            var customers = new DataSetCustomers();
+            Add(customers.Customers, "CompanyName", Co, "CustomerNumber", number, "LastName", "Lane", "FirstName", "Lois",
+                "CityTaxRate", 0.01m, "CountyTaxRate", 0.02m, "StateTaxRate", 0.05m, "CustomerIsTaxable", taxable,
+                "FigurePSTOnGST", false, "DoNotChargePST", false, "DoNotChargeGST", false, "CustomerDiscountRate", 0m,
+                "MakeShippingAddressSameAsBilling", true, "PerferredMethodOfPayment", "Check", "AccountBalance", 0m, "AvailableCredit", 0m, "CreditLimit", 0m);
+            new CustomerData().SaveDataCustomer(ref customers);
+        }
+
+        /// <summary>An invoice as the invoice window saves it: every amount set.</summary>
+        static void Invoice(DataSetInvoices invoices, string number, DateTime date, string cycle, decimal total, decimal paid) {
+            DataRow row = Add(invoices.Invoices, "CompanyName", Co, "InvoiceNumber", number, "CustomerNumber", "C1", "InvoiceDate", date,
+                "ReBillCycle", cycle, "TotalAmountDue", total, "AmountPaid", paid, "AmountOwed", total - paid, "TaxShippingCharge", false);
+            foreach (string amount in new[] { "CustomerDiscount", "StateTax", "StateTaxRate", "CountyTax", "CountyTaxRate", "CityTax", "CityTaxRate",
+                "TotalCost", "TotalPrice", "TotalDiscount", "LineItemDiscount", "Terms30Days", "Terms60Days", "Terms90Days", "TotalWeight",
+                "SalesRepCommission", "TotalItemsOnInvoice" })
+                row[amount] = 0m;
+        }
+
+        static decimal[] Line(string customer, bool itemIsTaxable) {
+            decimal[] totals;
+            new InvoiceBusiness().FigureInvoiceItemTotals(customer, 0, 5m, 10m, 10m, itemIsTaxable, Co, out totals);
+            return totals;
+        }
+
+        [Fact]
+        public void LineTotalsTaxOnlyTaxableItemsInCityCountyStateOrder() {
+            Fresh.Folder();
+            Company("United States (TAX)");
+            Customer("C1", true);
+
+            decimal[] taxed = Line("C1", true);
+            Assert.Equal(new[] { 1.00m, 2.00m, 5.00m, 8.00m, 108.00m }, new[] { taxed[2], taxed[3], taxed[4], taxed[5], taxed[6] });
+            decimal[] untaxed = Line("C1", false);
+            Assert.Equal(new[] { 0m, 0m, 0m, 0m, 100m }, new[] { untaxed[2], untaxed[3], untaxed[4], untaxed[5], untaxed[6] });
+        }
+
+        [Fact]
+        public void SingleRateSystemsChargeTheStateRateAndUntaxedCustomersPayNone() {
+            Fresh.Folder();
+            Company("European (VAT)");
+            Customer("C1", true);
+            Customer("C2", false);
+
+            decimal[] vat = Line("C1", true);
+            Assert.Equal(new[] { 0m, 0m, 5.00m, 105.00m }, new[] { vat[2], vat[3], vat[4], vat[6] });
+            Assert.Equal(100m, Line("C2", true)[6]);
+        }
+
+        [Fact]
+        public void DeletingAPaymentAddsItBackToWhatIsOwed() {
+            Fresh.Folder();
+            Company("United States (TAX)");
+            var invoices = new DataSetInvoices();
+            Invoice(invoices, "1000", DateTime.Today, "None", 500m, 100m);
+            new InvoiceData().SaveDataInvoice(ref invoices);
+            var orders = new DataSetPurchaseOrders();
+            Add(orders.PurchaseOrders, "CompanyName", Co, "PurchaseOrderNumber", "500", "VendorNumber", "V1", "PurchaseOrderDate", DateTime.Today,
+                "TotalAmountDue", 500m, "AmountPaid", 100m, "AmountOwed", 400m);
+            new PurchaseOrderData().SaveDataPurchaseOrder(ref orders);
+
+            new InvoiceBusiness().FigureInvoicePayment("Delete", 50m, "1000", "C1", Co);
+            new PurchaseOrderBusiness().FigurePurchaseOrderPayment("Delete", 50m, "500", "V1", Co);
+
+            string[] invoice, order;
+            new InvoiceData().GetInvoiceData("1000", "C1", Co, out invoice);
+            new PurchaseOrderData().GetPurchaseOrderData("500", "V1", Co, out order);
+            Assert.Equal(new[] { 50m, 450m }, new[] { Convert.ToDecimal(invoice[0]), Convert.ToDecimal(invoice[1]) });
+            Assert.Equal(new[] { 50m, 450m }, new[] { Convert.ToDecimal(order[0]), Convert.ToDecimal(order[1]) });
+        }
+
+        [Fact]
+        public void InvoiceFromPurchaseOrderCarriesItsItemsShippingAndShippingTax() {
+            Fresh.Folder();
+            Company("United States (TAX)");
+            Customer("C1", true);
+            var orders = new DataSetPurchaseOrders();
+            Add(orders.PurchaseOrders, "CompanyName", Co, "PurchaseOrderNumber", "500", "VendorNumber", "V1", "CustomerNumber", "C1",
+                "PurchaseOrderDate", DateTime.Today, "CustomerShippingAddress", "", "ShippingCharge", 10m, "ShippingMethod", "Ground",
+                "ShippingTrackingNumber", "", "TotalCost", 40m, "TotalWeight", 2m, "TotalItemsOnPurchaseOrder", 2m);
+            new PurchaseOrderData().SaveDataPurchaseOrder(ref orders);
+            var inventory = new DataSetInventory();
+            Add(inventory.Inventory, "CompanyName", Co, "SKUNumber", "A-1", "Price1", 25m, "ItemIsTaxable", true, "AmountOnHand", 10m,
+                "DoNotTrackThisItem", false, "ItemIsOnBackOrder", false, "TotalBackOrderAmount", 0m);
+            new InventoryData().SaveData(ref inventory);
+            var items = new DataSetPurchaseOrderItems();
+            Add(items.PurchaseOrderItems, "CompanyName", Co, "PurchaseOrderNumber", "500", "ItemNumber", 1, "SKUNumber", "A-1",
+                "ItemDescription", "Anchor", "Weight", 1m, "ItemCost", 20m, "QuantityPurchased", 2m, "TotalCost", 40m, "PurchaseOrderDate", DateTime.Today);
+            new PurchaseOrderData().SaveDataPurchaseOrderItem(ref items);
+
+            new CreateInvoice("500", "C1", "", Co);
+
+            new PurchaseOrderData().FillDataSetPurchaseOrders(ref orders, "Change", "500", Co);
+            string invoiceNumber = orders.PurchaseOrders[0].InvoiceNumber;
+            var invoices = new DataSetInvoices();
+            new InvoiceData().FillDataSetInvoices(ref invoices, "Change", invoiceNumber, Co);
+            var invoiceItems = new DataSetInvoiceItems();
+            new InvoiceData().FillDataSetInvoiceItems(ref invoiceItems, "Browse", 0, invoiceNumber, Co);
+
+            Assert.Single(invoiceItems.InvoiceItems.Rows);
+            Assert.Equal("A-1", invoiceItems.InvoiceItems.Rows[0]["SKUNumber"]);
+            // Two at the inventory price 25.00 with taxes 4.00, shipping 10.00 with its taxes 0.80.
+            Assert.Equal(64.80m, invoices.Invoices[0].TotalAmountDue);
+            Assert.Equal(2.50m + 0.50m, invoices.Invoices[0].StateTax);
+            inventory = new DataSetInventory();
+            new InventoryData().FillDataSet(ref inventory, "Change", "A-1", Co);
+            Assert.Equal(8m, inventory.Inventory[0].AmountOnHand);
+        }
+
+        [Fact]
+        public void RecurringBillingCopiesTheInvoicesThatAreDueOnce() {
+            Fresh.Folder();
+            Company("United States (TAX)");
+            string monthly, weekly;
+            new InvoiceData().GetInvoiceNumber("Insert", 0, Co, out monthly);
+            new InvoiceData().GetInvoiceNumber("Insert", 0, Co, out weekly);
+            var invoices = new DataSetInvoices();
+            Invoice(invoices, monthly, DateTime.Today.AddMonths(-1), "Monthly", 80m, 80m);
+            Invoice(invoices, weekly, DateTime.Today.AddDays(-3), "1 Week", 20m, 0m);
+            new InvoiceData().SaveDataInvoice(ref invoices);
+
+            new ReBillInvoices().ReBillCycleInvoices(Co);
+            new ReBillInvoices().ReBillCycleInvoices(Co);
+
+            string[] toPrint;
+            new InvoiceData().GetReBillInvoicesToBePrinted(out toPrint, Co);
+            Assert.Single(toPrint);
+            var copy = new DataSetInvoices();
+            new InvoiceData().FillDataSetInvoices(ref copy, "Change", toPrint[0], Co);
+            Assert.Equal(new object[] { "C1", DateTime.Today, 80m, 80m, "Monthly" },
+                new object[] { copy.Invoices[0].CustomerNumber, copy.Invoices[0].InvoiceDate, copy.Invoices[0].TotalAmountDue,
+                    copy.Invoices[0].AmountOwed, copy.Invoices[0].ReBillCycle });
+            string[] toDo;
+            new ToDoData().GetToDoTitleData(Co, out toDo);
+            Assert.Single(toDo);
+        }
+    }
+}

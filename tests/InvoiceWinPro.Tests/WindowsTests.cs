@@ -1,0 +1,209 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using InvoiceWinProData;
+using Xunit;
+
+namespace InvoiceWinPro.Tests {
+    /// <summary>The grids, editors and menus of 005's windows, worked as the main window opens them.</summary>
+    public class WindowsTests {
+        const string Company = "Windows Company";
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        static T Get<T>(object owner, string field) {
+            return (T)owner.GetType().GetField(field, Any).GetValue(owner);
+        }
+
+        static readonly MethodInfo onLoad = typeof(Form).GetMethod("OnLoad", Any);
+        static readonly MethodInfo onClick = typeof(Control).GetMethod("OnClick", Any);
+
+        /// <summary>Clicks a menu item or a button; the hidden main window's children take no PerformClick.</summary>
+        static void Click(object owner, string item) {
+            object target = Get<object>(owner, item);
+            if (target is DevExpress.XtraBars.BarItem) ((DevExpress.XtraBars.BarItem)target).PerformClick();
+            else onClick.Invoke(target, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        /// <summary>The MDI child of the class opened last; its Load runs once, as showing it would run it.</summary>
+        static T Child<T>(Form main) where T : Form {
+            T form = main.MdiChildren.OfType<T>().Last();
+            if (form.Tag == null) {
+                form.Tag = "loaded";
+                onLoad.Invoke(form, new object[] { EventArgs.Empty });
+            }
+            return form;
+        }
+
+        /// <summary>The main window behind the licence, with its first company set up in the window it opens for that.</summary>
+        static MainInvoice Start() {
+            Fresh.Folder();
+            Dialogs.Answer(DialogResult.OK);
+            MainInvoice main = new MainInvoice();
+            main.LoadDataSet();
+            Form company = Child<EvmeVo.UpdCompany>(main);
+            Get<BaseEdit>(company, "editCompanyName").EditValue = Company;
+            Get<BaseEdit>(company, "editLastName").EditValue = "Owner";
+            Click(company, "btnSave");
+            foreach (Form other in main.MdiChildren) other.Close();
+            return main;
+        }
+
+        static void SaveShippingCost(decimal from, decimal to, decimal charge) {
+            DataSetShippingCost costs = new DataSetShippingCost();
+            DataRow row = costs.ShippingCost.NewRow();
+            row["ShippingWeightFrom"] = from;
+            row["ShippingWeightTo"] = to;
+            row["ShippingCharge"] = charge;
+            costs.ShippingCost.Rows.Add(row);
+            new ShipperData().SaveDataShippingCost(ref costs);
+        }
+
+        [Fact]
+        public void ShippingCostBrowseListsTheRowsAndChangesTheFocusedOne() {
+            MainInvoice main = Start();
+            SaveShippingCost(10, 20, 9);
+            SaveShippingCost(0, 10, 4);
+
+            Click(main, "barButtonItemFileSetupShippingCosts");
+            EvmeVo.BrwShippingCost browse = Child<EvmeVo.BrwShippingCost>(main);
+            GridView view = Get<GridView>(browse, "gridViewBrwShippingCost");
+            Assert.Equal(new object[] { 0m, 10m }, new[] { 0, 1 }.Select(row => view.GetRowCellValue(row, "ShippingWeightFrom")).ToArray());
+            Assert.Equal("4.00", view.GetRowCellDisplayText(0, Get<DevExpress.XtraGrid.Columns.GridColumn>(browse, "colShippingCharge")));
+
+            // The first row is focused once the rows are loaded, and Change opens it without a click on the grid.
+            Click(browse, "btnChange");
+            EvmeVo.UpdShippingCost first = Child<EvmeVo.UpdShippingCost>(main);
+            Assert.Equal(4m, Convert.ToDecimal(Get<BaseEdit>(first, "editShippingCharge").EditValue));
+            first.Close();
+
+            view.FocusedRowHandle = 1;
+            Click(browse, "btnChange");
+            EvmeVo.UpdShippingCost second = Child<EvmeVo.UpdShippingCost>(main);
+            Assert.Equal(9m, Convert.ToDecimal(Get<BaseEdit>(second, "editShippingCharge").EditValue));
+        }
+
+        static void SaveCategory(string name) {
+            DataSetBusinessCategories categories = new DataSetBusinessCategories();
+            DataRow row = categories.BusinessCategories.NewRow();
+            row["CompanyName"] = Company;
+            row["BusinessCategoryName"] = name;
+            categories.BusinessCategories.Rows.Add(row);
+            new BusinessCategoryData().SaveData(ref categories);
+        }
+
+        static DataSetBusinessExpenses.BusinessExpensesRow[] SavedExpenses() {
+            DataSetBusinessExpenses expenses = new DataSetBusinessExpenses();
+            new BusinessExpenseData().FillDataSet(ref expenses, "Browse", null, Company);
+            return expenses.BusinessExpenses.Rows.Cast<DataSetBusinessExpenses.BusinessExpensesRow>().ToArray();
+        }
+
+        /// <summary>Adds an expense through the browse window's Add button and the edit window it opens.</summary>
+        static void AddExpense(Form browse, Form main, string category, decimal due, decimal paid) {
+            Click(browse, "btnAdd");
+            EvmeVo.UpdBusinessExpense editor = Child<EvmeVo.UpdBusinessExpense>(main);
+            Get<LookUpEdit>(editor, "editBusinessCategoryName").EnterText(category);
+            Get<BaseEdit>(editor, "editDescription").EditValue = category + " bill";
+            Get<BaseEdit>(editor, "editAmountDue").EditValue = due;
+            Get<BaseEdit>(editor, "editAmountPaid").EditValue = paid;
+            Click(editor, "btnSave");
+        }
+
+        [Fact]
+        public void ExpenseCategoryIsPickedFromTheListOfCategories() {
+            MainInvoice main = Start();
+            SaveCategory("Travel");
+            SaveCategory("Office Supplies");
+
+            Click(main, "barButtonItemTablesBusinessExpenses");
+            Form browse = Child<EvmeVo.BrwBusinessExpenses>(main);
+            Click(browse, "btnAdd");
+            LookUpEdit categories = Get<LookUpEdit>(Child<EvmeVo.UpdBusinessExpense>(main), "editBusinessCategoryName");
+            Assert.Equal(new[] { "Office Supplies", "Travel" }, Enumerable.Range(0, categories.ItemCount).Select(i => categories.GetListLine(i)[0]).ToArray());
+            Child<EvmeVo.UpdBusinessExpense>(main).Close();
+
+            AddExpense(browse, main, "travel", 80m, 0m);
+            Assert.Equal("Travel", SavedExpenses().Single().BusinessCategory);
+        }
+
+        [Fact]
+        public void ExpenseCategoryThatIsNotListedIsAddedToTheCategories() {
+            MainInvoice main = Start();
+            SaveCategory("Travel");
+
+            Click(main, "barButtonItemTablesBusinessExpenses");
+            AddExpense(Child<EvmeVo.BrwBusinessExpenses>(main), main, "Postage", 12m, 12m);
+
+            Assert.Equal("Postage", SavedExpenses().Single().BusinessCategory);
+            DataSetBusinessCategories categories = new DataSetBusinessCategories();
+            new BusinessCategoryData().FillDataSet(ref categories, "Browse", null, Company);
+            Assert.Equal(new[] { "Postage", "Travel" }, categories.BusinessCategories.Rows.Cast<DataRow>().Select(r => (string)r["BusinessCategoryName"]).OrderBy(n => n).ToArray());
+        }
+
+        [Fact]
+        public void ExpenseBalanceIsTheDueFooterLessThePaidFooter() {
+            MainInvoice main = Start();
+            SaveCategory("Travel");
+            Click(main, "barButtonItemTablesBusinessExpenses");
+            EvmeVo.BrwBusinessExpenses browse = Child<EvmeVo.BrwBusinessExpenses>(main);
+
+            AddExpense(browse, main, "Travel", 150m, 100m);
+            AddExpense(browse, main, "Travel", 40.25m, 0m);
+
+            Assert.Equal(190.25m, Get<DevExpress.XtraGrid.Columns.GridColumn>(browse, "colAmountDue").SummaryItem.SummaryValue);
+            Assert.Equal(90.25m, Convert.ToDecimal(Get<BaseEdit>(browse, "editAccountBalance").EditValue));
+        }
+
+        static void SaveCheckBookItem(decimal check, decimal deposit, bool isVoid, bool reconciled) {
+            DataSetCheckBooks items = new DataSetCheckBooks();
+            DataRow row = items.CheckBooks.NewRow();
+            row["CompanyName"] = Company;
+            row["ItemDate"] = new DateTime(2026, 3, 2);
+            row["CheckAmount"] = check;
+            row["DepositAmount"] = deposit;
+            row["CheckIsVoid"] = isVoid;
+            row["CheckIsReconciled"] = reconciled;
+            row["Printed"] = false;
+            row["AddToPurchaseOrder"] = false;
+            items.CheckBooks.Rows.Add(row);
+            new CheckBookData().SaveData(ref items);
+        }
+
+        [Fact]
+        public void CheckBookBalanceCountsOnlyOpenItems() {
+            MainInvoice main = Start();
+            SaveCheckBookItem(0m, 500m, false, false);
+            SaveCheckBookItem(120.50m, 0m, false, false);
+            SaveCheckBookItem(80m, 0m, true, false);
+            SaveCheckBookItem(0m, 50m, false, true);
+
+            Click(main, "barButtonItemTablesCheckBook");
+            Form browse = Child<EvmeVo.BrwCheckBooks>(main);
+
+            Assert.Equal("379.50", Get<Control>(browse, "editCurrentBalance").Text);
+            Assert.Equal("1", Get<Control>(browse, "editNumberOfChecks").Text);
+        }
+
+        [Fact]
+        public void BrowseOpensWithTheColumnLayoutItWasClosedWithUntilTheSettingsAreCleared() {
+            MainInvoice main = Start();
+            Func<DevExpress.XtraGrid.Columns.GridColumn> shippersName = () => {
+                Click(main, "barButtonItemFileSetupShippers");
+                return Get<DevExpress.XtraGrid.Columns.GridColumn>(Child<EvmeVo.BrwShippers>(main), "colShippersName");
+            };
+            int width = shippersName().Width;
+            shippersName().Width = width + 60;
+            Click(Child<EvmeVo.BrwShippers>(main), "btnClose");
+            Assert.Equal(width + 60, shippersName().Width);
+            Click(Child<EvmeVo.BrwShippers>(main), "btnClose");
+
+            Dialogs.Answer(DialogResult.Yes);
+            Click(main, "barSubItemFileClearDisplaySettings");
+            Assert.Equal(width, shippersName().Width);
+        }
+    }
+}
