@@ -201,7 +201,7 @@ namespace System.Data.OleDb
 		public override IEnumerator GetEnumerator() { return new DbEnumerator(this); }
 
 		// Jet has no 64-bit integers: its Long Integer, AutoNumber and Count come back as Int32. Its Currency
-		// comes back as a decimal of four decimal places (0 as 0.0000).
+		// comes back as the provider's OLE currency made decimal: 12.5 as 12.5, but 0 as 0.0000.
 		public override Type GetFieldType(int ordinal)
 		{
 			Type type = reader.GetFieldType(ordinal);
@@ -214,7 +214,7 @@ namespace System.Data.OleDb
 			if (value is long)
 				return Convert.ToInt32((long)value);
 			if (value is decimal && string.Equals(reader.GetDataTypeName(ordinal), "CURRENCY", StringComparison.OrdinalIgnoreCase))
-				return decimal.Round((decimal)value, 4) + 0.0000m;
+				return decimal.FromOACurrency(decimal.ToOACurrency((decimal)value));
 			return value;
 		}
 

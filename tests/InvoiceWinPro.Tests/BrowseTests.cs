@@ -199,5 +199,30 @@ namespace InvoiceWinPro.Tests {
             new InvoiceData().FillDataSetInvoices(ref left, "Browse", "", Company);
             Assert.Equal(new[] { "I00002" }, left.Invoices.Rows.Cast<DataRow>().Select(r => (string)r["InvoiceNumber"]).ToArray());
         }
+
+        [Fact]
+        public void NewPaymentProposesTheAmountDueOfTheFocusedFinanceRow() {
+            MainInvoice main = Start();
+            SaveCustomer("S00001", "Smith");
+            DataSetCustomerFinance finance = new DataSetCustomerFinance();
+            DataRow row = finance.CustomerFinance.NewRow();
+            row["CompanyName"] = Company;
+            row["CustomerNumber"] = "S00001";
+            row["InvoiceNumber"] = "I00001";
+            row["PaymentMethod"] = "Initial";
+            row["PaymentDate"] = new DateTime(2026, 2, 1);
+            row["InvoiceTotal"] = 120m;
+            row["AmountPaid"] = 0m;
+            row["AmountDue"] = 120m;
+            finance.CustomerFinance.Rows.Add(row);
+            new CustomerData().SaveDataCustomerFinance(ref finance);
+
+            Menu(main, "barButtonItemTablesCustomers");
+            Click(Child(main, "BrwCustomers"), "btnFinance");
+            Click(Child(main, "BrwCustomerFinance"), "btnAdd");
+            Form payment = Child(main, "UpdCustomerFinance");
+
+            Assert.Equal(120m, Convert.ToDecimal(((DevExpress.XtraEditors.BaseEdit)Get(payment, "editAmountPaid")).EditValue));
+        }
     }
 }

@@ -3,19 +3,11 @@ using System.Data;
 using InvoiceWinProBusiness;
 using InvoiceWinProData;
 using Xunit;
+using static InvoiceWinPro.Tests.TheProgram;
 
 namespace InvoiceWinPro.Tests {
     /// <summary>002: line totals and taxes, payments, the invoice made from a purchase order, recurring billing.</summary>
     public class BusinessTests {
-        const string Co = "Harbor Test Co";
-
-        static DataRow Add(DataTable table, params object[] columnsAndValues) {
-            DataRow row = table.NewRow();
-            for (int i = 0; i < columnsAndValues.Length; i += 2) row[(string)columnsAndValues[i]] = columnsAndValues[i + 1];
-            table.Rows.Add(row);
-            return row;
-        }
-
         static void Company(string taxSystem) {
             var companies = new DataSetCompanies();
             Add(companies.Companies, "CompanyName", Co, "DefaultCompany", true, "TaxSystem", taxSystem, "UseInventoryMarkUp", false,
@@ -31,16 +23,6 @@ namespace InvoiceWinPro.Tests {
                 "FigurePSTOnGST", false, "DoNotChargePST", false, "DoNotChargeGST", false, "CustomerDiscountRate", 0m,
                 "MakeShippingAddressSameAsBilling", true, "PerferredMethodOfPayment", "Check", "AccountBalance", 0m, "AvailableCredit", 0m, "CreditLimit", 0m);
             new CustomerData().SaveDataCustomer(ref customers);
-        }
-
-        /// <summary>An invoice as the invoice window saves it: every amount set.</summary>
-        static void Invoice(DataSetInvoices invoices, string number, DateTime date, string cycle, decimal total, decimal paid) {
-            DataRow row = Add(invoices.Invoices, "CompanyName", Co, "InvoiceNumber", number, "CustomerNumber", "C1", "InvoiceDate", date,
-                "ReBillCycle", cycle, "TotalAmountDue", total, "AmountPaid", paid, "AmountOwed", total - paid, "TaxShippingCharge", false);
-            foreach (string amount in new[] { "CustomerDiscount", "StateTax", "StateTaxRate", "CountyTax", "CountyTaxRate", "CityTax", "CityTaxRate",
-                "TotalCost", "TotalPrice", "TotalDiscount", "LineItemDiscount", "Terms30Days", "Terms60Days", "Terms90Days", "TotalWeight",
-                "SalesRepCommission", "TotalItemsOnInvoice" })
-                row[amount] = 0m;
         }
 
         static decimal[] Line(string customer, bool itemIsTaxable) {

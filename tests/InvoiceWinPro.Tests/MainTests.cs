@@ -10,49 +10,18 @@ using EvmeVo;
 using InvoiceWinProData;
 using Microsoft.Win32;
 using Xunit;
+using static InvoiceWinPro.Tests.TheProgram;
 
 namespace InvoiceWinPro.Tests {
     /// <summary>001: the main window behind the licence, as the program joins it: LoadDataSet, then its menu items.</summary>
     public class MainTests : IDisposable {
-        const string Co = "Harbor Test Co";
 
         public void Dispose() {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
         }
 
-        static T Get<T>(object owner, string field) {
-            return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
-        }
-
-        static void Click(MainInvoice main, string item) {
-            Get<BarItem>(main, item).PerformClick();
-        }
-
         static void LogonRequired(bool required) {
             Registry.CurrentUser.CreateSubKey(@"Software\InvoiceWinPro\SoftwareSettings\").SetValue("LogonRequired", required.ToString());
-        }
-
-        /// <summary>
-        /// The main window shown behind the licence: its Load, which checks the licence before it calls LoadDataSet,
-        /// is taken off, and LoadDataSet is called as Load would.
-        /// </summary>
-        static MainInvoice Open() {
-            var main = new MainInvoice();
-            main.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), main, "MainInvoice_Load");
-            main.Show();
-            main.LoadDataSet();
-            return main;
-        }
-
-        /// <summary>The main window after the first-run company setup has been filled in and saved.</summary>
-        static MainInvoice Started() {
-            Dialogs.Answer(DialogResult.OK);
-            MainInvoice main = Open();
-            UpdCompany setup = main.MdiChildren.OfType<UpdCompany>().Single();
-            Get<TextEdit>(setup, "editCompanyName").EditValue = Co;
-            Get<TextEdit>(setup, "editLastName").EditValue = "Lane";
-            Get<SimpleButton>(setup, "btnSave").PerformClick();
-            return main;
         }
 
         [Fact]

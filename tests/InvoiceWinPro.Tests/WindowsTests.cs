@@ -145,6 +145,29 @@ namespace InvoiceWinPro.Tests {
         }
 
         [Fact]
+        public void SelectedExpensesAreDeletedTogetherOnlyWhenMoreThanOneIsSelected() {
+            MainInvoice main = Start();
+            SaveCategory("Travel");
+            Click(main, "barButtonItemTablesBusinessExpenses");
+            EvmeVo.BrwBusinessExpenses browse = Child<EvmeVo.BrwBusinessExpenses>(main);
+            AddExpense(browse, main, "Travel", 1m, 0m);
+            AddExpense(browse, main, "Travel", 2m, 0m);
+            AddExpense(browse, main, "Travel", 3m, 0m);
+            GridView view = Get<GridView>(browse, "gridViewBrwBusinessExpenses");
+            int row = Enumerable.Range(0, view.DataRowCount).First(r => Convert.ToDecimal(view.GetRowCellValue(r, "AmountDue")) == 2m);
+            Dialogs.Answer(DialogResult.Yes);
+
+            view.FocusedRowHandle = row;
+            Click(browse, "barButtonItemDeleteMultipleBusinessItems");
+            Assert.Equal(3, SavedExpenses().Length);
+
+            view.SelectRow(Enumerable.Range(0, view.DataRowCount).First(r => r != row));
+            Click(browse, "barButtonItemDeleteMultipleBusinessItems");
+            Assert.Equal(1, SavedExpenses().Length);
+            Assert.NotEqual(2m, SavedExpenses().Single().AmountDue);
+        }
+
+        [Fact]
         public void ExpenseBalanceIsTheDueFooterLessThePaidFooter() {
             MainInvoice main = Start();
             SaveCategory("Travel");

@@ -137,8 +137,10 @@ namespace DevExpress.XtraGrid
 			set { mainView = value; if (value != null) { if (value.GridControl != this) value.GridControl = this; } Bind(); }
 		}
 
-		/// <summary>The view last clicked: the main view or a detail.</summary>
-		public BaseView FocusedView { get; private set; }
+		BaseView focusedView;
+
+		/// <summary>The view last entered: a detail, or else the main view.</summary>
+		public BaseView FocusedView { get { return focusedView ?? mainView; } }
 
 		public void BeginInit() { initialising = true; }
 		public void EndInit() { initialising = false; Bind(); }
@@ -221,7 +223,7 @@ namespace DevExpress.XtraGrid
 			}
 		}
 
-		internal void OnViewFocused(ColumnView view) { FocusedView = view; }
+		internal void OnViewFocused(ColumnView view) { focusedView = view; }
 
 		/// <summary>
 		/// Prints the main view to the printer stand-in, Printed/&lt;Name&gt;.txt under the working folder: the

@@ -222,7 +222,10 @@ namespace DevExpress.XtraGrid.Views.Base
 		public string GetRowCellDisplayText(int rowHandle, GridColumn column)
 		{
 			if (!Valid(rowHandle) || column == null) return "";
-			return column.DisplayFormat.Format(GetValue(rows[rowHandle], column.FieldName));
+			object value = GetValue(rows[rowHandle], column.FieldName);
+			// A date column without a format of its own shows the short date.
+			if (value is DateTime && column.DisplayFormat.FormatType == FormatType.None) return ((DateTime)value).ToShortDateString();
+			return column.DisplayFormat.Format(value);
 		}
 
 		public string GetRowCellDisplayText(int rowHandle, string fieldName) { return GetRowCellDisplayText(rowHandle, Columns[fieldName]); }
@@ -269,14 +272,15 @@ namespace DevExpress.XtraGrid.Views.Base
 				if (h == focused) return;
 				int prev = focused;
 				focused = h;
-				if (!MultiSelect) { selected.Clear(); if (h >= 0) selected.Add(h); }
 				OnFocusedRowChanged(prev);
 			}
 		}
 
 		protected virtual void OnFocusedRowChanged(int prev)
 		{
-			if (!MultiSelect) { selected.Clear(); if (focused >= 0) selected.Add(focused); }
+			// A row focused anew is the one selected; more are added by SelectRow or by the grid's own clicks.
+			selected.Clear();
+			if (focused >= 0) selected.Add(focused);
 			if (FocusChanged != null) FocusChanged(this, EventArgs.Empty);
 			if (FocusedRowChanged != null) FocusedRowChanged(this, new FocusedRowChangedEventArgs(prev, focused));
 		}

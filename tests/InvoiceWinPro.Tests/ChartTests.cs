@@ -1,0 +1,55 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraCharts;
+using DevExpress.XtraEditors;
+using EvmeVo;
+using InvoiceWinProData;
+using Xunit;
+using static InvoiceWinPro.Tests.TheProgram;
+
+namespace InvoiceWinPro.Tests {
+    /// <summary>003: each chart window as the Charts menu opens it through SelectChartDates.</summary>
+    public class ChartTests : IDisposable {
+        public void Dispose() {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();
+        }
+
+        [Theory]
+        [InlineData("barSubItemChartsGrossSalesByDate", "ChartGrossSalesByDate")]
+        [InlineData("barSubItemChartsGrossSalesByMonth", "ChartGrossSalesByMonth")]
+        [InlineData("barSubItemChartsGrossSalesByYear", "ChartGrossSalesByYear")]
+        [InlineData("barSubItemChartsProfitNetProfitByDate", "ChartNetProfitByDate")]
+        [InlineData("barSubItemChartsProfitNetProfitByMonth", "ChartNetProfitByMonth")]
+        [InlineData("barSubItemChartsProfitNetProfitByYear", "ChartNetProfitByYear")]
+        [InlineData("barSubItemChartsInventorySalesCostsByCategorySalesCostsByDate", "ChartInventorySalesCostsByDate")]
+        [InlineData("barSubItemChartsInventorySalesCostsByCategorySalesCostsByMonth", "ChartInventorySalesCostsByMonth")]
+        [InlineData("barSubItemChartsInventorySalesCostsByCategorySalesCostsByYear", "ChartInventorySalesCostsByYear")]
+        public void ChartsDrawTheInvoicesOfARangeFromDecemberIntoJanuary(string item, string chart) {
+            string folder = Fresh.Folder();
+            MainInvoice main = Started();
+            var invoices = new DataSetInvoices();
+            Invoice(invoices, "1", new DateTime(2025, 11, 30), "None", 400m, 0m);
+            Invoice(invoices, "2", new DateTime(2025, 12, 15), "None", 100m, 0m);
+            Invoice(invoices, "3", new DateTime(2026, 1, 10), "None", 50m, 0m);
+            new InvoiceData().SaveDataInvoice(ref invoices);
+
+            Click(main, item);
+            SelectChartDates dates = main.MdiChildren.OfType<SelectChartDates>().Single();
+            dates.editStartDate.EditValue = new DateTime(2025, 12, 1);
+            dates.editEndDate.EditValue = new DateTime(2026, 1, 31);
+            Get<SimpleButton>(dates, "btnStart").PerformClick();
+
+            Form window = main.MdiChildren.Single(f => f.GetType().Name == chart);
+            DataTable drawn = Get<DataSet>(window, "dataSetConsolidationTotals").Tables["Consolidations"];
+            Assert.Equal(150m, drawn.Rows.Cast<DataRow>().Sum(r => (decimal)r["TotalAmountDue"]));
+            string picture = Path.Combine(folder, chart + ".png");
+            Get<ChartControl>(window, "chartControl").ExportToImage(picture, ImageFormat.Png);
+            using (var image = Image.FromFile(picture)) Assert.True(image.Width > 0);
+        }
+    }
+}
