@@ -222,11 +222,11 @@ namespace EvmeVo
             {
                 object[] objFindField = new object[3];
                 objFindField[0] = strCompanyName;
-                objFindField[1] = strSerialNumber;
-                objFindField[2] = strSKUNumber;
+                objFindField[1] = strSKUNumber;
+                objFindField[2] = strSerialNumber;
 
                 DataRow drNewSerialNumberRow;
-                // Find uses the table's primary key in this order: company, serial, SKU.
+                // Find uses the table's primary key in this order: company, SKU, serial.
                 // strSerialNumber and strSKUNumber are only filled in btnSave_Click, so this
                 // method must run after them.
                 drNewSerialNumberRow = dataSetInventorySerialNumbers.InventorySerialNumbers.Rows.Find(objFindField);

@@ -1199,9 +1199,9 @@ namespace EvmeVo
 			//
 			if(this.editSerialNumber.EditValue.ToString() != "")
 			{
-				// The serial number key order is company, serial number, SKU, and it must match
+				// The serial number key order is company, SKU, serial number, and it must match
 				// the table's primary key.
-				string[] primaryKey = {strCompanyName, strSerialNumber, strSKUNumber};
+				string[] primaryKey = {strCompanyName, strSKUNumber, strSerialNumber};
                 System.Data.DataRow row = this.dataSetInventorySerialNumbers.InventorySerialNumbers.Rows.Find(primaryKey);
 				row.BeginEdit(); 
 				row["InvoiceNumber"] = strInvoiceNumber;

@@ -45,6 +45,8 @@ namespace IxviVan {
 
             // Requires at least one Reports row for this company, or indexing row 0 throws.
             this.PrinterName = dataSetReports.Reports[0].LabelPrinter;
+            // The labels of a sheet are the Detail's RepeatCountOnEmptyDataSource passes, so the report's own data source stays empty.
+            dataSetReports.Reports.Clear();
         }
 
 

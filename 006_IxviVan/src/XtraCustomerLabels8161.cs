@@ -151,6 +151,7 @@ namespace IxviVan
 			arrCustomerNumber = arrCustomerNumberType;
 			strCompanyName = strCompanyNameType;
 			InitializeComponent();
+			LoadDataSet();
 		} //end XtraCustomerLabels
 
 		private void LoadDataSet() 
@@ -160,6 +161,8 @@ namespace IxviVan
             // Sends output to the label printer named in the first report row, so that table needs
             // at least one row.
             this.PrinterName = dataSetReports.Reports[0].LabelPrinter;
+            // The labels of a sheet are the Detail's RepeatCountOnEmptyDataSource passes, so the report's own data source stays empty.
+            dataSetReports.Reports.Clear();
 		} //end LoadDataSet
 
 		/// <summary>

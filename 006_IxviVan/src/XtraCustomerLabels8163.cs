@@ -49,6 +49,7 @@ namespace IxviVan
 			this.arrCustomerNumber = arrCustomerNumberType;
 			this.strCompanyName = strCompanyNameType;
 			InitializeComponent();
+			LoadDataSet();
 		}
 
 		/// <summary>
@@ -60,6 +61,8 @@ namespace IxviVan
 			ReportData ReportDataTable = new ReportData();
 			ReportDataTable.FillReportDataSet(ref dataSetReports, this.strCompanyName);
 			this.PrinterName = this.dataSetReports.Reports[0].LabelPrinter;
+			// The labels of a sheet are the Detail's RepeatCountOnEmptyDataSource passes, so the report's own data source stays empty.
+			this.dataSetReports.Reports.Clear();
 		}
 
 		protected override void Dispose(bool disposing)

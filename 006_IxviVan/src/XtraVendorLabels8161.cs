@@ -50,6 +50,8 @@ namespace IxviVan
 
 			//Make the label printer the default printer
 			base.PrinterName = dataSetReports.Reports[0].LabelPrinter;
+			// The labels of a sheet are the Detail's RepeatCountOnEmptyDataSource passes, so the report's own data source stays empty.
+			dataSetReports.Reports.Clear();
 		}
 
 		/// <summary>

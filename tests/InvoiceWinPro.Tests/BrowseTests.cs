@@ -166,16 +166,24 @@ namespace InvoiceWinPro.Tests {
             Assert.DoesNotContain("Jones", printed);
         }
 
+        /// <summary>A row of the table with every column set, as the program's windows leave it.</summary>
+        static DataRow NewRow(DataTable table) {
+            DataRow row = table.NewRow();
+            foreach (DataColumn column in table.Columns) {
+                if (column.AutoIncrement) continue;
+                if (column.DataType == typeof(decimal)) row[column] = 0m;
+                else if (column.DataType == typeof(bool)) row[column] = false;
+                else if (column.DataType == typeof(string)) row[column] = "";
+                else if (column.DataType == typeof(DateTime)) row[column] = new DateTime(2026, 3, 1);
+            }
+            row["CompanyName"] = Company;
+            return row;
+        }
+
         static void SaveInvoice(string number, string customer) {
             InvoiceData invoiceData = new InvoiceData();
             DataSetInvoices invoices = new DataSetInvoices();
-            DataRow row = invoices.Invoices.NewRow();
-            foreach (DataColumn column in invoices.Invoices.Columns) {
-                if (column.DataType == typeof(decimal)) row[column] = 0m;
-                else if (column.DataType == typeof(bool)) row[column] = false;
-                else if (column.DataType == typeof(DateTime)) row[column] = new DateTime(2026, 2, 1);
-            }
-            row["CompanyName"] = Company;
+            DataRow row = NewRow(invoices.Invoices);
             row["InvoiceNumber"] = number;
             row["CustomerNumber"] = customer;
             invoices.Invoices.Rows.Add(row);
@@ -200,19 +208,17 @@ namespace InvoiceWinPro.Tests {
             Assert.Equal(new[] { "I00002" }, left.Invoices.Rows.Cast<DataRow>().Select(r => (string)r["InvoiceNumber"]).ToArray());
         }
 
+        /// <summary>The finance editors are handed the amount due of the row the browse window focuses.</summary>
         [Fact]
         public void NewPaymentProposesTheAmountDueOfTheFocusedFinanceRow() {
             MainInvoice main = Start();
             SaveCustomer("S00001", "Smith");
             DataSetCustomerFinance finance = new DataSetCustomerFinance();
-            DataRow row = finance.CustomerFinance.NewRow();
-            row["CompanyName"] = Company;
+            DataRow row = NewRow(finance.CustomerFinance);
             row["CustomerNumber"] = "S00001";
             row["InvoiceNumber"] = "I00001";
             row["PaymentMethod"] = "Initial";
-            row["PaymentDate"] = new DateTime(2026, 2, 1);
             row["InvoiceTotal"] = 120m;
-            row["AmountPaid"] = 0m;
             row["AmountDue"] = 120m;
             finance.CustomerFinance.Rows.Add(row);
             new CustomerData().SaveDataCustomerFinance(ref finance);
@@ -223,6 +229,49 @@ namespace InvoiceWinPro.Tests {
             Form payment = Child(main, "UpdCustomerFinance");
 
             Assert.Equal(120m, Convert.ToDecimal(((DevExpress.XtraEditors.BaseEdit)Get(payment, "editAmountPaid")).EditValue));
+        }
+
+        /// <summary>After a payment is changed, the vendor's finance window lists all of its payments again, not that one.</summary>
+        [Fact]
+        public void VendorFinanceListsEveryPaymentAgainAfterOneIsChanged() {
+            MainInvoice main = Start();
+            DataSetVendors vendors = new DataSetVendors();
+            DataRow vendor = NewRow(vendors.Vendors);
+            vendor["VendorNumber"] = "V00001";
+            vendor["LastName"] = "Vance";
+            vendors.Vendors.Rows.Add(vendor);
+            new VendorData().SaveDataVendor(ref vendors);
+            DataSetPurchaseOrders orders = new DataSetPurchaseOrders();
+            DataRow order = NewRow(orders.PurchaseOrders);
+            order["PurchaseOrderNumber"] = "P00001";
+            order["VendorNumber"] = "V00001";
+            order["TotalAmountDue"] = 100m;
+            order["AmountOwed"] = 100m;
+            orders.PurchaseOrders.Rows.Add(order);
+            new PurchaseOrderData().SaveDataPurchaseOrder(ref orders);
+            DataSetVendorFinance finance = new DataSetVendorFinance();
+            foreach (decimal paid in new[] { 30m, 20m }) {
+                DataRow payment = NewRow(finance.VendorFinance);
+                payment["VendorNumber"] = "V00001";
+                payment["PurchaseOrderNumber"] = "P00001";
+                payment["PaymentMethod"] = "Cash";
+                payment["AmountPaid"] = paid;
+                finance.VendorFinance.Rows.Add(payment);
+            }
+            new VendorData().SaveDataVendorFinance(ref finance);
+
+            Menu(main, "barButtonItemTablesVendors");
+            Click(Child(main, "BrwVendors"), "btnFinance");
+            Form browse = Child(main, "BrwVendorFinance");
+            GridView view = View(browse);
+            Assert.Equal(2, view.DataRowCount);
+            view.FocusedRowHandle = 1;
+            Click(browse, "btnChange");
+            Form editor = Child(main, "UpdVendorFinance");
+            ((DevExpress.XtraEditors.CheckEdit)Get(editor, "editDoNotAddToBusinessExpense")).Checked = true;
+            Click(editor, "btnSave");
+
+            Assert.Equal(2, view.DataRowCount);
         }
     }
 }

@@ -9,11 +9,7 @@ using InvoiceWinProData;
 using Xunit;
 
 namespace InvoiceWinPro.Tests {
-    /// <summary>
-    /// The edit windows (005 Upd*), opened as the main window and the browse windows open them. Under Mono an MDI
-    /// child of a hidden window never loads, and the main window ends at the licence, so a plain MDI window stands
-    /// where the main window stands.
-    /// </summary>
+    /// <summary>The edit windows (005 Upd*), opened from the main window's menus and the browse windows, as the program opens them.</summary>
     public class EditTests {
         const string Co = "ACME";
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
@@ -36,7 +32,6 @@ namespace InvoiceWinPro.Tests {
         }
 
         static T Open<T>(Form main, T window) where T : Form {
-            window.Load += delegate { };
             window.MdiParent = main;
             window.Show();
             Application.DoEvents();
@@ -50,16 +45,24 @@ namespace InvoiceWinPro.Tests {
             return table;
         }
 
-        /// <summary>A fresh data file, and the first run's company set up in the window the main window opens for it.</summary>
-        static Form Start() {
-            System.IO.File.AppendAllText("/tmp/upd/dbg.txt", "\nDIR " + Fresh.Folder());
+        static T Menu<T>(MainInvoice main, string item) where T : Form {
+            TheProgram.Click(main, item);
+            Application.DoEvents();
+            return Child<T>(main);
+        }
+
+        /// <summary>
+        /// A fresh data file, the main window behind the licence, and the first run's company and report options set up in
+        /// the windows it opens for them (printing off, invoices made from purchase orders).
+        /// </summary>
+        static MainInvoice Start() {
+            Fresh.Folder();
+            Dialogs.Answer(DialogResult.OK);
+            MainInvoice main = TheProgram.Open();
             Dialogs.Answer(DialogResult.Yes);
-            Form main = new Form { IsMdiContainer = true };
-            main.Show();
-            UpdCompany company = Open(main, new UpdCompany("Insert", "", true));
+            UpdCompany company = Child<UpdCompany>(main);
             Set(company, "editCompanyName", Co);
             Set(company, "editLastName", "Owner");
-            Set(company, "editSetNewInvoiceAsQuote", false); // TEMP until BIT nulls are mended
             Click(company, "btnSave");
             UpdReports reports = Child<UpdReports>(main);
             foreach (string print in new[] { "editAutoPrintInvoices", "editAutoPrintPurchaseOrders", "editAutoPrintCredits" })
@@ -73,25 +76,26 @@ namespace InvoiceWinPro.Tests {
             typeof(Control).GetMethod("OnLeave", Any).Invoke(Get<Control>(form, editor), new object[] { EventArgs.Empty });
         }
 
-        /// <summary>Adds a record through the browse window's Add button, then changes it in the window its Change button opens.</summary>
-        static void AddThenChange<T>(Form main, Form browse, Action<T> add, T changed, Action<T> change) where T : Form {
+        /// <summary>Adds a record through the browse window's Add button, then changes it through its Change button.</summary>
+        static void AddThenChange<T>(Form main, Form browse, Action<T> add, Action<T> change) where T : Form {
             Click(browse, "btnAdd");
             T window = Child<T>(main);
             add(window);
             Click(window, "btnSave");
             Assert.DoesNotContain(window, main.MdiChildren);
-            Open(main, changed);
-            change(changed);
-            Click(changed, "btnSave");
+            Click(browse, "btnChange");
+            window = Child<T>(main);
+            change(window);
+            Click(window, "btnSave");
         }
 
         [Fact]
         public void CustomerIsAddedAndChanged() {
-            Form main = Start();
-            AddThenChange<UpdCustomer>(main, Open(main, new BrwCustomers("", Co)), add => {
+            MainInvoice main = Start();
+            AddThenChange<UpdCustomer>(main, Menu<BrwCustomers>(main, "barButtonItemTablesCustomers"), add => {
                 Set(add, "editLastName", "Smith");
                 Leave(add, "editLastName");
-            }, new UpdCustomer("Change", "S00001", "", Co), change => Set(change, "editFirstName", "Jane"));
+            }, change => Set(change, "editFirstName", "Jane"));
             DataTable rows = Table("SELECT CustomerNumber, LastName, FirstName, CompanyName FROM Customers");
             Assert.Equal(1, rows.Rows.Count);
             Assert.Equal(new object[] { "S00001", "Smith", "Jane", Co }, rows.Rows[0].ItemArray);
@@ -99,24 +103,24 @@ namespace InvoiceWinPro.Tests {
 
         [Fact]
         public void VendorIsAddedAndChanged() {
-            Form main = Start();
-            AddThenChange<UpdVendor>(main, Open(main, new BrwVendors("", Co)), add => {
+            MainInvoice main = Start();
+            AddThenChange<UpdVendor>(main, Menu<BrwVendors>(main, "barButtonItemTablesVendors"), add => {
                 Set(add, "editVendorNumber", "V1");
                 Set(add, "editCompanyName", "Parts Inc");
-            }, new UpdVendor("Change", "V1", "", Co), change => Set(change, "editCity", "Springfield"));
+            }, change => Set(change, "editCity", "Springfield"));
             DataTable rows = Table("SELECT VendorNumber, VendorCompanyName, City FROM Vendors");
             Assert.Equal(new object[] { "V1", "Parts Inc", "Springfield" }, rows.Rows.Cast<DataRow>().Single().ItemArray);
         }
 
         [Fact]
         public void InventoryItemIsAddedAndChanged() {
-            Form main = Start();
-            AddThenChange<UpdInventory>(main, Open(main, new BrwInventory("", Co)), add => {
+            MainInvoice main = Start();
+            AddThenChange<UpdInventory>(main, Menu<BrwInventory>(main, "barButtonItemTablesInventory"), add => {
                 Set(add, "editSKUNumber", "SKU1");
                 Set(add, "editItemDescription", "Cable");
                 Set(add, "editPrice1", 10m);
                 Set(add, "editAmountOnHand", 5m);
-            }, new UpdInventory("Change", "SKU1", "", Co), change => Set(change, "editPrice1", 12.5m));
+            }, change => Set(change, "editPrice1", 12.5m));
             DataRow row = Table("SELECT SKUNumber, ItemDescription, Price1, AmountOnHand FROM Inventory").Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "SKU1", "Cable", 12.5m }, row.ItemArray.Take(3));
             Assert.Equal(5m, Convert.ToDecimal(row["AmountOnHand"]));
@@ -124,11 +128,11 @@ namespace InvoiceWinPro.Tests {
 
         [Fact]
         public void SalesRepresentativeIsAddedAndChanged() {
-            Form main = Start();
-            AddThenChange<UpdSalesRepresentative>(main, Open(main, new BrwSalesRepresentatives(Co)), add => {
+            MainInvoice main = Start();
+            AddThenChange<UpdSalesRepresentative>(main, Menu<BrwSalesRepresentatives>(main, "barButtonItemFileSetupSalesRepresentatives"), add => {
                 Set(add, "editLastName", "Jones");
                 Leave(add, "editLastName");
-            }, new UpdSalesRepresentative("Change", "J00001", Co), change => Set(change, "editCity", "Dayton"));
+            }, change => Set(change, "editCity", "Dayton"));
             DataTable rows = Table("SELECT SalesRepNumber, LastName, City FROM SalesRepresentatives");
             Assert.Equal(new object[] { "J00001", "Jones", "Dayton" }, rows.Rows.Cast<DataRow>().Single().ItemArray);
         }
@@ -146,6 +150,7 @@ namespace InvoiceWinPro.Tests {
                 UpdInventory inventory = Open(main, new UpdInventory("Insert", "", "", Co));
                 Set(inventory, "editSKUNumber", item[0]);
                 Set(inventory, "editItemDescription", item[1]);
+                Set(inventory, "editPartNumber", "P" + item[0]);
                 Set(inventory, "editPrice1", Convert.ToDecimal(item[2], System.Globalization.CultureInfo.InvariantCulture));
                 Set(inventory, "editAmountOnHand", 20m);
                 Set(inventory, "editItemIsTaxable", true);
@@ -165,9 +170,9 @@ namespace InvoiceWinPro.Tests {
 
         [Fact]
         public void InvoiceWithTwoItemsIsFiguredSavedAndListed() {
-            Form main = Start();
+            MainInvoice main = Start();
             CustomerAndItems(main);
-            BrwInvoices browse = Open(main, new BrwInvoices("", Co));
+            BrwInvoices browse = Menu<BrwInvoices>(main, "barButtonItemTablesInvoices");
             Click(browse, "btnAdd");
             UpdInvoice invoice = Child<UpdInvoice>(main);
             Set(invoice, "editCustomerNumber", "S00001");
@@ -175,16 +180,30 @@ namespace InvoiceWinPro.Tests {
             AddItem(main, invoice, "SKU2", 4m);
             Click(invoice, "btnSave");
             DataTable rows = Table("SELECT CustomerNumber, TotalPrice, StateTax, CountyTax, CityTax, TotalAmountDue FROM Invoices");
-            System.IO.File.AppendAllText("/tmp/upd/dbg.txt", "\nINV " + string.Join(";", rows.Rows.Cast<DataRow>().Select(r => string.Join(",", r.ItemArray))) + " items " + string.Join(";", Table("SELECT * FROM InvoiceItems").Rows.Cast<DataRow>().Select(r => string.Join(",", r.ItemArray))) + " shown " + string.Join("|", Dialogs.Shown));
             Assert.Equal(new object[] { "S00001", 40m, 2m, 0m, 0.4m, 42.4m }, rows.Rows.Cast<DataRow>().Single().ItemArray);
             Assert.Equal(1, ((DevExpress.XtraGrid.Views.Grid.GridView)Get<DevExpress.XtraGrid.GridControl>(browse, "gridControlBrwInvoices").MainView).DataRowCount);
         }
 
+        [Theory]
+        [InlineData("barButtonItemTablesVendors", "BrwVendors", "UpdVendor", "You must enter a Vendor # before you can save the Vendor Information.", "Vendors")]
+        [InlineData("barButtonItemFileSetupSalesRepresentatives", "BrwSalesRepresentatives", "UpdSalesRepresentative", "You must enter a Sales Representative #", "SalesRepresentatives")]
+        public void SaveWithoutARequiredFieldIsRefused(string item, string browse, string editor, string message, string table) {
+            MainInvoice main = Start();
+            TheProgram.Click(main, item);
+            Click(main.MdiChildren.Last(f => f.GetType().Name == browse), "btnAdd");
+            Form window = main.MdiChildren.Last(f => f.GetType().Name == editor);
+            Dialogs.Answer(DialogResult.OK);
+            Click(window, "btnSave");
+            Assert.Equal(new[] { message }, Dialogs.Shown);
+            Assert.Contains(window, main.MdiChildren);
+            Assert.Equal(0, Table("SELECT * FROM " + table).Rows.Count);
+        }
+
         [Fact]
         public void InvoiceItemWithoutQuantityIsRefused() {
-            Form main = Start();
+            MainInvoice main = Start();
             CustomerAndItems(main);
-            UpdInvoice invoice = Open(main, new UpdInvoice("Insert", null, "", "", Co));
+            UpdInvoice invoice = Menu<UpdInvoice>(main, "barButtonItemTablesNewInvoice");
             Set(invoice, "editCustomerNumber", "S00001");
             Dialogs.Answer(DialogResult.OK);
             UpdInvoiceItem item = AddItem(main, invoice, "SKU1", "");
@@ -192,5 +211,137 @@ namespace InvoiceWinPro.Tests {
             Assert.Contains(item, main.MdiChildren);
             Assert.Equal(0, Table("SELECT * FROM InvoiceItems").Rows.Count);
         }
+
+        /// <summary>Invoice 00000001 for S00001: three SKU1 at 10.00, 1.50 state and 0.30 city tax, 31.80 due.</summary>
+        static void Invoice(MainInvoice main) {
+            UpdInvoice invoice = Menu<UpdInvoice>(main, "barButtonItemTablesNewInvoice");
+            Set(invoice, "editCustomerNumber", "S00001");
+            AddItem(main, invoice, "SKU1", 3m);
+            Click(invoice, "btnSave");
+        }
+
+        /// <summary>A cell as the program reads it: SQLite hands some numbers back as text.</summary>
+        static object Cell(object value) {
+            decimal number;
+            return value is string && decimal.TryParse((string)value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out number) ? number : value;
+        }
+
+        static decimal Balance() {
+            return Convert.ToDecimal(Table("SELECT AccountBalance FROM Customers").Rows[0][0]);
+        }
+
+        [Fact]
+        public void PurchaseOrderWithItemsCreatesItsInvoiceOnYes() {
+            MainInvoice main = Start();
+            CustomerAndItems(main);
+            UpdVendor vendor = Open(main, new UpdVendor("Insert", "", "", Co));
+            Set(vendor, "editVendorNumber", "V1");
+            Set(vendor, "editCompanyName", "Parts Inc");
+            Click(vendor, "btnSave");
+            BrwPurchaseOrders browse = Menu<BrwPurchaseOrders>(main, "barButtonItemTablesPurchaseOrders");
+            Click(browse, "btnAdd");
+            UpdPurchaseOrder order = Child<UpdPurchaseOrder>(main);
+            Set(order, "editVendorNumber", "V1");
+            Set(order, "editCustomerNumber", "S00001");
+            Click(order, "btnAdd");
+            UpdPurchaseOrderItem item = Child<UpdPurchaseOrderItem>(main);
+            Set(item, "editPartNumber", "PSKU1");
+            Set(item, "editItemAmount", 2m);
+            Click(item, "btnSave");
+            Dialogs.Answer(DialogResult.Yes);
+            Click(order, "btnSave");
+            Assert.Equal(new[] { "Do you wish to create an Invoice?" }, Dialogs.Shown);
+            Assert.Equal(new object[] { "00000001", "V1", "S00001" },
+                Table("SELECT PurchaseOrderNumber, VendorNumber, CustomerNumber FROM PurchaseOrders").Rows.Cast<DataRow>().Single().ItemArray);
+            Assert.Equal(new object[] { "PSKU1", 2m }, Table("SELECT PartNumber, QuantityPurchased FROM PurchaseOrderItems").Rows.Cast<DataRow>().Single().ItemArray.Select(Cell));
+            Assert.Equal(new object[] { "S00001", "00000001", 20m, 1m, 0.2m, 21.2m },
+                Table("SELECT CustomerNumber, PurchaseOrderNumber, TotalPrice, StateTax, CityTax, TotalAmountDue FROM Invoices").Rows.Cast<DataRow>().Single().ItemArray);
+            Assert.Equal(1, ((DevExpress.XtraGrid.Views.Grid.GridView)Get<DevExpress.XtraGrid.GridControl>(browse, "gridControlBrwPurchaseOrders").MainView).DataRowCount);
+        }
+
+        [Fact]
+        public void CreditAgainstAnInvoiceCopiesItsItems() {
+            MainInvoice main = Start();
+            CustomerAndItems(main);
+            Invoice(main);
+            UpdCredit credit = Menu<UpdCredit>(main, "barButtonItemTablesNewCredit");
+            Set(credit, "editCreditTerms", "Credit Invoice");
+            Set(credit, "editInvoiceNumber", "00000001");
+            Click(credit, "btnSave");
+            Assert.Equal(new[] { "Do you want to Credit the whole Invoice?" }, Dialogs.Shown);
+            Assert.Equal(new object[] { "00000001", "00000001", 31.8m },
+                Table("SELECT CreditNumber, InvoiceNumber, TotalCredit FROM Credits").Rows.Cast<DataRow>().Single().ItemArray);
+            Assert.Equal(new object[] { "SKU1", 3m, 31.8m }, Table("SELECT SKUNumber, QuantityPurchased, TotalDue FROM CreditItems").Rows.Cast<DataRow>().Single().ItemArray.Select(Cell));
+            Assert.Equal(new object[] { 0m, 31.8m }, Table("SELECT AmountOwed, AmountCustomerCredit FROM Invoices").Rows[0].ItemArray);
+            Assert.Equal(0m, Balance());
+        }
+
+        [Fact]
+        public void ReturnedCreditItemIsTaxedByItsRatesAndRestocked() {
+            MainInvoice main = Start();
+            CustomerAndItems(main);
+            UpdCredit credit = Menu<UpdCredit>(main, "barButtonItemTablesNewCredit");
+            Set(credit, "editCustomerNumber", "S00001");
+            Click(credit, "btnAdd");
+            UpdCreditItem item = Child<UpdCreditItem>(main);
+            Set(item, "editSKUNumber", "SKU1");
+            Set(item, "editItemAmount", 3m);
+            Click(item, "btnSave");
+            Assert.Equal(new object[] { "SKU1", 30m, 0.3m, 0m, 1.5m, 31.8m },
+                Table("SELECT SKUNumber, SubTotal, CityTax, CountyTax, StateTax, TotalDue FROM CreditItems").Rows.Cast<DataRow>().Single().ItemArray);
+            Assert.Equal(23m, Convert.ToDecimal(Table("SELECT AmountOnHand FROM Inventory WHERE SKUNumber = 'SKU1'").Rows[0][0]));
+        }
+
+        [Fact]
+        public void PaymentByCheckIsRecordedAndLowersTheBalance() {
+            MainInvoice main = Start();
+            CustomerAndItems(main);
+            Invoice(main);
+            decimal before = Balance();
+            Click(Menu<BrwCustomers>(main, "barButtonItemTablesCustomers"), "btnFinance");
+            Click(Child<BrwCustomerFinance>(main), "btnAdd");
+            UpdCustomerFinance payment = Child<UpdCustomerFinance>(main);
+            Set(payment, "editInvoiceNumber", "00000001");
+            Set(payment, "editPaymentMethod", "Check");
+            Set(payment, "editCheckNumber", "101");
+            Set(payment, "editAmountPaid", 31.8m);
+            Click(payment, "btnSave");
+            Assert.Equal(31.8m, before);
+            Assert.Equal(0m, Balance());
+            Assert.Equal(new object[] { "Check", "101", 31.8m },
+                Table("SELECT PaymentMethod, CheckNumber, AmountPaid FROM CustomerFinance WHERE PaymentMethod = 'Check'").Rows.Cast<DataRow>().Single().ItemArray);
+        }
+
+        [Fact]
+        public void CardPaymentIsDeclinedByTheGateway() {
+            MainInvoice main = Start();
+            UpdCompany company = Open(main, new UpdCompany("Change", Co, false));
+            Set(company, "editUseMerchantAccount", true);
+            Set(company, "editMerchantLogin", "shop");
+            Set(company, "editMerchantPassword", "secret");
+            Click(company, "btnSave");
+            CustomerAndItems(main);
+            Invoice(main);
+            UpdCustomerCreditCard card = Open(main, new UpdCustomerCreditCard("Insert", "", "S00001", Co));
+            Set(card, "editCreditCardName", "Visa");
+            Set(card, "editCreditCardNumber", "4111111111111111");
+            Set(card, "editExpirationDate", "12/2030");
+            Click(card, "btnSave");
+            decimal before = Balance();
+            Click(Menu<BrwCustomers>(main, "barButtonItemTablesCustomers"), "btnFinance");
+            Click(Child<BrwCustomerFinance>(main), "btnAdd");
+            UpdCustomerFinance payment = Child<UpdCustomerFinance>(main);
+            Set(payment, "editInvoiceNumber", "00000001");
+            Set(payment, "editPaymentMethod", "Credit Card");
+            Set(payment, "editCreditCardName", "Visa");
+            Set(payment, "editAmountPaid", 31.8m);
+            Dialogs.Answer(DialogResult.OK);
+            Click(payment, "btnSave");
+            Assert.Equal(new[] { "Error occurred: Declined: no card payment gateway is available (sale)" }, Dialogs.Shown);
+            Assert.Contains(payment, main.MdiChildren);
+            Assert.Equal(before, Balance());
+            Assert.Equal(0, Table("SELECT * FROM CustomerFinance WHERE PaymentMethod = 'Credit Card'").Rows.Count);
+        }
     }
 }
+

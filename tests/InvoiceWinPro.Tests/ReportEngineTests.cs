@@ -134,9 +134,9 @@ namespace InvoiceWinPro.Tests {
             new PrintReport("PrintInvoiceListingByCustomers", Day(2, 1), Day(2, 28), null, null, Company);
 
             string[] lines = Printed("XtraInvoiceListingByCustomers");
-            int acmeLast = Array.FindIndex(lines, l => l.StartsWith("INV-2003"));
-            int zenith = Array.FindIndex(lines, l => l.StartsWith("INV-2001"));
-            Assert.True(Array.FindIndex(lines, l => l.StartsWith("INV-2002")) < acmeLast && acmeLast < zenith, string.Join("\n", lines));
+            int acmeLast = Array.FindIndex(lines, l => l.StartsWith("A00001  INV-2003"));
+            int zenith = Array.FindIndex(lines, l => l.StartsWith("Z00001  INV-2001"));
+            Assert.True(Array.FindIndex(lines, l => l.StartsWith("A00001  INV-2002")) < acmeLast && acmeLast < zenith, string.Join("\n", lines));
             Assert.Contains("30.00", lines[acmeLast + 1]);
             Assert.Contains("5.00", lines[zenith + 1]);
             Assert.DoesNotContain("35.00", lines[zenith + 1]);

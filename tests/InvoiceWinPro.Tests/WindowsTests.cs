@@ -163,8 +163,7 @@ namespace InvoiceWinPro.Tests {
 
             view.SelectRow(Enumerable.Range(0, view.DataRowCount).First(r => r != row));
             Click(browse, "barButtonItemDeleteMultipleBusinessItems");
-            Assert.Equal(1, SavedExpenses().Length);
-            Assert.NotEqual(2m, SavedExpenses().Single().AmountDue);
+            Assert.NotEqual(2m, Assert.Single(SavedExpenses()).AmountDue);
         }
 
         [Fact]

@@ -44,7 +44,6 @@ namespace DevExpress.Utils
 		public bool UseFont { get; set; }
 		public bool UseTextOptions { get; set; }
 		public bool UseBorderColor { get; set; }
-		public bool UseImage { get; set; }
 	}
 
 	public class TextOptions
@@ -68,7 +67,6 @@ namespace DevExpress.Utils
 		public Color BorderColor { get; set; }
 		public LinearGradientMode GradientMode { get; set; }
 		public Font Font { get { return font; } set { font = value; Options.UseFont = true; OnChanged(); } }
-		public Image Image { get; set; }
 		public AppearanceOptions Options { get; } = new AppearanceOptions();
 		public TextOptions TextOptions { get; } = new TextOptions();
 
@@ -77,7 +75,12 @@ namespace DevExpress.Utils
 		/// <summary>Gives a WinForms control the colours and font set here.</summary>
 		public void ApplyTo(Control c)
 		{
-			if (Options.UseBackColor && !backColor.IsEmpty) c.BackColor = backColor;
+			// A control that takes no transparent colour (a text box, a form) keeps its own.
+			if (Options.UseBackColor && !backColor.IsEmpty)
+			{
+				try { c.BackColor = backColor; }
+				catch (ArgumentException) { }
+			}
 			if (Options.UseForeColor && !foreColor.IsEmpty) c.ForeColor = foreColor;
 			if (Options.UseFont && font != null) c.Font = font;
 		}

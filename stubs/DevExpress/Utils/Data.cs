@@ -11,16 +11,14 @@ namespace DevExpress.Data
 	/// <summary>One step of a custom summary: Start, then Calculate once a row, then Finalize.</summary>
 	public class CustomSummaryEventArgs : EventArgs
 	{
-		public CustomSummaryEventArgs(CustomSummaryProcess process, object item, int rowHandle, object fieldValue, bool isTotal, object totalValue)
+		public CustomSummaryEventArgs(CustomSummaryProcess process, int rowHandle, object fieldValue, bool isTotal, object totalValue)
 		{
-			SummaryProcess = process; Item = item; RowHandle = rowHandle; FieldValue = fieldValue; IsTotalSummary = isTotal; TotalValue = totalValue;
+			SummaryProcess = process; RowHandle = rowHandle; FieldValue = fieldValue; IsTotalSummary = isTotal; TotalValue = totalValue;
 		}
 		public CustomSummaryProcess SummaryProcess { get; private set; }
-		public object Item { get; private set; }
 		public int RowHandle { get; private set; }
 		public object FieldValue { get; private set; }
 		public bool IsTotalSummary { get; private set; }
-		public bool IsGroupSummary { get { return !IsTotalSummary; } }
 		public object TotalValue { get; set; }
 	}
 

@@ -11,7 +11,6 @@ namespace DevExpress.LookAndFeel
 		public LookAndFeelStyle Style { get; set; }
 		public bool UseWindowsXPTheme { get; set; }
 		public string SkinName { get; set; }
-		public bool UseDefaultLookAndFeel { get; set; } = true;
 	}
 
 	public class DefaultLookAndFeel : Component

@@ -75,7 +75,6 @@ namespace DevExpress.XtraBars
 
 		public string Name { get; set; }
 		public int Id { get; set; }
-		public string Hint { get; set; }
 		public BorderStyles Border { get; set; }
 		public BarShortcut ItemShortcut { get; set; }
 		public BarManager Manager { get; set; }
@@ -227,7 +226,6 @@ namespace DevExpress.XtraBars
 	public class BarEditItem : BarItem
 	{
 		public RepositoryItem Edit { get; set; }
-		public object EditValue { get; set; }
 	}
 
 	public class OptionsBar
@@ -236,15 +234,12 @@ namespace DevExpress.XtraBars
 		public bool AllowQuickCustomization { get; set; } = true;
 		public bool DrawDragBorder { get; set; } = true;
 		public bool RotateWhenVertical { get; set; } = true;
-		public bool MultiLine { get; set; }
 	}
 
 	public class Bar
 	{
 		bool visible = true;
 		internal ToolStrip strip;
-		public Bar() { }
-		public Bar(BarManager manager, string name) { BarName = name; manager.Bars.Add(this); }
 		public string BarName { get; set; }
 		public string Text { get; set; }
 		public int DockCol { get; set; }

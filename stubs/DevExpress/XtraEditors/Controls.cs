@@ -85,12 +85,7 @@ namespace DevExpress.XtraTab
 {
 	public class XtraTabPage : TabPage { }
 
-	public class TabPageChangedEventArgs : EventArgs
-	{
-		public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
-		public XtraTabPage PrevPage { get; private set; }
-		public XtraTabPage Page { get; private set; }
-	}
+	public class TabPageChangedEventArgs : EventArgs { }
 
 	public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
 
@@ -98,6 +93,7 @@ namespace DevExpress.XtraTab
 	public class XtraTabControl : TabControl, ISupportInitialize
 	{
 		XtraTabPage shown;
+		/// <summary>Raised when another page is shown.</summary>
 		public event TabPageChangedEventHandler SelectedPageChanged;
 
 		public XtraTabPage SelectedTabPage
@@ -111,7 +107,7 @@ namespace DevExpress.XtraTab
 			base.OnSelectedIndexChanged(e);
 			XtraTabPage prev = shown;
 			shown = SelectedTabPage;
-			if (SelectedPageChanged != null && prev != shown) SelectedPageChanged(this, new TabPageChangedEventArgs(prev, shown));
+			if (SelectedPageChanged != null && prev != shown) SelectedPageChanged(this, new TabPageChangedEventArgs());
 		}
 
 		public void BeginInit() { }

@@ -249,7 +249,6 @@ namespace DevExpress.XtraEditors
 	/// <summary>A text box; EditValue is the typed text, or the value given, shown through DisplayFormat.</summary>
 	public class TextEdit : BaseEdit
 	{
-
 		public TextEdit() : this(new RepositoryItemTextEdit(), new TextBox()) { }
 
 		protected TextEdit(RepositoryItemTextEdit properties, TextBox box) : base(box, properties)
@@ -331,7 +330,6 @@ namespace DevExpress.XtraEditors
 	/// <summary>A date picker; EditValue is the DateTime picked, or null when none is set.</summary>
 	public class DateEdit : BaseEdit
 	{
-
 		public DateEdit() : base(new DateTimePicker { Format = DateTimePickerFormat.Short }, new RepositoryItemDateEdit())
 		{
 			Picker.ValueChanged += delegate { Picker.Format = DateTimePickerFormat.Short; TakeValue(Picker.Value.Date); };
@@ -592,12 +590,28 @@ namespace DevExpress.XtraEditors
 		}
 	}
 
-	/// <summary>A picture box; EditValue is the picture's bytes (or an Image).</summary>
+	/// <summary>A picture box; EditValue is the picture's bytes (or an Image). Its right-click menu loads or deletes the picture.</summary>
 	public class PictureEdit : BaseEdit
 	{
-
 		public PictureEdit() : base(new PictureBox(), new RepositoryItemPictureEdit())
 		{
+			ContextMenuStrip menu = new ContextMenuStrip();
+			menu.Items.Add("Load...", null, delegate { LoadFromDialog(); });
+			menu.Items.Add("Delete", null, delegate { EditValue = DBNull.Value; });
+			menu.Opening += delegate(object s, CancelEventArgs e) { e.Cancel = !Properties.ShowMenu || Properties.ReadOnly; };
+			inner.ContextMenuStrip = menu;
+		}
+
+		void LoadFromDialog()
+		{
+			using (OpenFileDialog dialog = new OpenFileDialog { Filter = "Pictures|*.bmp;*.gif;*.jpg;*.jpeg;*.png;*.tif;*.tiff|All files|*.*" })
+				if (dialog.ShowDialog(FindForm()) == DialogResult.OK) LoadImage(dialog.FileName);
+		}
+
+		/// <summary>The picture file's bytes become the value, as the menu's Load gives them.</summary>
+		public void LoadImage(string fileName)
+		{
+			EditValue = System.IO.File.ReadAllBytes(fileName);
 		}
 
 		PictureBox Picture { get { return (PictureBox)inner; } }
@@ -628,7 +642,6 @@ namespace DevExpress.XtraEditors
 	/// <summary>A progress bar; EditValue is the position, moved by PerformStep.</summary>
 	public class ProgressBarControl : BaseEdit
 	{
-
 		public ProgressBarControl() : base(new ProgressBar(), new RepositoryItemProgressBar())
 		{
 			base.EditValue = 0;

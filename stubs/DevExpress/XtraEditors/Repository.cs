@@ -32,7 +32,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider { internal class NamespaceMarke
 namespace DevExpress.XtraEditors.Controls
 {
 	public enum ButtonPredefines { Ellipsis, Combo, Plus, Minus, OK, Close, Delete, Glyph, DropDown, Search }
-	public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+	public enum TextEditStyles { Standard, HideTextEditor }
 	public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter }
 	public enum StyleIndeterminate { Unchecked, Inactive, Checked, Grayed }
 	public enum BorderStyles { Default, NoBorder, Flat, HotFlat, Simple, Style3D, UltraFlat, Office2003 }
@@ -118,7 +118,6 @@ namespace DevExpress.XtraEditors.Repository
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
 		public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
-		public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
 		public FormatInfo DisplayFormat { get; } = new FormatInfo();
 		public FormatInfo EditFormat { get; } = new FormatInfo();
 		public bool AutoHeight { get; set; } = true;

@@ -33,8 +33,6 @@ namespace DevExpress.XtraGrid.Columns
 		public SummaryItemType SummaryType { get; set; } = SummaryItemType.None;
 		public string FieldName { get; set; } = "";
 		public string DisplayFormat { get { return displayFormat; } set { displayFormat = value ?? ""; } }
-		public object Tag { get; set; }
-
 		public object SummaryValue
 		{
 			get { return column == null || column.View == null || SummaryType == SummaryItemType.None ? null : column.View.CalcSummary(this); }
@@ -65,7 +63,6 @@ namespace DevExpress.XtraGrid.Columns
 		public FormatInfo DisplayFormat { get; } = new FormatInfo();
 		public FormatInfo GroupFormat { get; } = new FormatInfo();
 		public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-		public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
 		public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
 		public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
 		public GridSummaryItem SummaryItem { get; private set; }
@@ -73,8 +70,6 @@ namespace DevExpress.XtraGrid.Columns
 		public ColumnSortMode SortMode { get; set; }
 		/// <summary>Not Bound: the column has no field in the data; CustomUnboundColumnData gives and takes its values.</summary>
 		public UnboundColumnType UnboundType { get; set; }
-		public object Tag { get; set; }
-
 		public int Width
 		{
 			get { return width; }
@@ -105,7 +100,7 @@ namespace DevExpress.XtraGrid.Columns
 
 		internal void SetIndex(int index) { visibleIndex = index; }
 
-		public string GetCaption() { return string.IsNullOrEmpty(Caption) ? FieldName : Caption; }
+		internal string GetCaption() { return string.IsNullOrEmpty(Caption) ? FieldName : Caption; }
 		public override string ToString() { return GetCaption(); }
 	}
 
@@ -127,7 +122,7 @@ namespace DevExpress.XtraGrid.Columns
 			return null;
 		}
 
-		public GridColumn ColumnByName(string name)
+		internal GridColumn ColumnByName(string name)
 		{
 			foreach (GridColumn c in list) if (c.Name == name) return c;
 			return null;
@@ -141,16 +136,7 @@ namespace DevExpress.XtraGrid.Columns
 			if (wanted >= 0) { column.SetIndex(-1); view.SetVisibleIndex(column, wanted); }
 		}
 
-		public GridColumn AddField(string fieldName)
-		{
-			GridColumn c = new GridColumn { FieldName = fieldName, Caption = fieldName };
-			Add(c);
-			return c;
-		}
-
 		public void AddRange(GridColumn[] columns) { foreach (GridColumn c in columns) Add(c); }
-		public void Remove(GridColumn column) { list.Remove(column); column.View = null; view.OnLayoutChanged(); }
-		public int IndexOf(GridColumn column) { return list.IndexOf(column); }
 		public IEnumerator<GridColumn> GetEnumerator() { return list.GetEnumerator(); }
 		IEnumerator IEnumerable.GetEnumerator() { return list.GetEnumerator(); }
 	}

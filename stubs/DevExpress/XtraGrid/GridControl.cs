@@ -17,29 +17,22 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid
 {
-	public enum FormatConditionEnum { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
+	public enum FormatConditionEnum { None, Equal, NotEqual, Less, Greater, GreaterOrEqual, LessOrEqual }
 	public enum ColumnSortMode { Default, Value, DisplayText, Custom }
 
 	/// <summary>Colours the rows (or cells of Column) whose value in Column meets Condition against Value1.</summary>
 	public class StyleFormatCondition
 	{
-		public StyleFormatCondition() { }
-		public StyleFormatCondition(FormatConditionEnum condition, GridColumn column, object tag, object value1)
-		{
-			Condition = condition; Column = column; Value1 = value1;
-		}
 		public AppearanceObject Appearance { get; } = new AppearanceObject();
 		public bool ApplyToRow { get; set; }
 		public GridColumn Column { get; set; }
 		public FormatConditionEnum Condition { get; set; }
 		public object Value1 { get; set; }
-		public object Value2 { get; set; }
 
 		public bool Holds(object value)
 		{
-			if (Condition == FormatConditionEnum.None || Condition == FormatConditionEnum.Expression) return false;
-			object v1 = Convert(Value1, value), v2 = Convert(Value2, value);
-			int c = ColumnView.CompareValues(value, v1);
+			if (Condition == FormatConditionEnum.None) return false;
+			int c = ColumnView.CompareValues(value, Convert(Value1, value));
 			switch (Condition)
 			{
 				case FormatConditionEnum.Equal: return c == 0;
@@ -48,8 +41,6 @@ namespace DevExpress.XtraGrid
 				case FormatConditionEnum.Greater: return c > 0;
 				case FormatConditionEnum.GreaterOrEqual: return c >= 0;
 				case FormatConditionEnum.LessOrEqual: return c <= 0;
-				case FormatConditionEnum.Between: return c >= 0 && ColumnView.CompareValues(value, v2) <= 0;
-				case FormatConditionEnum.NotBetween: return c < 0 || ColumnView.CompareValues(value, v2) > 0;
 			}
 			return false;
 		}
@@ -313,7 +304,6 @@ namespace DevExpress.XtraGrid
 				view.SetSelection(handles);
 			};
 			table.CellDoubleClick += delegate(object s, DataGridViewCellEventArgs e) { if (e.RowIndex >= 0) view.RaiseDoubleClick(); };
-			table.CellClick += delegate { view.RaiseClick(); };
 			table.CellContentClick += ToggleCheck;
 			table.Enter += delegate { grid.OnViewFocused(view); };
 			table.ColumnHeaderMouseClick += SortByHeader;

@@ -53,7 +53,6 @@ namespace DevExpress.XtraGrid.Views.Base
 		public string ViewCaption { get; set; }
 		public string PaintStyleName { get; set; }
 		public event EventHandler DoubleClick;
-		public event EventHandler Click;
 
 		public GridControl GridControl
 		{
@@ -68,7 +67,6 @@ namespace DevExpress.XtraGrid.Views.Base
 		public abstract void RestoreLayoutFromRegistry(string key);
 
 		internal void RaiseDoubleClick() { if (DoubleClick != null) DoubleClick(this, EventArgs.Empty); }
-		internal void RaiseClick() { if (Click != null) Click(this, EventArgs.Empty); }
 	}
 
 	/// <summary>The rows and columns of a view; row handles are positions in the sorted rows.</summary>
@@ -228,13 +226,8 @@ namespace DevExpress.XtraGrid.Views.Base
 			return column.DisplayFormat.Format(value);
 		}
 
-		public string GetRowCellDisplayText(int rowHandle, string fieldName) { return GetRowCellDisplayText(rowHandle, Columns[fieldName]); }
 
-		public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(focused, column); }
-		public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(focused, fieldName); }
 		public string GetFocusedRowCellDisplayText(GridColumn column) { return GetRowCellDisplayText(focused, column); }
-		public string GetFocusedRowCellDisplayText(string fieldName) { return GetRowCellDisplayText(focused, fieldName); }
-		public DataRow GetFocusedDataRow() { return GetDataRow(focused); }
 
 		public void SetRowCellValue(int rowHandle, GridColumn column, object value)
 		{
@@ -259,7 +252,6 @@ namespace DevExpress.XtraGrid.Views.Base
 		/// <summary>A cell of the row changed: the row is shown again.</summary>
 		protected virtual void OnRowCellValueChanged(int rowHandle) { if (RowsChanged != null) RowsChanged(this, EventArgs.Empty); }
 
-		public void SetRowCellValue(int rowHandle, string fieldName, object value) { SetRowCellValue(rowHandle, Columns[fieldName], value); }
 
 		// ---- focus and selection ----
 
@@ -268,7 +260,9 @@ namespace DevExpress.XtraGrid.Views.Base
 			get { return focused; }
 			set
 			{
-				int h = rows.Count == 0 || value < 0 ? GridControl.InvalidRowHandle : Math.Min(value, rows.Count - 1);
+				// A handle of no row (negative) leaves the focus where it is; one past the end focuses the last row.
+				if (value < 0 || rows.Count == 0) return;
+				int h = Math.Min(value, rows.Count - 1);
 				if (h == focused) return;
 				int prev = focused;
 				focused = h;
@@ -293,9 +287,6 @@ namespace DevExpress.XtraGrid.Views.Base
 			if (FocusChanged != null) FocusChanged(this, EventArgs.Empty);
 		}
 
-		public void UnselectRow(int rowHandle) { selected.Remove(rowHandle); if (FocusChanged != null) FocusChanged(this, EventArgs.Empty); }
-		public void ClearSelection() { selected.Clear(); if (FocusChanged != null) FocusChanged(this, EventArgs.Empty); }
-		public bool IsRowSelected(int rowHandle) { return selected.Contains(rowHandle); }
 		public int SelectedRowsCount { get { return selected.Count; } }
 		public int[] GetSelectedRows() { return new List<int>(selected).ToArray(); }
 
@@ -347,18 +338,18 @@ namespace DevExpress.XtraGrid.Views.Base
 				case SummaryItemType.Count:
 					return rows.Count;
 				case SummaryItemType.Custom:
-					CustomSummaryEventArgs start = new CustomSummaryEventArgs(CustomSummaryProcess.Start, item, GridControl.InvalidRowHandle, null, true, null);
+					CustomSummaryEventArgs start = new CustomSummaryEventArgs(CustomSummaryProcess.Start, GridControl.InvalidRowHandle, null, true, null);
 					if (CustomSummaryCalculate == null) return null;
 					CustomSummaryCalculate(this, start);
 					object total = start.TotalValue;
 					for (int h = 0; h < rows.Count; h++)
 					{
 						object value = GetValue(rows[h], field);
-						CustomSummaryEventArgs e = new CustomSummaryEventArgs(CustomSummaryProcess.Calculate, item, h, value is DBNull ? null : value, true, total);
+						CustomSummaryEventArgs e = new CustomSummaryEventArgs(CustomSummaryProcess.Calculate, h, value is DBNull ? null : value, true, total);
 						CustomSummaryCalculate(this, e);
 						total = e.TotalValue;
 					}
-					CustomSummaryEventArgs end = new CustomSummaryEventArgs(CustomSummaryProcess.Finalize, item, GridControl.InvalidRowHandle, null, true, total);
+					CustomSummaryEventArgs end = new CustomSummaryEventArgs(CustomSummaryProcess.Finalize, GridControl.InvalidRowHandle, null, true, total);
 					CustomSummaryCalculate(this, end);
 					return end.TotalValue;
 			}
@@ -490,7 +481,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 		public AppearanceObject FilterPanel { get; } = new AppearanceObject();
 		public AppearanceObject FixedLine { get; } = new AppearanceObject();
 		public AppearanceObject FocusedRow { get; } = new AppearanceObject();
-		public AppearanceObject FocusedCell { get; } = new AppearanceObject();
 		public AppearanceObject FooterPanel { get; } = new AppearanceObject();
 		public AppearanceObject GroupButton { get; } = new AppearanceObject();
 		public AppearanceObject GroupFooter { get; } = new AppearanceObject();
@@ -518,9 +508,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 	/// <summary>A table of rows; MultiSelect lets several rows be selected.</summary>
 	public class GridView : ColumnView
 	{
-		public GridView() { }
-		public GridView(GridControl grid) { GridControl = grid; }
-
 		public GridOptionsView OptionsView { get; } = new GridOptionsView();
 		public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
 		public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
@@ -546,7 +533,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 		}
 
 		/// <summary>The editor of a cell: the column's, or the one CustomRowCellEdit gives.</summary>
-		public RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column)
+		internal RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column)
 		{
 			CustomRowCellEditEventArgs e = new CustomRowCellEditEventArgs(rowHandle, column, column.ColumnEdit);
 			if (CustomRowCellEdit != null) CustomRowCellEdit(this, e);
@@ -558,8 +545,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 		{
 			return GridControl == null ? new ViewInfo.GridHitInfo() : GridControl.HitTest(this, point);
 		}
-
-		public ViewInfo.GridHitInfo CalcHitInfo(int x, int y) { return CalcHitInfo(new Point(x, y)); }
 	}
 }
 
@@ -572,9 +557,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 		public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
 		public GridColumn Column { get; internal set; }
 		public bool InRow { get; internal set; }
-		public bool InRowCell { get { return InRow && Column != null; } }
 		public bool InColumnPanel { get; internal set; }
-		public bool InColumn { get { return InColumnPanel && Column != null; } }
 		public bool InGroupPanel { get; internal set; }
 	}
 }
