@@ -293,6 +293,8 @@ namespace IxviVan
             this.Detail,
             this.PageHeader,
             this.PageFooter});
+            this.DataMember = "Vendors";
+            this.DataSource = this.dataSetVendors;
             this.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Margins = new System.Drawing.Printing.Margins(50, 0, 50, 0);
             this.PageWidth = 475;

@@ -326,6 +326,8 @@ namespace IxviVan
                                                                          this.Detail,
                                                                          this.PageHeader,
                                                                          this.PageFooter});
+            this.DataMember = "Vendors";
+            this.DataSource = this.dataSetVendors;
             this.Font = new System.Drawing.Font("Tahoma", 9.75F);
             this.Margins = new System.Drawing.Printing.Margins(50, 0, 50, 0);
             this.PageHeight = 1150;

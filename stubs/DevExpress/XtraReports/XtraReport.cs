@@ -336,10 +336,9 @@ namespace DevExpress.XtraReports.UI
 			ctx.Headers = headers;
 			DetailBand detail = owner.Find<DetailBand>();
 
-			if (rows == null)
-				ctx.Records.Add(null);
-			else if (rows.Count == 0)
+			if (rows == null || rows.Count == 0)
 			{
+				// No data (or none bound): the detail prints RepeatCountOnEmptyDataSource times with no row.
 				if (detail == null || detail.PrintOnEmptyDataSource)
 					for (int i = 0; i < Math.Max(1, detail == null ? 1 : detail.RepeatCountOnEmptyDataSource); i++)
 						ctx.Records.Add(null);
@@ -439,6 +438,12 @@ namespace DevExpress.XtraReports.UI
 					if (a.Table.Columns.Contains(f.FieldName) && !object.Equals(a[f.FieldName], b[f.FieldName]))
 						return true;
 			return false;
+		}
+
+		/// <summary>A group of rows needs a row: with no data only the headers without group fields print.</summary>
+		static bool Grouped(DataContext ctx, int h, int i)
+		{
+			return ctx.Records[i] != null || ctx.Headers[h].GroupFields.Count == 0;
 		}
 
 		static bool GroupEnds(DataContext ctx, int h, int i)
@@ -600,7 +605,7 @@ namespace DevExpress.XtraReports.UI
 			{
 				ctx.Index = i;
 				for (int h = 0; h < ctx.Headers.Count; h++)
-					if (GroupStarts(ctx, h, i))
+					if (GroupStarts(ctx, h, i) && Grouped(ctx, h, i))
 						PrintBand(ctx.Headers[h], ctx);
 				if (detail != null)
 					PrintDetail(detail, ctx, i);
@@ -614,7 +619,7 @@ namespace DevExpress.XtraReports.UI
 					dr.RaiseAfterPrint();
 				}
 				for (int h = ctx.Headers.Count - 1; h >= 0; h--)
-					if (GroupEnds(ctx, h, i))
+					if (GroupEnds(ctx, h, i) && Grouped(ctx, h, i))
 						foreach (GroupFooterBand f in footers)
 							if (f.Level == ctx.Headers[h].Level)
 								PrintBand(f, ctx);
