@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using InvoiceWinProData;
 using Xunit;
+using static InvoiceWinPro.Tests.TheProgram;
 
 namespace InvoiceWinPro.Tests {
     /// <summary>005's browse and select windows, opened from the main window's menus as the program opens them.</summary>
@@ -15,19 +16,14 @@ namespace InvoiceWinPro.Tests {
         const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
         static object Get(object owner, string field) {
-            return owner.GetType().GetField(field, Members).GetValue(owner);
+            return Get<object>(owner, field);
         }
 
-        static readonly MethodInfo onLoad = typeof(Form).GetMethod("OnLoad", Members);
-        static readonly MethodInfo onCreateControl = typeof(Control).GetMethod("OnCreateControl", Members);
-        static readonly MethodInfo onClick = typeof(Control).GetMethod("OnClick", Members);
-        static readonly System.Collections.Generic.HashSet<Form> loaded = new System.Collections.Generic.HashSet<Form>();
-
-        /// <summary>Clicks an enabled button as the user would; a hidden main window's children can't be clicked otherwise.</summary>
+        /// <summary>Clicks an enabled button as the user would.</summary>
         static void Click(Form form, string button) {
             Button control = (Button)Get(form, button);
             Assert.True(control.Enabled, button + " is disabled");
-            onClick.Invoke(control, new object[] { EventArgs.Empty });
+            control.PerformClick();
             Application.DoEvents();
         }
 
@@ -35,15 +31,9 @@ namespace InvoiceWinPro.Tests {
             ((DevExpress.XtraBars.BarItem)Get(main, item)).PerformClick();
         }
 
-        /// <summary>The MDI child of the given class opened last; its grids' Load and then its own run once, as showing it would run them.</summary>
+        /// <summary>The MDI child of the given class opened last.</summary>
         static Form Child(Form main, string type) {
-            Form form = main.MdiChildren.Last(f => f.GetType().Name == type);
-            if (loaded.Add(form)) {
-                foreach (FieldInfo grid in form.GetType().GetFields(Members).Where(f => f.FieldType == typeof(DevExpress.XtraGrid.GridControl)))
-                    onCreateControl.Invoke(grid.GetValue(form), null);
-                onLoad.Invoke(form, new object[] { EventArgs.Empty });
-            }
-            return form;
+            return main.MdiChildren.Last(f => f.GetType().Name == type);
         }
 
         /// <summary>A fresh data file with the default company and its report options, and the main window loaded behind the licence.</summary>
@@ -67,9 +57,7 @@ namespace InvoiceWinPro.Tests {
             new ReportData().SaveData(ref reports);
 
             Dialogs.Answer(DialogResult.OK);
-            MainInvoice main = new MainInvoice();
-            main.LoadDataSet();
-            return main;
+            return Open();
         }
 
         static GridView View(Form window) {

@@ -7,16 +7,13 @@ using DevExpress.XtraEditors;
 using EvmeVo;
 using InvoiceWinProData;
 using Xunit;
+using static InvoiceWinPro.Tests.TheProgram;
 
 namespace InvoiceWinPro.Tests {
     /// <summary>The edit windows (005 Upd*), opened from the main window's menus and the browse windows, as the program opens them.</summary>
     public class EditTests {
         const string Co = "ACME";
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
-
-        static T Get<T>(object owner, string field) {
-            return (T)owner.GetType().GetField(field, Any).GetValue(owner);
-        }
 
         static void Set(Form form, string editor, object value) {
             Get<BaseEdit>(form, editor).EditValue = value;

@@ -7,48 +7,29 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using InvoiceWinProData;
 using Xunit;
+using static InvoiceWinPro.Tests.TheProgram;
 
 namespace InvoiceWinPro.Tests {
     /// <summary>The grids, editors and menus of 005's windows, worked as the main window opens them.</summary>
     public class WindowsTests {
-        const string Company = "Windows Company";
-        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+        const string Company = Co;
 
-        static T Get<T>(object owner, string field) {
-            return (T)owner.GetType().GetField(field, Any).GetValue(owner);
-        }
-
-        static readonly MethodInfo onLoad = typeof(Form).GetMethod("OnLoad", Any);
-        static readonly MethodInfo onClick = typeof(Control).GetMethod("OnClick", Any);
-
-        /// <summary>Clicks a menu item or a button; the hidden main window's children take no PerformClick.</summary>
+        /// <summary>Clicks a menu item or a button.</summary>
         static void Click(object owner, string item) {
             object target = Get<object>(owner, item);
             if (target is DevExpress.XtraBars.BarItem) ((DevExpress.XtraBars.BarItem)target).PerformClick();
-            else onClick.Invoke(target, new object[] { EventArgs.Empty });
+            else ((Button)target).PerformClick();
             Application.DoEvents();
         }
 
-        /// <summary>The MDI child of the class opened last; its Load runs once, as showing it would run it.</summary>
         static T Child<T>(Form main) where T : Form {
-            T form = main.MdiChildren.OfType<T>().Last();
-            if (form.Tag == null) {
-                form.Tag = "loaded";
-                onLoad.Invoke(form, new object[] { EventArgs.Empty });
-            }
-            return form;
+            return main.MdiChildren.OfType<T>().Last();
         }
 
         /// <summary>The main window behind the licence, with its first company set up in the window it opens for that.</summary>
         static MainInvoice Start() {
             Fresh.Folder();
-            Dialogs.Answer(DialogResult.OK);
-            MainInvoice main = new MainInvoice();
-            main.LoadDataSet();
-            Form company = Child<EvmeVo.UpdCompany>(main);
-            Get<BaseEdit>(company, "editCompanyName").EditValue = Company;
-            Get<BaseEdit>(company, "editLastName").EditValue = "Owner";
-            Click(company, "btnSave");
+            MainInvoice main = Started();
             foreach (Form other in main.MdiChildren) other.Close();
             return main;
         }
