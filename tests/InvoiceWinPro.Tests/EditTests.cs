@@ -19,15 +19,6 @@ namespace InvoiceWinPro.Tests {
             Get<BaseEdit>(form, editor).EditValue = value;
         }
 
-        static void Click(Form form, string button) {
-            Get<Button>(form, button).PerformClick();
-            Application.DoEvents();
-        }
-
-        static T Child<T>(Form main) where T : Form {
-            return main.MdiChildren.OfType<T>().Last();
-        }
-
         static T Open<T>(Form main, T window) where T : Form {
             window.MdiParent = main;
             window.Show();
@@ -43,7 +34,7 @@ namespace InvoiceWinPro.Tests {
         }
 
         static T Menu<T>(MainInvoice main, string item) where T : Form {
-            TheProgram.Click(main, item);
+            Click(main, item);
             Application.DoEvents();
             return Child<T>(main);
         }
@@ -186,7 +177,7 @@ namespace InvoiceWinPro.Tests {
         [InlineData("barButtonItemFileSetupSalesRepresentatives", "BrwSalesRepresentatives", "UpdSalesRepresentative", "You must enter a Sales Representative #", "SalesRepresentatives")]
         public void SaveWithoutARequiredFieldIsRefused(string item, string browse, string editor, string message, string table) {
             MainInvoice main = Start();
-            TheProgram.Click(main, item);
+            Click(main, item);
             Click(main.MdiChildren.Last(f => f.GetType().Name == browse), "btnAdd");
             Form window = main.MdiChildren.Last(f => f.GetType().Name == editor);
             Dialogs.Answer(DialogResult.OK);

@@ -14,18 +14,6 @@ namespace InvoiceWinPro.Tests {
     public class WindowsTests {
         const string Company = Co;
 
-        /// <summary>Clicks a menu item or a button.</summary>
-        static void Click(object owner, string item) {
-            object target = Get<object>(owner, item);
-            if (target is DevExpress.XtraBars.BarItem) ((DevExpress.XtraBars.BarItem)target).PerformClick();
-            else ((Button)target).PerformClick();
-            Application.DoEvents();
-        }
-
-        static T Child<T>(Form main) where T : Form {
-            return main.MdiChildren.OfType<T>().Last();
-        }
-
         /// <summary>The main window behind the licence, with its first company set up in the window it opens for that.</summary>
         static MainInvoice Start() {
             Fresh.Folder();
