@@ -493,8 +493,9 @@ namespace InvoiceWinProBusiness
 			// Nothing is paid yet, so the whole total is owed: the items' total due plus the
 			// shipping charge and its tax. For example, 100.00 plus 15.00 shipping and 0.94 tax
 			// gives 115.94.
-			drCurrent["AmountOwed"] = decTotalDue + dataSetPurchaseOrders.PurchaseOrders[0].ShippingCharge + decShippingTax;
-			drCurrent["TotalAmountDue"] = decTotalDue + dataSetPurchaseOrders.PurchaseOrders[0].ShippingCharge + decShippingTax;
+			decimal decInvoiceTotal = decTotalDue + dataSetPurchaseOrders.PurchaseOrders[0].ShippingCharge + decShippingTax;
+			drCurrent["AmountOwed"] = decInvoiceTotal;
+			drCurrent["TotalAmountDue"] = decInvoiceTotal;
 			drCurrent["AmountCustomerCredit"] = 0;
 			drCurrent["UseCustomerCredit"] = false;
 			drCurrent["Terms30Days"] = 0;
