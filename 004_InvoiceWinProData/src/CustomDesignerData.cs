@@ -24,6 +24,16 @@ namespace InvoiceWinProData
 			"PurchaseOrderItems.DateReconciled FROM PurchaseOrders LEFT JOIN PurchaseOrderItems " +
 			"ON (PurchaseOrders.CompanyName = PurchaseOrderItems.CompanyName) AND (PurchaseOrders.PurchaseOrderNumber = PurchaseOrderItems.PurchaseOrderNumber) " +
 			"WHERE (PurchaseOrders.CompanyName = ?) AND (PurchaseOrders.PurchaseOrderNumber = ?) ORDER BY PurchaseOrderItems.ItemNumber";
+		private const string strCreditItems = "SELECT Credits.CompanyName, Credits.CreditNumber, Credits.CreditDate, Credits.InvoiceNumber, Credits.CustomerNumber, " +
+			"Credits.SalesRepNumber, Credits.StateTaxCredit, Credits.CountyTaxCredit, Credits.CityTaxCredit, Credits.TotalCost, " +
+			"Credits.TotalPrice, Credits.TotalCredit, Credits.TotalDiscount, Credits.ShippingChargeCredit, Credits.CreditTerms, " +
+			"Credits.Comments, CreditItems.SKUNumber, CreditItems.ItemDescription, CreditItems.SerialNumber, CreditItems.Weight, " +
+			"CreditItems.ItemCost, CreditItems.ItemPrice, CreditItems.ItemDiscount, CreditItems.QuantityPurchased, " +
+			"CreditItems.TotalCost AS CreditItemsTotalCost, CreditItems.CityTax, CreditItems.CountyTax, CreditItems.StateTax, " +
+			"CreditItems.SubTotal, CreditItems.TotalDue, CreditItems.ItemNumber, CreditItems.CreditNumber AS CreditItemsCreditNumber, " +
+			"CreditItems.CustomerNumber AS CreditItemsCustomerNumber, CreditItems.CompanyName AS CreditItemsCompanyName " +
+			"FROM Credits INNER JOIN CreditItems ON (Credits.CompanyName = CreditItems.CompanyName) AND (Credits.CreditNumber = CreditItems.CreditNumber) " +
+			"WHERE (Credits.CompanyName = ?) AND (Credits.CreditNumber = ?) ORDER BY CreditItems.ItemNumber";
 
 		private System.Data.OleDb.OleDbConnection oleDbConnection1;
 
@@ -40,22 +50,25 @@ namespace InvoiceWinProData
 		}
 
 		/// <summary>
-		/// One row per item of each credit, with the credit's columns beside the item's.
+		/// Each credit in Credits, and its items with the credit's columns beside them in both
+		/// CustomerFinance (made like CreditItems) and CreditItems, related as the invoices' are.
 		/// </summary>
 		public void FillDataSetDesignerCredits(ref DataSetDesignerCredits dataSetDesignerCredits, string[] arrCreditNumber, string strCompanyName)
 		{
 			dataSetDesignerCredits.Clear();
-			FillByNumbers(dataSetDesignerCredits, "CreditItems", arrCreditNumber, strCompanyName,
-				"SELECT Credits.CompanyName, Credits.CreditNumber, Credits.CreditDate, Credits.InvoiceNumber, Credits.CustomerNumber, " +
-				"Credits.SalesRepNumber, Credits.StateTaxCredit, Credits.CountyTaxCredit, Credits.CityTaxCredit, Credits.TotalCost, " +
-				"Credits.TotalPrice, Credits.TotalCredit, Credits.TotalDiscount, Credits.ShippingChargeCredit, Credits.CreditTerms, " +
-				"Credits.Comments, CreditItems.SKUNumber, CreditItems.ItemDescription, CreditItems.SerialNumber, CreditItems.Weight, " +
-				"CreditItems.ItemCost, CreditItems.ItemPrice, CreditItems.ItemDiscount, CreditItems.QuantityPurchased, " +
-				"CreditItems.TotalCost AS CreditItemsTotalCost, CreditItems.CityTax, CreditItems.CountyTax, CreditItems.StateTax, " +
-				"CreditItems.SubTotal, CreditItems.TotalDue, CreditItems.ItemNumber, CreditItems.CreditNumber AS CreditItemsCreditNumber, " +
-				"CreditItems.CustomerNumber AS CreditItemsCustomerNumber, CreditItems.CompanyName AS CreditItemsCompanyName " +
-				"FROM Credits INNER JOIN CreditItems ON (Credits.CompanyName = CreditItems.CompanyName) AND (Credits.CreditNumber = CreditItems.CreditNumber) " +
-				"WHERE (Credits.CompanyName = ?) AND (Credits.CreditNumber = ?) ORDER BY CreditItems.ItemNumber");
+			if (!dataSetDesignerCredits.Tables.Contains("CustomerFinance"))
+			{
+				DataTable dataTableCustomerFinance = dataSetDesignerCredits.CreditItems.Clone();
+				dataTableCustomerFinance.TableName = "CustomerFinance";
+				dataSetDesignerCredits.Tables.Add(dataTableCustomerFinance);
+			}
+			FillByNumbers(dataSetDesignerCredits, "CustomerFinance", arrCreditNumber, strCompanyName, strCreditItems);
+			FillByNumbers(dataSetDesignerCredits, "CreditItems", arrCreditNumber, strCompanyName, strCreditItems);
+			FillByNumbers(dataSetDesignerCredits, "Credits", arrCreditNumber, strCompanyName,
+				"SELECT * FROM Credits WHERE (CompanyName = ?) AND (CreditNumber = ?)");
+			Relate(dataSetDesignerCredits, "Credits", "CustomerFinance", "CompanyName", "CreditNumber");
+			Relate(dataSetDesignerCredits, "Credits", "CreditItems", "CompanyName", "CreditNumber");
+			Relate(dataSetDesignerCredits, "CustomerFinance", "CreditItems", "CompanyName", "CreditNumber", "ItemNumber");
 		}
 
 		/// <summary>
@@ -81,7 +94,9 @@ namespace InvoiceWinProData
 			FillByNumbers(dataSetDesignerPurchaseOrders, "CustomerFinance", arrPurchaseOrderNumber, strCompanyName, strPurchaseOrderItems);
 			FillByNumbers(dataSetDesignerPurchaseOrders, "PurchaseOrderItems", arrPurchaseOrderNumber, strCompanyName, strPurchaseOrderItems);
 			FillByNumbers(dataSetDesignerPurchaseOrders, "PurchaseOrders", arrPurchaseOrderNumber, strCompanyName,
-				"SELECT * FROM PurchaseOrders WHERE (CompanyName = ?) AND (PurchaseOrderNumber = ?)");
+				"SELECT PurchaseOrders.*, (SELECT SUM(SubTotal) FROM PurchaseOrderItems WHERE (PurchaseOrderItems.CompanyName = PurchaseOrders.CompanyName) " +
+				"AND (PurchaseOrderItems.PurchaseOrderNumber = PurchaseOrders.PurchaseOrderNumber)) AS TotalPrice " +
+				"FROM PurchaseOrders WHERE (CompanyName = ?) AND (PurchaseOrderNumber = ?)");
 		}
 
 		/// <summary>
@@ -127,6 +142,24 @@ namespace InvoiceWinProData
 			{
 				MessageBox.Show(DataSetException.Message);
 			}
+		}
+
+		/// <summary>
+		/// Relates the tables on the columns named, as the designer's DataSet does not.
+		/// </summary>
+		private void Relate(DataSet dataSet, string strParentTable, string strChildTable, params string[] arrColumns)
+		{
+			string strRelation = strParentTable + "_" + strChildTable;
+			if (dataSet.Relations.Contains(strRelation) || !dataSet.Tables.Contains(strParentTable) || !dataSet.Tables.Contains(strChildTable))
+				return;
+			DataColumn[] arrParentColumns = new DataColumn[arrColumns.Length];
+			DataColumn[] arrChildColumns = new DataColumn[arrColumns.Length];
+			for (int i = 0; i < arrColumns.Length; i++)
+			{
+				arrParentColumns[i] = dataSet.Tables[strParentTable].Columns[arrColumns[i]];
+				arrChildColumns[i] = dataSet.Tables[strChildTable].Columns[arrColumns[i]];
+			}
+			dataSet.Relations.Add(new DataRelation(strRelation, arrParentColumns, arrChildColumns, false));
 		}
 	}
 }

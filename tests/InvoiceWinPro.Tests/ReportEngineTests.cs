@@ -76,6 +76,35 @@ namespace InvoiceWinPro.Tests {
             invoiceData.SaveDataInvoice(ref invoices);
         }
 
+        /// <summary>A row as NewRow makes it, with the given column/value pairs, added to its table.</summary>
+        static DataRow Add(DataTable table, params object[] pairs) {
+            DataRow row = NewRow(table);
+            for (int i = 0; i < pairs.Length; i += 2) row[(string)pairs[i]] = pairs[i + 1];
+            table.Rows.Add(row);
+            return row;
+        }
+
+        /// <summary>Two invoices of two items each, I-1 (Hammer, Saw; sub-total 30, due 31.50) and I-2 (Saw, Drill;
+        /// 70, due 73.50), with the items' bins in the inventory.</summary>
+        static void SaveTwoInvoices() {
+            SaveCustomer("A00001", "Acme Supply");
+            DataSetInventory inventory = new DataSetInventory();
+            foreach (string[] item in new[] { new[] { "SKU1", "Hammer", "Bin A1" }, new[] { "SKU2", "Saw", "Bin B2" }, new[] { "SKU3", "Drill", "Bin C3" } })
+                Add(inventory.Inventory, "SKUNumber", item[0], "ItemDescription", item[1], "BinLocation", item[2], "AmountOnHand", "5");
+            new InventoryData().SaveData(ref inventory);
+            DataSetInvoices invoices = new DataSetInvoices();
+            Add(invoices.Invoices, "InvoiceNumber", "I-1", "CustomerNumber", "A00001", "CustomerShippingAddress", "USE MAILING ADDRESS", "TotalPrice", 30m, "StateTax", 1.5m, "TotalAmountDue", 31.5m);
+            Add(invoices.Invoices, "InvoiceNumber", "I-2", "CustomerNumber", "A00001", "CustomerShippingAddress", "USE MAILING ADDRESS", "TotalPrice", 70m, "StateTax", 3.5m, "TotalAmountDue", 73.5m);
+            new InvoiceData().SaveDataInvoice(ref invoices);
+            DataSetInvoiceItems items = new DataSetInvoiceItems();
+            object[][] lines = { new object[] { "I-1", 1, "SKU1", "Hammer", 20m }, new object[] { "I-1", 2, "SKU2", "Saw", 10m },
+                new object[] { "I-2", 1, "SKU2", "Saw", 30m }, new object[] { "I-2", 2, "SKU3", "Drill", 40m } };
+            foreach (object[] line in lines)
+                Add(items.InvoiceItems, "InvoiceNumber", line[0], "ItemNumber", line[1], "SKUNumber", line[2], "ItemDescription", line[3],
+                    "QuantityPurchased", 1m, "ItemPrice", line[4], "SubTotal", line[4]);
+            new InvoiceData().SaveDataInvoiceItem(ref items);
+        }
+
         static string[] Printed(string reportClass) {
             return File.ReadAllLines(Path.Combine("Printed", reportClass + ".txt"));
         }
@@ -140,6 +169,109 @@ namespace InvoiceWinPro.Tests {
             Assert.Contains("30.00", lines[acmeLast + 1]);
             Assert.Contains("5.00", lines[zenith + 1]);
             Assert.DoesNotContain("35.00", lines[zenith + 1]);
+        }
+
+        /// <summary>Point 1: a band's controls are bound before any of their BeforePrint handlers reads them.</summary>
+        [Fact]
+        public void PackingListsPrintEachItemWithItsBinLocation() {
+            FreshCompany();
+            SaveTwoInvoices();
+
+            new PrintReport("PrintInvoicePackingLists", "", "", "", new[] { "I-1", "I-2" }, Company);
+
+            string[] lines = Printed("XtraInvoicePackingList");
+            Assert.Equal(2, lines.Count(l => l.StartsWith("SKU2") && l.Contains("Bin B2")));
+            Assert.Contains(lines, l => l.StartsWith("SKU1") && l.Contains("Bin A1"));
+            Assert.Contains(lines, l => l.StartsWith("SKU3") && l.Contains("Bin C3"));
+        }
+
+        /// <summary>Point 5: a column of the invoice's own Invoices row follows the relation from the item printing;
+        /// point 1: the title that the logo's BeforePrint sets.</summary>
+        [Fact]
+        public void InvoicesPrintedTogetherEachShowTheirOwnSubTotalAndTitle() {
+            FreshCompany();
+            SaveTwoInvoices();
+
+            new PrintReport("PrintInvoices", "", "", "", new[] { "I-1", "I-2" }, Company);
+
+            string[] lines = Printed("XtraInvoice");
+            string[] subTotals = lines.Where(l => l.Contains("Sub-Total:")).ToArray();
+            Assert.Equal(2, subTotals.Length);
+            Assert.Contains("30.00", subTotals[0]);
+            Assert.Contains("70.00", subTotals[1]);
+            Assert.Equal(2, lines.Count(l => l.StartsWith("INVOICE")));
+            Assert.DoesNotContain(lines, l => l.Contains("Quote"));
+        }
+
+        /// <summary>Point 3: the credit's header, items and totals come from its CustomerFinance, CreditItems and
+        /// Credits rows, and the footer marks it printed.</summary>
+        [Fact]
+        public void CreditWithTwoItemsPrintsHeaderItemsAndTotalsAndIsMarkedPrinted() {
+            FreshCompany();
+            SaveCustomer("A00001", "Acme Supply");
+            DataSetCredits credits = new DataSetCredits();
+            Add(credits.Credits, "CreditNumber", "K-1", "CustomerNumber", "A00001", "TotalPrice", 25m, "StateTaxCredit", 1.25m, "TotalCredit", 26.25m);
+            new CreditData().SaveDataCredit(ref credits);
+            DataSetCreditItems items = new DataSetCreditItems();
+            Add(items.CreditItems, "CreditNumber", "K-1", "ItemNumber", 1, "SKUNumber", "SKU1", "ItemDescription", "Hammer", "QuantityPurchased", 1m, "SubTotal", 15m);
+            Add(items.CreditItems, "CreditNumber", "K-1", "ItemNumber", 2, "SKUNumber", "SKU2", "ItemDescription", "Saw", "QuantityPurchased", 1m, "SubTotal", 10m);
+            new CreditData().SaveDataCreditItem(ref items);
+
+            new PrintReport("PrintCredits", "", "", "", new[] { "K-1" }, Company);
+
+            string[] lines = Printed("XtraCredit");
+            Assert.Contains(lines, l => l.Contains("K-1") && l.Contains("A00001"));
+            Assert.Contains(lines, l => l.StartsWith("SKU1  Hammer") && l.Contains("15.00"));
+            Assert.Contains(lines, l => l.StartsWith("SKU2  Saw") && l.Contains("10.00"));
+            Assert.Contains(lines, l => l.Contains("Sub-Total:") && l.Contains("25.00"));
+            Assert.Contains(lines, l => l.Contains("$26.25"));
+            new CreditData().FillDataSetCredits(ref credits, "Change", "K-1", Company);
+            Assert.True(credits.Credits[0].CreditIsPrinted);
+        }
+
+        /// <summary>Point 4: the order's item labels follow the relation from the report's CustomerFinance row,
+        /// and PurchaseOrders holds the sub-total.</summary>
+        [Fact]
+        public void PurchaseOrderWithTwoItemsPrintsEachOnceWithTheSubTotal() {
+            FreshCompany();
+            SaveCustomer("A00001", "Acme Supply");
+            DataSetPurchaseOrders orders = new DataSetPurchaseOrders();
+            Add(orders.PurchaseOrders, "PurchaseOrderNumber", "P-1", "VendorNumber", "V-1", "CustomerNumber", "A00001", "CustomerShippingAddress", "USE MAILING ADDRESS",
+                "StateTax", 3.5m, "TotalAmountDue", 73.5m, "AmountOwed", 73.5m);
+            new PurchaseOrderData().SaveDataPurchaseOrder(ref orders);
+            DataSetPurchaseOrderItems items = new DataSetPurchaseOrderItems();
+            Add(items.PurchaseOrderItems, "PurchaseOrderNumber", "P-1", "ItemNumber", 1, "PartNumber", "HM-1", "ItemDescription", "Hammer", "QuantityPurchased", 2m, "ItemCost", 10m, "SubTotal", 20m);
+            Add(items.PurchaseOrderItems, "PurchaseOrderNumber", "P-1", "ItemNumber", 2, "PartNumber", "SW-2", "ItemDescription", "Saw", "QuantityPurchased", 1m, "ItemCost", 50m, "SubTotal", 50m);
+            new PurchaseOrderData().SaveDataPurchaseOrderItem(ref items);
+
+            new PrintReport("PrintPurchaseOrders", "", "", "", new[] { "P-1" }, Company);
+
+            string[] lines = Printed("XtraPurchaseOrder");
+            Assert.Equal(1, lines.Count(l => l.StartsWith("HM-1  Hammer") && l.Contains("20.00")));
+            Assert.Equal(1, lines.Count(l => l.StartsWith("SW-2  Saw") && l.Contains("50.00")));
+            Assert.Contains(lines, l => l.Contains("Sub-Total:") && l.Contains("70.00"));
+        }
+
+        /// <summary>Point 2: the label band, its height unset, is DevExpress's 100 high, so ten labels fill a column.</summary>
+        [Fact]
+        public void TwoVendorsAddressLabelsFitOnOnePage() {
+            FreshCompany();
+            ReportData reportData = new ReportData();
+            DataSetReports reports = new DataSetReports();
+            reportData.FillReportDataSet(ref reports, Company);
+            reports.Reports[0].VendorAddressLabel = "Avery - 8161";
+            reportData.SaveData(ref reports);
+            DataSetVendors vendors = new DataSetVendors();
+            Add(vendors.Vendors, "VendorNumber", "V-1", "VendorCompanyName", "Zeta Supply");
+            Add(vendors.Vendors, "VendorNumber", "V-2", "VendorCompanyName", "Alpha Parts");
+            new VendorData().SaveDataVendor(ref vendors);
+
+            new PrintReport("PrintVendorAddressLabels", "", "", "", new[] { "V-1", "V-2" }, Company);
+
+            string[] lines = Printed("XtraVendorLabels8161");
+            Assert.Contains(lines, l => l.Contains("Zeta Supply"));
+            Assert.Contains(lines, l => l.Contains("Alpha Parts"));
+            Assert.Equal("--- Page 1 of 1 ---", lines.Single(l => l.StartsWith("--- Page")));
         }
 
         [Fact]

@@ -61,6 +61,12 @@ namespace DevExpress.XtraReports.UI
 	public class Band : XRControl
 	{
 		public PageBreak PageBreak { get; set; }
+
+		/// <summary>A band is 100 high (hundredths of an inch) until the designer sets its height.</summary>
+		public Band()
+		{
+			Height = 100;
+		}
 	}
 
 	public class DetailBand : Band

@@ -459,8 +459,8 @@ namespace DevExpress.XtraReports.UI
 			return ctx.Row[column];
 		}
 
-		/// <summary>The bound value: from the printing row of the matching report or detail report, else the
-		/// first row of the named table.</summary>
+		/// <summary>The bound value: from the printing row of the matching report or detail report, or the row
+		/// that a relation gives from it to the named table; else the first row of the named table.</summary>
 		object BindingValue(XRBinding binding, DataContext ctx)
 		{
 			string member = binding.DataMember;
@@ -469,12 +469,19 @@ namespace DevExpress.XtraReports.UI
 			string path = dot < 0 ? "" : member.Substring(0, dot);
 			for (DataContext c = ctx; c != null; c = c.Parent)
 			{
-				if ((binding.DataSource == null || binding.DataSource == c.Source)
-					&& (path == "" || path == c.Member || (c.Table != null && path == c.Table.TableName)))
+				if (binding.DataSource != null && binding.DataSource != c.Source)
+					continue;
+				DataRow row = c.Row;
+				if (path != "" && path != c.Member && (c.Table == null || path != c.Table.TableName))
 				{
-					DataRow row = c.Row;
-					return row != null && row.Table.Columns.Contains(column) ? row[column] : null;
+					DataRelation relation = Relation(c.Table, path);
+					if (relation == null)
+						continue;
+					DataRow[] related = row == null ? new DataRow[0]
+						: relation.ChildTable == c.Table ? new DataRow[] { row.GetParentRow(relation) } : row.GetChildRows(relation);
+					row = related.Length > 0 ? related[0] : null;
 				}
+				return row != null && row.Table.Columns.Contains(column) ? row[column] : null;
 			}
 			object source = binding.DataSource ?? report.DataSource;
 			string[] parts = path.Split('.');
@@ -488,6 +495,20 @@ namespace DevExpress.XtraReports.UI
 				first = children.Length > 0 ? children[0] : null;
 			}
 			return first != null && first.Table.Columns.Contains(column) ? first[column] : null;
+		}
+
+		/// <summary>The relation between the table and the named one, either way round.</summary>
+		static DataRelation Relation(DataTable table, string name)
+		{
+			if (table == null)
+				return null;
+			foreach (DataRelation r in table.ParentRelations)
+				if (r.ParentTable.TableName == name)
+					return r;
+			foreach (DataRelation r in table.ChildRelations)
+				if (r.ChildTable.TableName == name)
+					return r;
+			return null;
 		}
 
 		void ApplyBindings(XRControl control, DataContext ctx)
@@ -628,24 +649,45 @@ namespace DevExpress.XtraReports.UI
 				ctx.Index = ctx.Records.Count - 1;
 		}
 
-		/// <summary>Renders a band's visible controls into bricks placed at (0,0); null when it prints nothing.</summary>
+		/// <summary>Renders a band's visible controls into bricks placed at (0,0); null when it prints nothing.
+		/// The band and all its controls take the current row first, then their BeforePrint events run, then
+		/// their texts are written, so that a handler may read or set any control of the band.</summary>
 		List<Brick> Render(Band band, DataContext ctx)
 		{
-			ApplyBindings(band, ctx);
+			Bind(band, ctx);
 			if (!band.RaiseBeforePrint() || !band.Visible)
 				return null;
+			List<XRControl> cancelled = new List<XRControl>();
+			foreach (XRControl c in band.Controls)
+				RaiseBeforePrint(c, cancelled);
 			List<Brick> bricks = new List<Brick>();
 			foreach (XRControl c in band.Controls)
-				RenderControl(c, ctx, band.ChildOffset(c), bricks);
+				RenderControl(c, ctx, band.ChildOffset(c), bricks, cancelled);
 			return bricks;
 		}
 
-		void RenderControl(XRControl c, DataContext ctx, Point at, List<Brick> bricks)
+		void Bind(XRControl control, DataContext ctx)
 		{
-			if (c is Band)
+			ApplyBindings(control, ctx);
+			foreach (XRControl c in control.Controls)
+				if (!(c is Band))
+					Bind(c, ctx);
+		}
+
+		static void RaiseBeforePrint(XRControl control, List<XRControl> cancelled)
+		{
+			if (control is Band)
 				return;
-			ApplyBindings(c, ctx);
-			if (!c.RaiseBeforePrint() || !c.Visible)
+			if (!control.RaiseBeforePrint())
+				cancelled.Add(control);
+			else
+				foreach (XRControl c in control.Controls)
+					RaiseBeforePrint(c, cancelled);
+		}
+
+		void RenderControl(XRControl c, DataContext ctx, Point at, List<Brick> bricks, List<XRControl> cancelled)
+		{
+			if (c is Band || cancelled.Contains(c) || !c.Visible)
 				return;
 			string text = c.PrintedText();
 			XRLabel label = c as XRLabel;
@@ -665,7 +707,7 @@ namespace DevExpress.XtraReports.UI
 			foreach (XRControl child in c.Controls)
 			{
 				Point offset = c.ChildOffset(child);
-				RenderControl(child, ctx, new Point(at.X + offset.X, at.Y + offset.Y), bricks);
+				RenderControl(child, ctx, new Point(at.X + offset.X, at.Y + offset.Y), bricks, cancelled);
 			}
 			c.RaiseAfterPrint();
 		}
