@@ -612,6 +612,7 @@ namespace InvoiceWinProData
 			CustomerData customerData = new CustomerData();
 			string strDateID = "";
 			string strSalesRepNumber = "";
+			string strFirstDate = strStartDate;
 			int iCount = 0;
 			int iCreditsCount = 0;
 			int iSalesRepIndex = 0;
@@ -643,6 +644,7 @@ namespace InvoiceWinProData
 				for(iSalesRepIndex = 0; iSalesRepIndex != dataSetSalesRepresentatives.SalesRepresentatives.Rows.Count; iSalesRepIndex++)
 				{
 					strSalesRepNumber = dataSetSalesRepresentatives.SalesRepresentatives[iSalesRepIndex].SalesRepNumber;
+					strStartDate = strFirstDate;
 
 					// Loop through the date range to determine invoice data
 					while(Convert.ToDateTime(strStartDate) <= Convert.ToDateTime(strEndDate))
@@ -749,11 +751,6 @@ namespace InvoiceWinProData
 						// Reset Counts
 						iCount = 0;
 						iCreditsCount = 0;
-						// This resets the outer sales representative index inside the date loop.
-						// After the date loop ends the for loop increments it to 1, and
-						// strStartDate has already moved past strEndDate, so later representatives
-						// get no date rows.
-						iSalesRepIndex = 0;
 						iCustomersCount = 0;
 						decStateTax = 0; decCountyTax = 0; decCityTax = 0; decTotalCost = 0; decTotalPrice = 0; decTotalAmountDue = 0; decAmountOwed = 0; decShippingCharge = 0; decInvoiceCount = 0;
 						decExpensesAmountDue = 0; decExpensesAmountPaid = 0; decReceiptsAmountPaid = 0;

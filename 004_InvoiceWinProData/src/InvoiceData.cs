@@ -249,9 +249,9 @@ namespace InvoiceWinProData
 			try
 			{
 				oleDbSelectCommand2.CommandText = "SELECT * FROM Invoices WHERE (CompanyName = ?) AND (CustomerNumber = ?) AND InvoiceDate BETWEEN ? AND ? ORDER BY InvoiceNumber";
+				oleDbSelectCommand2.Parameters.Add(new OleDbParameter("CustomerNumber", OleDbType.VarChar, 255, System.Data.ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), "CustomerNumber", System.Data.DataRowVersion.Original, null));
 				oleDbSelectCommand2.Parameters.Add(new OleDbParameter("@StartDate", OleDbType.Date, 0, "InvoiceDate"));
 				oleDbSelectCommand2.Parameters.Add(new OleDbParameter("@EndingDate", OleDbType.Date, 0, "InvoiceDate"));
-				oleDbSelectCommand2.Parameters.Add(new OleDbParameter("CustomerNumber", OleDbType.VarChar, 255, System.Data.ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), "CustomerNumber", System.Data.DataRowVersion.Original, null));
 	
 				oleDbSelectCommand2.Parameters["CompanyName"].Value = strCompanyName;
 				oleDbSelectCommand2.Parameters["@StartDate"].Value = Convert.ToDateTime(strStartDate);

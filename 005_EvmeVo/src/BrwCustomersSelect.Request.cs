@@ -8,8 +8,8 @@ namespace EvmeVo
 	public partial class BrwCustomersSelect
 	{
 		/// <summary>
-		/// Does what strTitle names for the checked customers: "Email" writes to them all, any
-		/// other title is the report printed for them.
+		/// Does what strTitle names for the checked customers: "Email" writes to them all, billing
+		/// and annual consolidation ask for dates first, any other title is the report printed for them.
 		/// </summary>
 		private void PerformRequest()
 		{
@@ -30,6 +30,14 @@ namespace EvmeVo
 
 			if (strTitle == "Email")
 				Process.Start("mailto:" + String.Join(";", arrEmailAddress));
+			else if (strTitle == "PrintCustomerBilling" || strTitle == "PrintCustomerAnnualConsolidation")
+			{
+				// These two read a date range: SelectDates asks for it and prints them.
+				SelectDates selectDates = new SelectDates(strReportName, arrCustomerNumber, strCompanyName);
+				selectDates.MdiParent = this.MdiParent;
+				selectDates.Show();
+				selectDates.Focus();
+			}
 			else if (bolPrintPreview)
 			{
 				PrintPreview printPreview = new PrintPreview(strReportName, "", "", "", arrCustomerNumber, strCompanyName);

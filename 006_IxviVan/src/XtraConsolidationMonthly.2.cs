@@ -1612,7 +1612,7 @@ namespace IxviVan
             // xrLabel72
             // 
             this.xrLabel72.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", this.dataSetConsolidationTotals, "Consolidations.TotalAmountPaid", "{0:$0.00}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", this.dataSetConsolidationTotals, "Consolidations.ReceiptsAmountPaid", "{0:$0.00}")});
             this.xrLabel72.Location = new System.Drawing.Point(636, 119);
             this.xrLabel72.Name = "xrLabel72";
             this.xrLabel72.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);

@@ -3,8 +3,13 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
+using EvmeVo;
 using InvoiceWinProData;
 using InvoiceWinProDesigner;
 using IxviVan;
@@ -77,10 +82,15 @@ namespace InvoiceWinPro.Tests {
             InvoiceData invoiceData = new InvoiceData();
             DataSetInvoices invoices = new DataSetInvoices();
             Add(invoices.Invoices, "InvoiceNumber", "I00001", "CustomerNumber", "C00001", "CustomerShippingAddress", "5 Oak Rd", "InvoiceDate", Jan5,
-                "TotalPrice", 30m, "StateTax", 1.5m, "TotalAmountDue", 31.5m, "AmountOwed", 31.5m);
+                "TotalPrice", 30m, "StateTax", 1.5m, "TotalAmountDue", 31.5m, "AmountOwed", 31.5m, "SalesRepNumber", "SR001", "SalesRepCommission", 3m);
             Add(invoices.Invoices, "InvoiceNumber", "I00002", "CustomerNumber", "C00002", "InvoiceDate", Feb10,
-                "TotalPrice", 40m, "StateTax", 2m, "TotalAmountDue", 42m, "AmountPaid", 42m);
+                "TotalPrice", 40m, "StateTax", 2m, "TotalAmountDue", 42m, "AmountPaid", 42m, "SalesRepNumber", "SR002", "SalesRepCommission", 4m);
             invoiceData.SaveDataInvoice(ref invoices);
+            DataSetCustomerFinance payments = new DataSetCustomerFinance();
+            Add(payments.CustomerFinance, "CustomerNumber", "C00001", "InvoiceNumber", "I00001", "PaymentDate", new DateTime(2026, 1, 15), "InvoiceTotal", 31.5m, "AmountPaid", 20m, "AmountDue", 31.5m);
+            Add(payments.CustomerFinance, "CustomerNumber", "C00001", "InvoiceNumber", "I00001", "PaymentDate", new DateTime(2026, 1, 20), "InvoiceTotal", 31.5m, "AmountPaid", 11.5m);
+            Add(payments.CustomerFinance, "CustomerNumber", "C00002", "InvoiceNumber", "I00002", "PaymentDate", Feb10, "InvoiceTotal", 42m, "AmountPaid", 42m);
+            new CustomerData().SaveDataCustomerFinance(ref payments);
             DataSetInvoiceItems items = new DataSetInvoiceItems();
             Add(items.InvoiceItems, "InvoiceNumber", "I00001", "ItemNumber", 1, "InvoiceDate", Jan5, "Year", 2026, "Month", 1,
                 "SKUNumber", "SKU1", "ItemDescription", "Hammer", "QuantityPurchased", 2m, "ItemPrice", 10m, "SubTotal", 20m, "TotalCost", 8m);
@@ -136,6 +146,96 @@ namespace InvoiceWinPro.Tests {
 
         static void Print(string name, string reportNumber, string customerNumber, params string[] numbers) {
             new PrintReport(name, reportNumber, customerNumber, null, numbers, Company);
+        }
+
+        /// <summary>The seeded data file and the main window loaded behind the licence.</summary>
+        static MainInvoice Start() {
+            Seed();
+            return TheProgram.Open();
+        }
+
+        static void Menu(MainInvoice main, string item) {
+            TheProgram.Click(main, "barButtonItem" + item);
+        }
+
+        /// <summary>Ticks the given customers in the select window that the menu opened and presses its button.</summary>
+        static void Tick(MainInvoice main, params string[] customers) {
+            BrwCustomersSelect select = TheProgram.Child<BrwCustomersSelect>(main);
+            GridView view = (GridView)TheProgram.Get<GridControl>(select, "gridControlBrwCustomersSelect").MainView;
+            GridColumn check = TheProgram.Get<GridCheckMarksSelection>(select, "selection").CheckMarkColumn;
+            for (int row = 0; row < view.DataRowCount; row++)
+                if (customers.Contains(view.GetDataRow(row)["CustomerNumber"])) view.SetRowCellValue(row, check, true);
+            TheProgram.Click(select, "btnSelection");
+        }
+
+        /// <summary>Fills in the dates the menu asked for and starts the report.</summary>
+        static void Dates(MainInvoice main, string start, string end) {
+            SelectDates dates = TheProgram.Child<SelectDates>(main);
+            dates.editStartDate.EditValue = start;
+            dates.editEndDate.EditValue = end;
+            TheProgram.Click(dates, "btnStart");
+        }
+
+        /// <summary>The first printed line that holds text, from the line that holds from on, its spacing made single.</summary>
+        static string After(string[] lines, string from, string text = null) {
+            return lines.Select(l => Regex.Replace(l, @"\s+", " ")).SkipWhile(l => !l.Contains(from)).First(l => l.Contains(text ?? from));
+        }
+
+        [Fact]
+        public void CustomerBillingAsksForDatesAndBillsTheTickedCustomer() {
+            MainInvoice main = Start();
+            Menu(main, "CustomersCustomerBilling");
+            Tick(main, "C00001");
+            Dates(main, "01/01/2026", "01/15/2026");
+
+            string[] lines = Printed(".", "XtraCustomerBilling");
+            Assert.Contains("01/15/2026 I00001 31.50 20.00", After(lines, "I00001"));
+            Assert.DoesNotContain(lines, l => l.Contains("01/20/2026") || l.Contains("C00002"));
+        }
+
+        [Fact]
+        public void CustomerAnnualConsolidationListsTheTickedCustomersInvoicesOfTheRange() {
+            MainInvoice main = Start();
+            Menu(main, "CustomersCustomerAnnualConsolidation");
+            Tick(main, "C00001", "C00002");
+            Dates(main, "01/01/2026", "01/31/2026");
+
+            string[] lines = Printed(".", "XtraCustomerAnnualConsolidation");
+            Assert.EndsWith("30", After(lines, "C00001 Smith, Ann"));
+            Assert.DoesNotContain(lines, l => l.Contains("C00002"));
+        }
+
+        [Fact]
+        public void CommissionReportsPrintEveryRepWhoSold() {
+            MainInvoice main = Start();
+            foreach (string period in new[] { "Daily", "Monthly", "Annual" }) {
+                Menu(main, "SalesRepSalesRepresentativeCommissions" + period);
+                Dates(main, "01/01/2026", "02/28/2026");
+
+                string[] lines = Printed(".", "XtraSalesRepresentatives" + period);
+                Assert.Contains("30.00 3.00", After(lines, "SR001", "Total Commissions:"));
+                Assert.Contains("40.00 4.00", After(lines, "SR002", "Total Commissions:"));
+                Assert.Contains("70.00 7.00", After(lines, "Total Sales Reps"));
+            }
+        }
+
+        [Fact]
+        public void OutOfStockListHoldsTheItemWithNoneOnHand() {
+            MainInvoice main = Start();
+            Menu(main, "ReportsInventoryInventoryOutOfStockList");
+
+            string[] lines = Printed(".", "XtraInventoryOutOfStockList");
+            Assert.Contains(lines, l => l.Contains("SKU2"));
+            Assert.DoesNotContain(lines, l => l.Contains("SKU1"));
+        }
+
+        [Fact]
+        public void MonthlyConsolidationTotalReceiptsAreTheMonthsReceipts() {
+            MainInvoice main = Start();
+            Menu(main, "ReportsConsolidationsMonthlyConsolidation");
+            Dates(main, "01/01/2026", "01/31/2026");
+
+            Assert.EndsWith(" 31.50", After(Printed(".", "XtraConsolidationMonthly"), "Yearly Totals"));
         }
 
         [Fact]
