@@ -196,5 +196,159 @@ namespace InvoiceWinPro.Tests {
             Click(main, "barSubItemFileClearDisplaySettings");
             Assert.Equal(width, shippersName().Width);
         }
+
+        static void Set(Form form, string editor, object value) {
+            Get<BaseEdit>(form, editor).EditValue = value;
+        }
+
+        static decimal Value(Form form, string editor) {
+            return Convert.ToDecimal(Get<BaseEdit>(form, editor).EditValue);
+        }
+
+        /// <summary>
+        /// Printing off, customer S1, and items SKU1, SKU2 and SKU3 at 10.00 (cost 4.00, 20 on hand), each saved in
+        /// the window that its menu opens.
+        /// </summary>
+        static MainInvoice StartWithItems() {
+            MainInvoice main = Start();
+            Dialogs.Answer(DialogResult.Yes);
+            Click(main, "barButtonItemFileSetupReports");
+            Form reports = Child<EvmeVo.UpdReports>(main);
+            foreach (string print in new[] { "editAutoPrintInvoices", "editAutoPrintPurchaseOrders", "editAutoPrintCredits" })
+                Set(reports, print, false);
+            Click(reports, "btnSave");
+            Click(main, "barButtonItemTablesCustomers");
+            Click(Child<EvmeVo.BrwCustomers>(main), "btnAdd");
+            Set(Child<EvmeVo.UpdCustomer>(main), "editCustomerNumber", "S1");
+            Set(Child<EvmeVo.UpdCustomer>(main), "editLastName", "Smith");
+            Click(Child<EvmeVo.UpdCustomer>(main), "btnSave");
+            Click(main, "barButtonItemTablesInventory");
+            foreach (string sku in new[] { "SKU1", "SKU2", "SKU3" }) {
+                Click(Child<EvmeVo.BrwInventory>(main), "btnAdd");
+                Form item = Child<EvmeVo.UpdInventory>(main);
+                Set(item, "editSKUNumber", sku);
+                Set(item, "editItemDescription", "Part " + sku);
+                Set(item, "editPartNumber", "P" + sku);
+                Set(item, "editPrice1", 10m);
+                Set(item, "editCost", 4m);
+                Set(item, "editAmountOnHand", 20m);
+                Click(item, "btnSave");
+            }
+            return main;
+        }
+
+        /// <summary>A new invoice for S1 with two of each item, added in the item window that its Add button opens.</summary>
+        static void NewInvoice(MainInvoice main, params string[] skus) {
+            Click(main, "barButtonItemTablesNewInvoice");
+            Form invoice = Child<EvmeVo.UpdInvoice>(main);
+            Set(invoice, "editCustomerNumber", "S1");
+            foreach (string sku in skus) {
+                Click(invoice, "btnAdd");
+                Set(Child<EvmeVo.UpdInvoiceItem>(main), "editSKUNumber", sku);
+                Set(Child<EvmeVo.UpdInvoiceItem>(main), "editItemAmount", 2m);
+                Click(Child<EvmeVo.UpdInvoiceItem>(main), "btnSave");
+            }
+            Click(invoice, "btnSave");
+        }
+
+        [Fact]
+        public void SavedInvoiceOpensInChangeWithItsTotalsAndIsCopiedAndViewed() {
+            MainInvoice main = StartWithItems();
+            NewInvoice(main, "SKU1", "SKU2");
+            NewInvoice(main, "SKU3");
+            Click(main, "barButtonItemTablesInvoices");
+            Form browse = Child<EvmeVo.BrwInvoices>(main);
+            Click(browse, "btnChange");
+            Form invoice = Child<EvmeVo.UpdInvoice>(main);
+            Assert.Equal(new[] { 40m, 40m }, new[] { Value(invoice, "editTotalPrice"), Value(invoice, "editTotalAmountDue") });
+
+            Click(invoice, "btnDelete");
+            Assert.Equal(20m, Value(invoice, "editTotalAmountDue"));
+            Click(invoice, "btnSave");
+            Click(browse, "btnCopy");
+            Form copy = Child<EvmeVo.UpdInvoice>(main);
+            Assert.Equal(1, Get<GridView>(copy, "gridViewInvoiceItems").DataRowCount);
+            Click(copy, "btnSave");
+            DataSetInvoices invoices = new DataSetInvoices();
+            new InvoiceData().FillDataSetInvoices(ref invoices, "Browse", "", Company);
+            Assert.Equal(new[] { 20m, 20m, 20m }, invoices.Invoices.Rows.Cast<DataSetInvoices.InvoicesRow>().Select(row => row.TotalAmountDue).ToArray());
+
+            Click(main, "barButtonItemTablesCustomers");
+            Click(Child<EvmeVo.BrwCustomers>(main), "btnFinance");
+            Click(Child<EvmeVo.BrwCustomerFinance>(main), "btnInvoice");
+            Form view = Child<EvmeVo.UpdInvoice>(main);
+            Assert.Equal(20m, Value(view, "editTotalAmountDue"));
+            Assert.Equal("Print", Get<Control>(view, "btnSave").Text);
+            Assert.False(Get<Control>(view, "editCustomerNumber").Enabled);
+        }
+
+        [Fact]
+        public void SecondCreditAndPurchaseOrderSaveAndOpenAgainInChange() {
+            MainInvoice main = StartWithItems();
+            Click(main, "barButtonItemTablesVendors");
+            Click(Child<EvmeVo.BrwVendors>(main), "btnAdd");
+            Set(Child<EvmeVo.UpdVendor>(main), "editVendorNumber", "V1");
+            Set(Child<EvmeVo.UpdVendor>(main), "editCompanyName", "Parts Inc");
+            Click(Child<EvmeVo.UpdVendor>(main), "btnSave");
+            foreach (decimal quantity in new[] { 1m, 2m }) {
+                Click(main, "barButtonItemTablesNewCredit");
+                Form credit = Child<EvmeVo.UpdCredit>(main);
+                Set(credit, "editCustomerNumber", "S1");
+                Set(credit, "editCreditTerms", "Cash");
+                Click(credit, "btnAdd");
+                Set(Child<EvmeVo.UpdCreditItem>(main), "editSKUNumber", "SKU1");
+                Set(Child<EvmeVo.UpdCreditItem>(main), "editItemAmount", quantity);
+                Click(Child<EvmeVo.UpdCreditItem>(main), "btnSave");
+                Click(credit, "btnSave");
+                Click(main, "barButtonItemTablesNewPurchaseOrder");
+                Form order = Child<EvmeVo.UpdPurchaseOrder>(main);
+                Set(order, "editVendorNumber", "V1");
+                Click(order, "btnAdd");
+                Set(Child<EvmeVo.UpdPurchaseOrderItem>(main), "editPartNumber", "PSKU2");
+                Set(Child<EvmeVo.UpdPurchaseOrderItem>(main), "editItemAmount", quantity);
+                Click(Child<EvmeVo.UpdPurchaseOrderItem>(main), "btnSave");
+                Click(order, "btnSave");
+            }
+            Click(main, "barButtonItemTablesCredits");
+            Click(Child<EvmeVo.BrwCredits>(main), "btnChange");
+            Assert.Equal(10m, Value(Child<EvmeVo.UpdCredit>(main), "editTotalCredit"));
+            Click(main, "barButtonItemTablesPurchaseOrders");
+            Click(Child<EvmeVo.BrwPurchaseOrders>(main), "btnChange");
+            Assert.Equal(4m, Value(Child<EvmeVo.UpdPurchaseOrder>(main), "editTotalAmountDue"));
+        }
+
+        [Fact]
+        public void SpecialItemTakesTwoParts() {
+            MainInvoice main = StartWithItems();
+            Click(Child<EvmeVo.BrwInventory>(main), "btnChange");
+            Set(Child<EvmeVo.UpdInventory>(main), "editSpecialItem", true);
+            Click(Child<EvmeVo.UpdInventory>(main), "btnSpecialItemParts");
+            foreach (string part in new[] { "SKU2", "SKU3" }) {
+                Click(Child<EvmeVo.BrwInventorySpecialItems>(main), "btnAdd");
+                Set(Child<EvmeVo.UpdInventorySpecialItem>(main), "editItemSKUNumber", part);
+                Set(Child<EvmeVo.UpdInventorySpecialItem>(main), "editItemQuantityUsed", 1m);
+                Click(Child<EvmeVo.UpdInventorySpecialItem>(main), "btnSave");
+            }
+            DataSetInventorySpecialItems parts = new DataSetInventorySpecialItems();
+            new InventoryData().FillDataSetSpecialItems(ref parts, "Browse", "", "SKU1", Company);
+            Assert.Equal(new[] { "SKU2", "SKU3" }, parts.InventorySpecialItems.Rows.Cast<DataRow>().Select(r => (string)r["ItemSKUNumber"]).OrderBy(n => n).ToArray());
+        }
+
+        [Fact]
+        public void ShippingAddressesAreEnabledOnlyForACustomerNotShippedToTheBillingAddress() {
+            MainInvoice main = Start();
+            Click(main, "barButtonItemTablesCustomers");
+            Form browse = Child<EvmeVo.BrwCustomers>(main);
+            Click(browse, "btnAdd");
+            Form customer = Child<EvmeVo.UpdCustomer>(main);
+            Assert.False(Get<Control>(customer, "btnShippingAddresses").Enabled);
+            Set(customer, "editCustomerNumber", "B1");
+            Set(customer, "editMakeShippingSameAsBilling", false);
+            Assert.True(Get<Control>(customer, "btnShippingAddresses").Enabled);
+            Click(customer, "btnSave");
+
+            Click(browse, "btnChange");
+            Assert.True(Get<Control>(Child<EvmeVo.UpdCustomer>(main), "btnShippingAddresses").Enabled);
+        }
     }
 }

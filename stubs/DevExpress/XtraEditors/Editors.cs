@@ -121,6 +121,8 @@ namespace DevExpress.XtraEditors
 			hookedLists.Clear();
 			foreach (Binding b in DataBindings)
 			{
+				// The designer makes every binding with formatting enabled, which Mono's Binding constructor drops.
+				b.FormattingEnabled = true;
 				b.Format -= MarkPushed;
 				b.Format += MarkPushed;
 				BindingManagerBase bm = Manager(b);
@@ -173,7 +175,9 @@ namespace DevExpress.XtraEditors
 				if (pi.PropertyType == typeof(string)) v = v == null || v is DBNull ? "" : v.ToString();
 				else if (pi.PropertyType == typeof(bool)) v = v is bool && (bool)v;
 				reading = true;
+				// As the binding's own push: with formatting enabled, a handler's exception is held back, not thrown.
 				try { pi.SetValue(this, v, null); }
+				catch (TargetInvocationException) when (b.FormattingEnabled) { }
 				finally { reading = false; }
 			}
 		}
@@ -317,7 +321,8 @@ namespace DevExpress.XtraEditors
 		{
 			object v = EditValue;
 			bool on = v is bool ? (bool)v : v != null && !(v is DBNull) && Convert.ToBoolean(v);
-			if (Check.Checked != on) Check.Checked = on;
+			// Through CheckState, as a click does: Mono's Checked setter raises CheckedChanged alone.
+			if (Check.Checked != on) Check.CheckState = on ? CheckState.Checked : CheckState.Unchecked;
 		}
 
 		protected override void ApplyProperties()
