@@ -295,10 +295,10 @@ namespace InvoiceWinProData
 					//--- Update inventory on hand for each SKU that was processed ---
 					InventoryData inventoryData = new InventoryData();
 					// This runs once for every copied line, so stock moves by each
-					// QuantityPurchased. The empty final argument sets the direction, unlike the
+					// QuantityPurchased: the copy sells the items again ("Delete"), unlike the
 					// "Add" used where items are returned.
 					inventoryData.UpdateInventoryAmountOnHand (Convert.ToDecimal(readNameTbl["QuantityPurchased"].ToString()), 
-						(readNameTbl["SKUNumber"].ToString()), (readNameTbl["CompanyName"].ToString()), "");
+						(readNameTbl["SKUNumber"].ToString()), (readNameTbl["CompanyName"].ToString()), "Delete");
 				}
 				readNameTbl.Close();
 				oleDbConnection1.Close();

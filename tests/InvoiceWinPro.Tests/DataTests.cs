@@ -281,7 +281,8 @@ namespace InvoiceWinPro.Tests {
                 DataRow item = NewRow(inventory.Inventory, DateTime.Today);
                 item["CompanyName"] = Company;
                 item["SKUNumber"] = sku;
-                item["DoNotTrackThisItem"] = true;
+                item["DoNotTrackThisItem"] = sku == "SKU0";
+                item["AmountOnHand"] = 5m;
                 inventory.Inventory.Rows.Add(item);
             }
             inventoryData.SaveData(ref inventory);
@@ -303,6 +304,9 @@ namespace InvoiceWinPro.Tests {
             DataSetInvoiceItems items = new DataSetInvoiceItems();
             new InvoiceData().FillDataSetInvoiceItems(ref items, "Browse", 0, "00000002", Company);
             Assert.Equal(2, items.InvoiceItems.Count);
+            // The copy sells its items again: a tracked item's stock drops by its quantity, an untracked one's stays.
+            inventoryData.FillDataSet(ref inventory, "Browse", null, Company);
+            Assert.Equal(new[] { 5m, 4m }, inventory.Inventory.Rows.Cast<DataRow>().OrderBy(r => r["SKUNumber"]).Select(r => Convert.ToDecimal(r["AmountOnHand"])));
         }
 
         [Fact]
