@@ -126,7 +126,8 @@ namespace InvoiceWinPro.Tests {
 
             DataSetSalesRepresentatives salesReps = new DataSetSalesRepresentatives();
             Add(salesReps.SalesRepresentatives, "SalesRepNumber", "SR002", "LastName", "Adams", "FirstName", "Al");
-            Add(salesReps.SalesRepresentatives, "SalesRepNumber", "SR001", "LastName", "Young", "FirstName", "Yu");
+            Add(salesReps.SalesRepresentatives, "SalesRepNumber", "SR001", "LastName", "Young", "FirstName", "Yu",
+                "AllowCommission", true, "CommissionType", "Total Sales", "CommissionRate", 0.1m);
             new SalesRepData().SaveDataSalesRep(ref salesReps);
 
             DataSetRMAs rmas = new DataSetRMAs();
@@ -213,6 +214,8 @@ namespace InvoiceWinPro.Tests {
                 Dates(main, "01/01/2026", "02/28/2026");
 
                 string[] lines = Printed(".", "XtraSalesRepresentatives" + period);
+                Assert.Matches(@"(\[x\]|True) .* Total Sales 10\.00%$", After(lines, "SR001"));
+                Assert.Matches(@"(\[ \] Receives|False) [^%]* 0\.00%$", After(lines, "SR002"));
                 Assert.Contains("30.00 3.00", After(lines, "SR001", "Total Commissions:"));
                 Assert.Contains("40.00 4.00", After(lines, "SR002", "Total Commissions:"));
                 Assert.Contains("70.00 7.00", After(lines, "Total Sales Reps"));

@@ -650,13 +650,14 @@ namespace DevExpress.XtraReports.UI
 		}
 
 		/// <summary>Renders a band's visible controls into bricks placed at (0,0); null when it prints nothing.
-		/// The band and all its controls take the current row first, then their BeforePrint events run, then
-		/// their texts are written, so that a handler may read or set any control of the band.</summary>
+		/// The band's BeforePrint runs first (it may refill a data set that its controls bind); then all its
+		/// controls take the current row, then their BeforePrint events run, then their texts are written, so that
+		/// a control's handler may read or set any control of the band.</summary>
 		List<Brick> Render(Band band, DataContext ctx)
 		{
-			Bind(band, ctx);
 			if (!band.RaiseBeforePrint() || !band.Visible)
 				return null;
+			Bind(band, ctx);
 			List<XRControl> cancelled = new List<XRControl>();
 			foreach (XRControl c in band.Controls)
 				RaiseBeforePrint(c, cancelled);
