@@ -272,6 +272,15 @@ namespace InvoiceWinPro
 					MyToDoSetup.DeleteToDo(strToDoId, strCompanyName);
 					break;
 
+				case "UpdReferrer":
+					UpdReferrer UpdReferrer = new UpdReferrer("Change", strToDoId, strCompanyName);
+					UpdReferrer.MdiParent = this;
+					UpdReferrer.Show();
+					UpdReferrer.Focus();
+
+					MyToDoSetup.DeleteToDo(strToDoId, strCompanyName);
+					break;
+
 				case "UpdVendor":
 					UpdVendor UpdVendor = new UpdVendor("Change", strToDoId, strSalesRepNumber, strCompanyName);
 					UpdVendor.MdiParent = this;

@@ -219,7 +219,7 @@ namespace InvoiceWinProData
 				}
 				else
 				{
-					oleDbSelectCommand1.CommandText = "SELECT ShippersName FROM Shippers WHERE (ShippersName = ?)";
+					oleDbSelectCommand1.CommandText = "SELECT ShippersName, ShippersId FROM Shippers WHERE (ShippersName = ?)";
 					// The single ? marker takes this parameter by position.
 					oleDbSelectCommand1.Parameters.Add(new OleDbParameter("ShippersName", OleDbType.VarWChar, 255, "ShippersName"));
 					oleDbSelectCommand1.Parameters["ShippersName"].Value = strShippersName;

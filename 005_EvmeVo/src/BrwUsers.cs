@@ -15,6 +15,7 @@ namespace EvmeVo
 	/// Change
 	/// Add
 	/// Delete
+	/// Password
 	/// 
 	/// The Database file maintained is called Logon
 	/// </summary>
@@ -26,6 +27,7 @@ namespace EvmeVo
 		private DevExpress.XtraEditors.SimpleButton btnDelete;
 		private DevExpress.XtraEditors.SimpleButton btnAdd;
 		private DevExpress.XtraEditors.SimpleButton btnClose;
+		private DevExpress.XtraEditors.SimpleButton btnPassword;
 		private DevExpress.XtraGrid.GridControl gridControlBrwUsers;
 		private DevExpress.XtraGrid.Views.Grid.GridView gridViewBrwUsers;
 		private System.Windows.Forms.HelpProvider helpProvider;
@@ -73,6 +75,7 @@ namespace EvmeVo
 			this.btnDelete = new DevExpress.XtraEditors.SimpleButton();
 			this.btnAdd = new DevExpress.XtraEditors.SimpleButton();
 			this.btnClose = new DevExpress.XtraEditors.SimpleButton();
+			this.btnPassword = new DevExpress.XtraEditors.SimpleButton();
 			this.gridControlBrwUsers = new DevExpress.XtraGrid.GridControl();
 			this.dataSetUsers = new InvoiceWinProData.DataSetUsers();
 			this.gridViewBrwUsers = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -120,13 +123,24 @@ namespace EvmeVo
 			// btnClose
 			// 
 			this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.btnClose.Location = new System.Drawing.Point(254, 216);
+			this.btnClose.Location = new System.Drawing.Point(336, 216);
 			this.btnClose.Name = "btnClose";
 			this.btnClose.Size = new System.Drawing.Size(75, 23);
-			this.btnClose.TabIndex = 4;
+			this.btnClose.TabIndex = 5;
 			this.btnClose.Text = "Close";
 			this.btnClose.ToolTip = "Close and Return to Main Window";
 			this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+			// 
+			// btnPassword
+			// 
+			this.btnPassword.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+			this.btnPassword.Location = new System.Drawing.Point(254, 216);
+			this.btnPassword.Name = "btnPassword";
+			this.btnPassword.Size = new System.Drawing.Size(75, 23);
+			this.btnPassword.TabIndex = 4;
+			this.btnPassword.Text = "Password";
+			this.btnPassword.ToolTip = "Change Highlighted User's Password";
+			this.btnPassword.Click += new System.EventHandler(this.btnPassword_Click);
 			// 
 			// gridControlBrwUsers
 			// 
@@ -139,7 +153,7 @@ namespace EvmeVo
 			this.gridControlBrwUsers.MainView = this.gridViewBrwUsers;
 			this.gridControlBrwUsers.Name = "gridControlBrwUsers";
 			this.helpProvider.SetShowHelp(this.gridControlBrwUsers, true);
-			this.gridControlBrwUsers.Size = new System.Drawing.Size(321, 200);
+			this.gridControlBrwUsers.Size = new System.Drawing.Size(403, 200);
 			this.gridControlBrwUsers.TabIndex = 0;
 			this.gridControlBrwUsers.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
 																															 this.gridViewBrwUsers});
@@ -192,9 +206,10 @@ namespace EvmeVo
 			this.Appearance.BackColor = System.Drawing.SystemColors.Control;
 			this.Appearance.Options.UseBackColor = true;
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 14);
-			this.ClientSize = new System.Drawing.Size(334, 246);
+			this.ClientSize = new System.Drawing.Size(416, 246);
 			this.Controls.Add(this.gridControlBrwUsers);
 			this.Controls.Add(this.btnClose);
+			this.Controls.Add(this.btnPassword);
 			this.Controls.Add(this.btnChange);
 			this.Controls.Add(this.btnDelete);
 			this.Controls.Add(this.btnAdd);
@@ -301,11 +316,13 @@ namespace EvmeVo
 			{
 				this.btnChange.Enabled = false;
 				this.btnDelete.Enabled = false;
+				this.btnPassword.Enabled = false;
 			}
 			else
 			{
 				this.btnChange.Enabled = true;
 				this.btnDelete.Enabled = true;
+				this.btnPassword.Enabled = true;
 			}
 		}
 
@@ -343,6 +360,16 @@ namespace EvmeVo
 		{
 			intRowNumber = gridViewBrwUsers.FocusedRowHandle;
 			DeleteUserDataBase();
+			SetHighlightedRow ();
+		}
+
+		private void btnPassword_Click(object sender, System.EventArgs e)
+		{
+			intRowNumber = gridViewBrwUsers.FocusedRowHandle;
+			UpdUserPassword frmUpdUserPassword = new UpdUserPassword(strUserId);
+			frmUpdUserPassword.MdiParent = this.MdiParent;
+			frmUpdUserPassword.Show();
+			frmUpdUserPassword.Focus();
 			SetHighlightedRow ();
 		}
 

@@ -263,6 +263,7 @@ namespace EvmeVo
             // 
             // editCreditNumber
             // 
+            this.editCreditNumber.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.dataSetRMAs, "RMAs.CreditNumber", true));
             this.editCreditNumber.EditValue = "";
             this.helpProvider.SetHelpKeyword(this.editCreditNumber, "UpdateRMA.htm");
             this.helpProvider.SetHelpNavigator(this.editCreditNumber, System.Windows.Forms.HelpNavigator.Topic);
@@ -281,6 +282,7 @@ namespace EvmeVo
             // 
             // editInvoiceNumber
             // 
+            this.editInvoiceNumber.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.dataSetRMAs, "RMAs.InvoiceNumber", true));
             this.editInvoiceNumber.EditValue = "";
             this.helpProvider.SetHelpKeyword(this.editInvoiceNumber, "UpdateRMA.htm");
             this.helpProvider.SetHelpNavigator(this.editInvoiceNumber, System.Windows.Forms.HelpNavigator.Topic);

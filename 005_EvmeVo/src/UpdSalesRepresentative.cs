@@ -957,6 +957,9 @@ namespace EvmeVo
 			// Check for an insert
 			if(strRequest == "Insert")
 			{
+				// The number is cleared so that CreateSalesRepNumber builds it from the last name alone
+				strSalesRepNumber = "";
+
 				// Set default values for the columns in the sales reps datatable
 				dataSetSalesRepresentatives.SalesRepresentatives.Columns["CompanyName"].DefaultValue = strCompanyName;
 				dataSetSalesRepresentatives.SalesRepresentatives.Columns["DateAdded"].DefaultValue = DateTime.Today;

@@ -526,7 +526,7 @@ namespace EvmeVo
 			string strActualConnection;
             			
 			// The connection string and network values (0, 6, 7) are rewritten only when a data
-			// location is entered; with an empty box the stored values stay as they were.
+			// location is entered; with an empty box the stored connection string is encrypted again.
 			if(editDataLocation.Text != "")
 			{
 				strConnection = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source='" + editDataLocation.EditValue + "';Persist Security Info=True;Jet OLEDB:Database Password=DATABASE_PASSWORD_PLACEHOLDER";
@@ -534,6 +534,10 @@ namespace EvmeVo
 				arrSoftwareSettings[7] = editDataLocation.EditValue.ToString();
 				arrSoftwareSettings[6] = editUseNetworkSettings.EditValue.ToString();
 				arrSoftwareSettings[0] = strActualConnection;
+			}
+			else
+			{
+				arrSoftwareSettings[0] = InvoiceWinProData.MainData.EncryptText(arrSoftwareSettings[0]);
 			}
 			
 			arrSoftwareSettings[1] = editBackUpFolder.EditValue.ToString();

@@ -182,6 +182,7 @@ namespace EvmeVo
             this.helpProvider.SetShowHelp(this.editPurchaseOrderNumber, true);
             this.editPurchaseOrderNumber.Size = new System.Drawing.Size(77, 20);
             this.editPurchaseOrderNumber.TabIndex = 3;
+            this.editPurchaseOrderNumber.EditValueChanged += new System.EventHandler(this.editPurchaseOrderNumber_EditValueChanged);
             // 
             // dataSetVendorFinance
             // 
@@ -764,6 +765,13 @@ namespace EvmeVo
         private void editPaymentMethod_SelectedValueChanged(object sender, System.EventArgs e)
         {
             EnablePaymentFields();
+        }
+        #endregion
+
+        #region editPurchaseOrderNumber_EditValueChanged
+        private void editPurchaseOrderNumber_EditValueChanged(object sender, System.EventArgs e)
+        {
+            strPurchaseOrderNumber = this.editPurchaseOrderNumber.Text;
         }
         #endregion
 

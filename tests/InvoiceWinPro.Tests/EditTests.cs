@@ -330,6 +330,102 @@ namespace InvoiceWinPro.Tests {
             Assert.Equal(before, Balance());
             Assert.Equal(0, Table("SELECT * FROM CustomerFinance WHERE PaymentMethod = 'Credit Card'").Rows.Count);
         }
+
+        static DevExpress.XtraGrid.Views.Grid.GridView View(Form browse, string view) {
+            return Get<DevExpress.XtraGrid.Views.Grid.GridView>(browse, view);
+        }
+
+        [Fact]
+        public void ShipperNameIsChanged() {
+            MainInvoice main = Start();
+            BrwShippers browse = Menu<BrwShippers>(main, "barButtonItemFileSetupShippers");
+            foreach (string name in new[] { "Parcel Post", "Air Freight" }) {
+                Click(browse, "btnAdd");
+                Set(Child<UpdShipper>(main), "editShipperName", name);
+                Click(Child<UpdShipper>(main), "btnSave");
+            }
+            View(browse, "gridViewBrwShippers").FocusedRowHandle = 1;
+            Click(browse, "btnChange");
+            Set(Child<UpdShipper>(main), "editShipperName", "Ground Post");
+            Click(Child<UpdShipper>(main), "btnSave");
+            Assert.Equal(new object[] { "Air Freight", "Ground Post" }, Table("SELECT ShippersName FROM Shippers ORDER BY ShippersName").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
+        [Fact]
+        public void NewSalesRepIsNumberedByItsOwnInitialWhileAnotherIsFocused() {
+            MainInvoice main = Start();
+            BrwSalesRepresentatives browse = Menu<BrwSalesRepresentatives>(main, "barButtonItemFileSetupSalesRepresentatives");
+            foreach (string name in new[] { "Nash", "Oyelaran", "Olsen" }) {
+                Click(browse, "btnAdd");
+                UpdSalesRepresentative rep = Child<UpdSalesRepresentative>(main);
+                Set(rep, "editLastName", name);
+                Leave(rep, "editLastName");
+                Click(rep, name == "Olsen" ? "btnCancel" : "btnSave");
+                Assert.DoesNotContain(rep, main.MdiChildren);
+            }
+            Assert.Equal(new object[] { "N00001", "O00001" }, Table("SELECT SalesRepNumber FROM SalesRepresentatives ORDER BY SalesRepNumber").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
+        [Fact]
+        public void VendorPaymentLowersTheAmountOwedOfThePurchaseOrderTyped() {
+            MainInvoice main = Start();
+            UpdVendor vendor = Open(main, new UpdVendor("Insert", "", "", Co));
+            Set(vendor, "editVendorNumber", "V1");
+            Set(vendor, "editCompanyName", "Parts Inc");
+            Click(vendor, "btnSave");
+            DataSetPurchaseOrders orders = new DataSetPurchaseOrders();
+            foreach (string number in new[] { "00000001", "00000002" })
+                Add(orders.PurchaseOrders, "CompanyName", Co, "PurchaseOrderNumber", number, "VendorNumber", "V1", "TotalAmountDue", 100m, "AmountPaid", 0m, "AmountOwed", 100m);
+            new PurchaseOrderData().SaveDataPurchaseOrder(ref orders);
+            Click(Menu<BrwVendors>(main, "barButtonItemTablesVendors"), "btnFinance");
+            Click(Child<BrwVendorFinance>(main), "btnAdd");
+            UpdVendorFinance payment = Child<UpdVendorFinance>(main);
+            Set(payment, "editPurchaseOrderNumber", "00000002");
+            Set(payment, "editPaymentMethod", "Cash");
+            Set(payment, "editAmountPaid", 30m);
+            Click(payment, "btnSave");
+            Assert.DoesNotContain(payment, main.MdiChildren);
+            Assert.Equal(new object[] { "00000002", 30m }, Table("SELECT PurchaseOrderNumber, AmountPaid FROM VendorFinance").Rows.Cast<DataRow>().Single().ItemArray);
+            Assert.Equal(new object[] { 100m, 70m }, Table("SELECT AmountOwed FROM PurchaseOrders ORDER BY PurchaseOrderNumber").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
+        [Fact]
+        public void RMAKeepsItsInvoiceAndCreditNumbers() {
+            MainInvoice main = Start();
+            BrwRMAs browse = Menu<BrwRMAs>(main, "barButtonItemTablesRMAs");
+            foreach (string[] numbers in new[] { new[] { "00000001", "00000011" }, new[] { "00000002", "00000012" } }) {
+                Click(browse, "btnAdd");
+                Set(Child<UpdRMA>(main), "editInvoiceNumber", numbers[0]);
+                Set(Child<UpdRMA>(main), "editCreditNumber", numbers[1]);
+                Click(Child<UpdRMA>(main), "btnSave");
+            }
+            Assert.Equal(new object[] { "00000001", "00000011", "00000002", "00000012" },
+                Table("SELECT InvoiceNumber, CreditNumber FROM RMAs ORDER BY RMANumber").Rows.Cast<DataRow>().SelectMany(r => r.ItemArray));
+            View(browse, "gridViewBrwRMAs").FocusedRowHandle = 1;
+            Click(browse, "btnChange");
+            UpdRMA reopened = Child<UpdRMA>(main);
+            Assert.Equal(new object[] { "00000002", "00000012" }, new[] { "editInvoiceNumber", "editCreditNumber" }.Select(e => Get<BaseEdit>(reopened, e).EditValue));
+        }
+
+        [Fact]
+        public void ReferrerToDoOpensTheReferrerAndLeavesTheList() {
+            MainInvoice main = Start();
+            foreach (string[] customer in new[] { new[] { "Smith", "R1" }, new[] { "Jones", "R2" } }) {
+                UpdCustomer window = Open(main, new UpdCustomer("Insert", "", "", Co));
+                Set(window, "editLastName", customer[0]);
+                Leave(window, "editLastName");
+                Dialogs.Answer(DialogResult.No);
+                Get<LookUpEdit>(window, "editReferrerNumber").EnterText(customer[1]);
+                Click(window, "btnSave");
+            }
+            var list = Get<DevExpress.XtraBars.BarListItem>(main, "barFileToDoListBarListItem");
+            typeof(DevExpress.XtraBars.BarListItem).GetMethod("OnGetItemData", Any).Invoke(list, null);
+            list.PerformListItemClick(list.Strings.IndexOf("Update Referrer - R2"));
+            Assert.Equal("R2", Get<BaseEdit>(Child<UpdReferrer>(main), "editReferrerNumber").EditValue);
+            string[] titles;
+            new ToDoData().GetToDoTitleData(Co, out titles);
+            Assert.Equal(new[] { "Update Referrer - R1" }, titles);
+        }
     }
 }
 

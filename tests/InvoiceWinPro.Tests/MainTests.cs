@@ -168,5 +168,65 @@ namespace InvoiceWinPro.Tests {
 
             Assert.Equal(main.MdiChildren.Length, main.MdiChildren.Select(f => f.Location).Distinct().Count());
         }
+
+        [Fact]
+        public void PasswordSetInTheUsersWindowIsTheOneTheLogonTakes() {
+            Fresh.Folder();
+            MainInvoice main = Started();
+            LogonRequired(true);
+            try {
+                Click(main, "barButtonItemFileSecurityUsers");
+                BrwUsers users = Child<BrwUsers>(main);
+                foreach (string id in new[] { "ADMIN", "CLERK" }) {
+                    Click(users, "btnAdd");
+                    Get<TextEdit>(Child<UpdUser>(main), "editUsersName").EditValue = id;
+                    Get<ComboBoxEdit>(Child<UpdUser>(main), "editRole").EditValue = id == "ADMIN" ? "Administrator" : "User";
+                    Click(Child<UpdUser>(main), "btnSave");
+                }
+                Get<DevExpress.XtraGrid.Views.Grid.GridView>(users, "gridViewBrwUsers").FocusedRowHandle = 1;
+                Click(users, "btnPassword");
+                UpdUserPassword password = Child<UpdUserPassword>(main);
+                Get<TextEdit>(password, "editNewPassword").EditValue = "s3cret";
+                Get<TextEdit>(password, "editReEnterNewPassword").EditValue = "s3cret";
+                Click(password, "btnSave");
+                main.Dispose();
+
+                int attempts = 0;
+                Dialogs.Answer(DialogResult.OK);
+                Dialogs.Drive<Logon>(logon => {
+                    Get<TextEdit>(logon, "editUserId").EditValue = "CLERK";
+                    Get<TextEdit>(logon, "editUserPassword").EditValue = ++attempts == 1 ? "" : "s3cret";
+                    Get<SimpleButton>(logon, "btnSubmit").PerformClick();
+                });
+                main = Open();
+
+                Assert.Equal(new[] { "You used an incorrect UserId or Password!" }, Dialogs.Shown);
+                Assert.Equal(" Logged in User Id: CLERK", Get<BarStaticItem>(main, "barStaticItemUserName").Caption);
+            } finally {
+                LogonRequired(false);
+            }
+        }
+
+        [Fact]
+        public void ProgramOptionsSavedWithNoDataLocationLeaveTheProgramStarting() {
+            Fresh.Folder();
+            MainInvoice main = Started();
+            const string settings = @"Software\InvoiceWinPro\SoftwareSettings\";
+            object connection = Registry.CurrentUser.CreateSubKey(settings).GetValue("ConnectionString");
+            try {
+                Click(main, "barButtonItemFileSetupProgramOptions");
+                UpdSoftwareSettings options = Child<UpdSoftwareSettings>(main);
+                Get<CheckEdit>(options, "editUseNetworkSettings").Checked = true;
+                Get<TextEdit>(options, "editDataLocation").EditValue = "";
+                Click(options, "btnSave");
+                main.Dispose();
+
+                Dialogs.Answer(DialogResult.OK);
+                Assert.EndsWith(" - " + Co, Open().Text);
+                Assert.Empty(Dialogs.Shown);
+            } finally {
+                Registry.CurrentUser.CreateSubKey(settings).SetValue("ConnectionString", connection);
+            }
+        }
     }
 }
