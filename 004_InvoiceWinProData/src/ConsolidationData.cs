@@ -850,7 +850,7 @@ namespace InvoiceWinProData
 							}
 
 							// Taxed Shipping
-							if(dataSetInvoices.Invoices[iCount].CityTax != 0 || (decCountyTax + dataSetInvoices.Invoices[iCount].CountyTax != 0) || (decStateTax + dataSetInvoices.Invoices[iCount].StateTax != 0))
+							if(dataSetInvoices.Invoices[iCount].CityTax != 0 || dataSetInvoices.Invoices[iCount].CountyTax != 0 || dataSetInvoices.Invoices[iCount].StateTax != 0)
 							{
 								decTaxedTotalPrice += dataSetInvoices.Invoices[iCount].TotalPrice;
 							}

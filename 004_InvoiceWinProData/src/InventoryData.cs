@@ -370,9 +370,9 @@ namespace InvoiceWinProData
 							{
 								recEditRow["ItemIsOnBackOrder"] = true;
 
-								// If the item was not on back order, the total is set to the new
-								// on-hand value. Example: 3 on hand and 5 sold gives -2 here.
-								recEditRow["TotalBackOrderAmount"] = decQuantityOnHand;
+								// If the item was not on back order, the total is set to the
+								// shortfall. Example: 3 on hand and 5 sold gives 2 here.
+								recEditRow["TotalBackOrderAmount"] = -decQuantityOnHand;
 							}
 						}	
 					}

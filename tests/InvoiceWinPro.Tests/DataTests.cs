@@ -4,8 +4,11 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using EvmeVo;
 using InvoiceWinProData;
 using Xunit;
+using static InvoiceWinPro.Tests.TheProgram;
 
 namespace InvoiceWinPro.Tests {
     /// <summary>The jobs of 004's data classes on a fresh data file, then the slips mended in them.</summary>
@@ -389,6 +392,44 @@ namespace InvoiceWinPro.Tests {
             Assert.Equal(5m, inventory.Inventory[0].AmountOnHand);
             invoiceData.FillDataSetInvoiceItems(ref items, "Browse", 0, "00000001", Company);
             Assert.Equal(0, items.InvoiceItems.Count);
+        }
+
+        static void Set(Form form, string editor, object value) {
+            Get<BaseEdit>(form, editor).EditValue = value;
+        }
+
+        [Fact]
+        public void ItemSoldShortIsOnBackOrderByItsShortfall() {
+            Fresh.Folder();
+            MainInvoice main = Started();
+            Dialogs.Answer(DialogResult.Yes);
+            Click(Child<UpdReports>(main), "btnSave");
+            Click(main, "barButtonItemTablesCustomers");
+            Click(Child<BrwCustomers>(main), "btnAdd");
+            Set(Child<UpdCustomer>(main), "editCustomerNumber", "S1");
+            Click(Child<UpdCustomer>(main), "btnSave");
+            Click(main, "barButtonItemTablesInventory");
+            BrwInventory browse = Child<BrwInventory>(main);
+            Click(browse, "btnAdd");
+            Set(Child<UpdInventory>(main), "editSKUNumber", "SKU1");
+            Set(Child<UpdInventory>(main), "editItemDescription", "Cable");
+            Set(Child<UpdInventory>(main), "editAmountOnHand", 3m);
+            Click(Child<UpdInventory>(main), "btnSave");
+            foreach (decimal[] sold in new[] { new[] { 5m, 2m }, new[] { 1m, 3m } }) {
+                Click(main, "barButtonItemTablesNewInvoice");
+                Form invoice = Child<UpdInvoice>(main);
+                Set(invoice, "editCustomerNumber", "S1");
+                Click(invoice, "btnAdd");
+                Set(Child<UpdInvoiceItem>(main), "editSKUNumber", "SKU1");
+                Set(Child<UpdInvoiceItem>(main), "editItemAmount", sold[0]);
+                Click(Child<UpdInvoiceItem>(main), "btnSave");
+                Click(invoice, "btnSave");
+
+                Click(browse, "btnChange");
+                Form item = Child<UpdInventory>(main);
+                Assert.Equal(sold[1], Convert.ToDecimal(Get<BaseEdit>(item, "editTotalBackOrderAmount").EditValue));
+                item.Close();
+            }
         }
     }
 }

@@ -375,6 +375,21 @@ namespace InvoiceWinPro.Tests {
         }
 
         [Fact]
+        public void TaxesReportsCountADaysLaterUntaxedInvoiceAsUntaxed() {
+            Seed();
+            DataSetInvoices invoices = new DataSetInvoices();
+            Add(invoices.Invoices, "InvoiceNumber", "I00003", "CustomerNumber", "C00002", "InvoiceDate", Jan5, "TotalPrice", 50m, "TotalAmountDue", 50m);
+            new InvoiceData().SaveDataInvoice(ref invoices);
+            MainInvoice main = TheProgram.Open();
+            foreach (string period in new[] { "Daily", "Monthly", "Annual" }) {
+                Menu(main, period == "Annual" ? "TaxesCompanyAnnualTaxes" : "CompanyTaxes" + period + "Taxes");
+                Dates(main, "01/01/2026", "01/31/2026");
+
+                Assert.Contains("2 30.00 50.00 1.50", After(Printed(".", "XtraCompany" + period + "Taxes"), "Totals:"));
+            }
+        }
+
+        [Fact]
         public void TaxesOfAnHstCompanyPrintTheOneTax() {
             string folder = Seed();
             CompanyData companyData = new CompanyData();
