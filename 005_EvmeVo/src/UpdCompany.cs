@@ -299,10 +299,8 @@ namespace EvmeVo
 			InvoiceWinProData.CompanyData bizCompanyData = new InvoiceWinProData.CompanyData();
 			bizCompanyData.SaveData(ref dataSetCompanies);
 
-			// Any non-empty company name satisfies this test, so CreateDefaultCompany runs on
-			// nearly every save, not only when the default box is checked. With an empty name and
-			// the box checked, EditValue may be null and ToString would throw.
-			if(this.editDefaultCompany.Checked == true || this.editCompanyName.Text != "")
+			// The company becomes the default only when its default box is checked and it has a name.
+			if(this.editDefaultCompany.Checked == true && this.editCompanyName.Text != "")
 			{
 				bizCompanyData.CreateDefaultCompany(this.editCompanyName.EditValue.ToString());
 			}

@@ -369,10 +369,6 @@ namespace EvmeVo
                 {
                     MessageBox.Show(exceptionError.Message);
                 }
-                finally
-                {
-                    this.bolAddNewCreditCard = false;
-                }
             }
 
             GetCustomerCreditCards();

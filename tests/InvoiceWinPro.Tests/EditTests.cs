@@ -331,6 +331,44 @@ namespace InvoiceWinPro.Tests {
             Assert.Equal(0, Table("SELECT * FROM CustomerFinance WHERE PaymentMethod = 'Credit Card'").Rows.Count);
         }
 
+        [Fact]
+        public void CardsTypedNewInPaymentsAreSavedWithTheirNumbersAndACancelledOneIsDropped() {
+            MainInvoice main = Start();
+            CustomerAndItems(main);
+            Invoice(main);
+            Click(Menu<BrwCustomers>(main, "barButtonItemTablesCustomers"), "btnFinance");
+            foreach (string[] card in new[] { new[] { "Visa", "4111111111111111", "05/2028", "123" }, new[] { "MasterCard", "5500000000000004", "06/2029", "456" }, new[] { "Amex", "", "", "" } }) {
+                Click(Child<BrwCustomerFinance>(main), "btnAdd");
+                UpdCustomerFinance payment = Child<UpdCustomerFinance>(main);
+                Set(payment, "editPaymentMethod", "Credit Card");
+                Get<LookUpEdit>(payment, "editCreditCardName").EnterText(card[0]);
+                Set(payment, "editCreditCardNumber", card[1]);
+                Set(payment, "editCreditCardExpireDate", card[2]);
+                Set(payment, "editCreditCardVIN", card[3]);
+                Set(payment, "editAmountPaid", 10m);
+                Click(payment, card[0] == "Amex" ? "btnCancel" : "btnSave");
+                Assert.DoesNotContain(payment, main.MdiChildren);
+            }
+            Assert.Equal(new object[] { "MasterCard", "5500000000000004", "06/2029", "456", "Visa", "4111111111111111", "05/2028", "123" },
+                Table("SELECT CreditCardName, CreditCardNumber, CreditCardExpireDate, CreditCardVIN FROM CustomerCreditCards ORDER BY CreditCardName").Rows.Cast<DataRow>().SelectMany(r => r.ItemArray));
+        }
+
+        [Fact]
+        public void AddedCompanyBecomesTheDefaultOnlyWithItsBoxTicked() {
+            MainInvoice main = Start();
+            BrwCompanies browse = Menu<BrwCompanies>(main, "barButtonItemFileSetupCompanies");
+            foreach (string name in new[] { "Beta Corp", "Gamma Corp" }) {
+                Click(browse, "btnAdd");
+                UpdCompany company = Child<UpdCompany>(main);
+                Set(company, "editCompanyName", name);
+                Set(company, "editLastName", "Boss");
+                Set(company, "editDefaultCompany", name == "Gamma Corp");
+                Click(company, "btnSave");
+                Assert.Equal(name == "Gamma Corp" ? name : Co, Get<string>(main, "strCompanyName"));
+            }
+            Assert.Equal(new object[] { "Gamma Corp" }, Table("SELECT CompanyName FROM Companies WHERE DefaultCompany").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
         static DevExpress.XtraGrid.Views.Grid.GridView View(Form browse, string view) {
             return Get<DevExpress.XtraGrid.Views.Grid.GridView>(browse, view);
         }
