@@ -394,10 +394,6 @@ namespace InvoiceWinPro.Tests {
             Assert.Equal(0, items.InvoiceItems.Count);
         }
 
-        static void Set(Form form, string editor, object value) {
-            Get<BaseEdit>(form, editor).EditValue = value;
-        }
-
         [Fact]
         public void ItemSoldShortIsOnBackOrderByItsShortfall() {
             Fresh.Folder();

@@ -15,10 +15,6 @@ namespace InvoiceWinPro.Tests {
         const string Co = "ACME";
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
-        static void Set(Form form, string editor, object value) {
-            Get<BaseEdit>(form, editor).EditValue = value;
-        }
-
         static T Open<T>(Form main, T window) where T : Form {
             window.MdiParent = main;
             window.Show();

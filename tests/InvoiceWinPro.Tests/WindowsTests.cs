@@ -197,10 +197,6 @@ namespace InvoiceWinPro.Tests {
             Assert.Equal(width, shippersName().Width);
         }
 
-        static void Set(Form form, string editor, object value) {
-            Get<BaseEdit>(form, editor).EditValue = value;
-        }
-
         static decimal Value(Form form, string editor) {
             return Convert.ToDecimal(Get<BaseEdit>(form, editor).EditValue);
         }
