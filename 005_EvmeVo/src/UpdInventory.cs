@@ -1456,6 +1456,10 @@ namespace EvmeVo
 
 			if(strRequest == "Insert")
 			{
+				// The number is cleared so that the serial count and the parts and serial-number
+				// windows follow the SKU typed, not the item focused in the browser.
+				strSKUNumber = "";
+
 				// The company settings loaded by GetCompanyData decide whether a new item starts
 				// with markup on and tracking off.
 				if(bolUseInventoryMarkUp)
@@ -1698,6 +1702,7 @@ namespace EvmeVo
 
 			Cursor = Cursors.WaitCursor;
 
+			strSKUNumber = editSKUNumber.Text;
 			BrwInventorySerialNumbers frmBrwInventorySerialNumbers = new BrwInventorySerialNumbers(strSKUNumber, strSalesRepNumber, strCompanyName);
 			frmBrwInventorySerialNumbers.MdiParent = MdiParent;
 			frmBrwInventorySerialNumbers.Saved += new EventHandler(BrwSerialNumbers_Saved);
@@ -1717,6 +1722,7 @@ namespace EvmeVo
 
 			Cursor = Cursors.WaitCursor;
 
+			strSKUNumber = editSKUNumber.Text;
 			BrwInventorySpecialItems frmBrwInventorySpecialItems = new BrwInventorySpecialItems(strSKUNumber, strCompanyName);
 			frmBrwInventorySpecialItems.MdiParent = MdiParent;
 			frmBrwInventorySpecialItems.Show();

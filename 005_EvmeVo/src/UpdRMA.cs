@@ -183,6 +183,7 @@ namespace EvmeVo
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("LastName", "Last Name", 55),
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("FirstName", "First Name", 55),
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("CustomerCompanyName", "Company", 100)});
+            this.editCustomerNumber.Properties.DataSource = this.dataSetCustomers.Customers;
             this.editCustomerNumber.Properties.DisplayMember = "CustomerNumber";
             this.editCustomerNumber.Properties.DropDownRows = 10;
             this.editCustomerNumber.Properties.NullText = "";
@@ -250,6 +251,7 @@ namespace EvmeVo
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("SalesRepNumber", "Sales Rep #", 60, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Default, DevExpress.Data.ColumnSortOrder.Ascending),
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("LastName", "Last Name", 50, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Default, DevExpress.Data.ColumnSortOrder.Ascending),
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("FirstName", "First Name", 50, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Default, DevExpress.Data.ColumnSortOrder.Ascending)});
+            this.editSalesRepNumber.Properties.DataSource = this.dataSetSalesRepresentatives.SalesRepresentatives;
             this.editSalesRepNumber.Properties.DisplayMember = "SalesRepNumber";
             this.editSalesRepNumber.Properties.DropDownRows = 10;
             this.editSalesRepNumber.Properties.NullText = "";

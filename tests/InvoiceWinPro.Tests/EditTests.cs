@@ -424,21 +424,66 @@ namespace InvoiceWinPro.Tests {
         }
 
         [Fact]
-        public void RMAKeepsItsInvoiceAndCreditNumbers() {
+        public void RMAKeepsItsNumbersAndTheCustomerAndRepPickedFromTheirLists() {
             MainInvoice main = Start();
+            foreach (string[] names in new[] { new[] { "Smith", "Nash" }, new[] { "Jones", "Olsen" } }) {
+                Form[] windows = { Open(main, new UpdCustomer("Insert", "", "", Co)), Open(main, new UpdSalesRepresentative("Insert", "", Co)) };
+                for (int i = 0; i < 2; i++) {
+                    Set(windows[i], "editLastName", names[i]);
+                    Leave(windows[i], "editLastName");
+                    Click(windows[i], "btnSave");
+                }
+            }
             BrwRMAs browse = Menu<BrwRMAs>(main, "barButtonItemTablesRMAs");
-            foreach (string[] numbers in new[] { new[] { "00000001", "00000011" }, new[] { "00000002", "00000012" } }) {
+            foreach (string[] numbers in new[] { new[] { "00000001", "00000011", "S00001", "N00001" }, new[] { "00000002", "00000012", "J00001", "O00001" } }) {
                 Click(browse, "btnAdd");
                 Set(Child<UpdRMA>(main), "editInvoiceNumber", numbers[0]);
                 Set(Child<UpdRMA>(main), "editCreditNumber", numbers[1]);
+                Get<LookUpEdit>(Child<UpdRMA>(main), "editCustomerNumber").EnterText(numbers[2]);
+                Get<LookUpEdit>(Child<UpdRMA>(main), "editSalesRepNumber").EnterText(numbers[3]);
                 Click(Child<UpdRMA>(main), "btnSave");
             }
-            Assert.Equal(new object[] { "00000001", "00000011", "00000002", "00000012" },
-                Table("SELECT InvoiceNumber, CreditNumber FROM RMAs ORDER BY RMANumber").Rows.Cast<DataRow>().SelectMany(r => r.ItemArray));
+            Assert.Equal(new object[] { "00000001", "00000011", "S00001", "N00001", "00000002", "00000012", "J00001", "O00001" },
+                Table("SELECT InvoiceNumber, CreditNumber, CustomerNumber, SalesRepNumber FROM RMAs ORDER BY RMANumber").Rows.Cast<DataRow>().SelectMany(r => r.ItemArray));
             View(browse, "gridViewBrwRMAs").FocusedRowHandle = 1;
             Click(browse, "btnChange");
             UpdRMA reopened = Child<UpdRMA>(main);
-            Assert.Equal(new object[] { "00000002", "00000012" }, new[] { "editInvoiceNumber", "editCreditNumber" }.Select(e => Get<BaseEdit>(reopened, e).EditValue));
+            Assert.Equal(new object[] { "00000002", "00000012", "J00001", "O00001" },
+                new[] { "editInvoiceNumber", "editCreditNumber", "editCustomerNumber", "editSalesRepNumber" }.Select(e => Get<BaseEdit>(reopened, e).EditValue));
+            Assert.Equal("J00001", Get<LookUpEdit>(reopened, "editCustomerNumber").Text);
+        }
+
+        [Fact]
+        public void NewSpecialItemAddedWithAnotherItemFocusedKeepsItsOwnPartsAndOnHand() {
+            MainInvoice main = Start();
+            BrwInventory browse = Menu<BrwInventory>(main, "barButtonItemTablesInventory");
+            foreach (string sku in new[] { "CAB-1", "CAB-2" }) {
+                Click(browse, "btnAdd");
+                Set(Child<UpdInventory>(main), "editSKUNumber", sku);
+                Set(Child<UpdInventory>(main), "editAmountOnHand", 10m);
+                Click(Child<UpdInventory>(main), "btnSave");
+            }
+            foreach (string serial in new[] { "SN1", "SN2" }) {
+                UpdInventorySerialNumber window = Open(main, new UpdInventorySerialNumber("Insert", "", "CAB-1", "", Co));
+                Set(window, "editSerialNumber", serial);
+                Click(window, "btnSave");
+            }
+            View(browse, "gridViewBrwInventory").FocusedRowHandle = 0;
+            Click(browse, "btnAdd");
+            UpdInventory kit = Child<UpdInventory>(main);
+            Set(kit, "editSKUNumber", "KIT-5");
+            Set(kit, "editSpecialItem", true);
+            Click(kit, "btnSpecialItemParts");
+            BrwInventorySpecialItems parts = Child<BrwInventorySpecialItems>(main);
+            Click(parts, "btnAdd");
+            Get<LookUpEdit>(Child<UpdInventorySpecialItem>(main), "editItemSKUNumber").EnterText("CAB-2");
+            Set(Child<UpdInventorySpecialItem>(main), "editItemQuantityUsed", 2m);
+            Click(Child<UpdInventorySpecialItem>(main), "btnSave");
+            Assert.Equal(1, View(parts, "gridViewBrwInventorySpecialItems").DataRowCount);
+            Click(kit, "btnSave");
+            Assert.Equal(new object[] { "KIT-5", "CAB-2" }, Table("SELECT SKUNumber, ItemSKUNumber FROM InventorySpecialItems").Rows.Cast<DataRow>().Single().ItemArray);
+            Assert.Equal(new object[] { "CAB-1", 10m, "CAB-2", 8m, "KIT-5", 0m },
+                Table("SELECT SKUNumber, AmountOnHand FROM Inventory ORDER BY SKUNumber").Rows.Cast<DataRow>().SelectMany(r => r.ItemArray).Select(Cell));
         }
 
         [Fact]
