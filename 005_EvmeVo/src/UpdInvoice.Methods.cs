@@ -18,9 +18,13 @@ namespace EvmeVo
             // Kept before anything runs because CreateInvoiceNumber overwrites strInvoiceNumber
             // during a copy, and CopyInvoice needs the source number.
             string strLastUsedInvoiceNumber = strInvoiceNumber;
+            // Kept too because the fill shows the first invoice, whose rep GetSalesRepData copies
+            // into strSalesRepNumber, the rep a new invoice starts with.
+            string strGivenSalesRepNumber = strSalesRepNumber;
 
             InvoiceData invd = new InvoiceData();
             invd.FillDataSetInvoices(ref dataSetInvoices, strRequest, strInvoiceNumber, strCompanyName);
+            strSalesRepNumber = strGivenSalesRepNumber;
 
             GetCompanyData();
             GetCustomerNames();
@@ -580,8 +584,9 @@ namespace EvmeVo
                 }
             }
 
-            // Written to the row before UpdateInvoiceData calls EndCurrentEdit and saves it.
-            dataSetInvoices.Invoices[0].SalesRepCommission = decSalesRepCommission;
+            // Written to the invoice being saved, the binding's current row (in Insert the new row,
+            // not yet committed), before UpdateInvoiceData calls EndCurrentEdit and saves it.
+            ((DataRowView)this.BindingContext[dataSetInvoices, "Invoices"].Current)["SalesRepCommission"] = decSalesRepCommission;
 
             SalesRepData srd = new SalesRepData();
             srd.UpdateSalesRepSalesCommission(decSalesRepCommission, strSalesRepNumber, strCompanyName);

@@ -234,10 +234,11 @@ namespace InvoiceWinPro.Tests {
         }
 
         /// <summary>A new invoice for S1 with two of each item, added in the item window that its Add button opens.</summary>
-        static void NewInvoice(MainInvoice main, params string[] skus) {
+        static void NewInvoice(MainInvoice main, string rep, params string[] skus) {
             Click(main, "barButtonItemTablesNewInvoice");
             Form invoice = Child<EvmeVo.UpdInvoice>(main);
             Set(invoice, "editCustomerNumber", "S1");
+            Set(invoice, "editSalesRepNumber", rep);
             foreach (string sku in skus) {
                 Click(invoice, "btnAdd");
                 Set(Child<EvmeVo.UpdInvoiceItem>(main), "editSKUNumber", sku);
@@ -250,8 +251,8 @@ namespace InvoiceWinPro.Tests {
         [Fact]
         public void SavedInvoiceOpensInChangeWithItsTotalsAndIsCopiedAndViewed() {
             MainInvoice main = StartWithItems();
-            NewInvoice(main, "SKU1", "SKU2");
-            NewInvoice(main, "SKU3");
+            NewInvoice(main, "", "SKU1", "SKU2");
+            NewInvoice(main, "", "SKU3");
             Click(main, "barButtonItemTablesInvoices");
             Form browse = Child<EvmeVo.BrwInvoices>(main);
             Click(browse, "btnChange");
@@ -345,6 +346,29 @@ namespace InvoiceWinPro.Tests {
 
             Click(browse, "btnChange");
             Assert.True(Get<Control>(Child<EvmeVo.UpdCustomer>(main), "btnShippingAddresses").Enabled);
+        }
+
+        [Fact]
+        public void EachInvoiceKeepsItsRepsCommissionAndTheRepsCommissionToDateIsTheirSum() {
+            MainInvoice main = StartWithItems();
+            Click(main, "barButtonItemFileSetupSalesRepresentatives");
+            Click(Child<EvmeVo.BrwSalesRepresentatives>(main), "btnAdd");
+            Form rep = Child<EvmeVo.UpdSalesRepresentative>(main);
+            Set(rep, "editSalesRepNumber", "G00001");
+            Set(rep, "editLastName", "Green");
+            Set(rep, "editAllowCommission", true);
+            Set(rep, "editCommissionType", "Total Gross");
+            Set(rep, "editCommissionRate", 10m);
+            Click(rep, "btnSave");
+
+            NewInvoice(main, "G00001", "SKU1");
+            NewInvoice(main, "G00001", "SKU2", "SKU3");
+            DataSetInvoices invoices = new DataSetInvoices();
+            new InvoiceData().FillDataSetInvoices(ref invoices, "Browse", "", Company);
+            Assert.Equal(new[] { 2m, 4m }, invoices.Invoices.Rows.Cast<DataSetInvoices.InvoicesRow>().Select(row => row.SalesRepCommission).ToArray());
+            DataSetSalesRepresentatives reps = new DataSetSalesRepresentatives();
+            new SalesRepData().FillDataSetSalesReps(ref reps, "Change", "G00001", Company);
+            Assert.Equal(6m, reps.SalesRepresentatives.Rows[0]["TotalCommissionToDate"]);
         }
     }
 }
