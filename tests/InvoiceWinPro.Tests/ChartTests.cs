@@ -51,5 +51,29 @@ namespace InvoiceWinPro.Tests {
             Get<ChartControl>(window, "chartControl").ExportToImage(picture, ImageFormat.Png);
             using (var image = Image.FromFile(picture)) Assert.True(image.Width > 0);
         }
+
+        [Fact]
+        public void GrossSalesByMonthPrintsItsMonthsInDateOrder() {
+            Fresh.Folder();
+            MainInvoice main = Started();
+            Dialogs.Answer(DialogResult.Yes);
+            Set(Child<UpdReports>(main), "editPrintPreviewAllReports", false);
+            Click(Child<UpdReports>(main), "btnSave");
+            var invoices = new DataSetInvoices();
+            Invoice(invoices, "1", new DateTime(2025, 11, 10), "None", 300m, 0m);
+            Invoice(invoices, "2", new DateTime(2025, 12, 10), "None", 200m, 0m);
+            Invoice(invoices, "3", new DateTime(2026, 1, 10), "None", 100m, 0m);
+            new InvoiceData().SaveDataInvoice(ref invoices);
+
+            Click(main, "barSubItemChartsGrossSalesByMonth");
+            SelectChartDates dates = Child<SelectChartDates>(main);
+            dates.editStartDate.EditValue = new DateTime(2025, 11, 1);
+            dates.editEndDate.EditValue = new DateTime(2026, 1, 31);
+            Click(dates, "btnStart");
+            Click(main.MdiChildren.Single(f => f.GetType().Name == "ChartGrossSalesByMonth"), "barButtonPrint");
+
+            Assert.Matches(@"\nSeries 1: November 2025 [^;]*; December 2025 [^;]*; January 2026 [^;]*\n",
+                File.ReadAllText(Path.Combine("Printed", "XtraChartGrossSalesByMonth.txt")).Replace("\r", ""));
+        }
     }
 }

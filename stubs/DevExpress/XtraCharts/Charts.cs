@@ -223,16 +223,18 @@ namespace DevExpress.XtraCharts
 					list.Add(new SeriesPoint(row[argument], v));
 				}
 			}
-			if (PointsSorting != SortingMode.None)
+			// Only a qualitative scale sorts its points as asked; on a numerical or date-time scale they stand in argument order.
+			bool qualitative = ArgumentScaleType == ScaleType.Qualitative;
+			if (PointsSorting != SortingMode.None || !qualitative)
 			{
-				bool byValue = PointsSortingKey == SortingKey.Value_1 || PointsSortingKey == SortingKey.Value;
+				bool byValue = qualitative && (PointsSortingKey == SortingKey.Value_1 || PointsSortingKey == SortingKey.Value);
 				List<SeriesPoint> sorted = new List<SeriesPoint>(list);
 				list.Sort(delegate(SeriesPoint a, SeriesPoint b)
 				{
 					int c = byValue ? a.Values[0].CompareTo(b.Values[0]) : Comparer.Default.Compare(a.Argument, b.Argument);
 					if (c == 0)
 						c = sorted.IndexOf(a).CompareTo(sorted.IndexOf(b));
-					return PointsSorting == SortingMode.Descending ? -c : c;
+					return qualitative && PointsSorting == SortingMode.Descending ? -c : c;
 				});
 			}
 			return list;
