@@ -194,6 +194,50 @@ namespace InvoiceWinPro.Tests {
             Assert.DoesNotContain(lines, l => l.Contains("01/20/2026") || l.Contains("C00002"));
         }
 
+        /// <summary>Issue 21 point 1: the customer header, repeated on each page, breaks no page again.</summary>
+        [Fact]
+        public void CustomerBillingOfTwelveLinesRunsOnPagesEachWithTheCustomerHeader() {
+            Seed();
+            DataSetCustomerFinance payments = new DataSetCustomerFinance();
+            for (int day = 1; day <= 12; day++)
+                Add(payments.CustomerFinance, "CustomerNumber", "C00001", "InvoiceNumber", "I00001", "PaymentDate", new DateTime(2026, 3, day), "InvoiceTotal", 31.5m, "AmountPaid", 1m);
+            new CustomerData().SaveDataCustomerFinance(ref payments);
+            MainInvoice main = TheProgram.Open();
+            Menu(main, "CustomersCustomerBilling");
+            Tick(main, "C00001");
+            Dates(main, "03/01/2026", "03/31/2026");
+
+            string[] lines = Printed(".", "XtraCustomerBilling");
+            string[] tops = lines.Where((l, i) => i > 0 && lines[i - 1].StartsWith("--- Page")).ToArray();
+            Assert.True(tops.Length >= 2);
+            Assert.All(tops, top => Assert.Contains("Customer #:  C00001", top));
+            Assert.Equal(12, lines.Count(l => l.StartsWith("03/")));
+        }
+
+        /// <summary>Issue 21 point 3: a value printed a pixel left of the one above it still follows its own caption.</summary>
+        [Fact]
+        public void PurchaseOrderAndInvoicePrintedFromTheirBrowseWindowsPairDiscountAndShippingWithTheirCaptions() {
+            Seed();
+            DataSetPurchaseOrders orders = new DataSetPurchaseOrders();
+            new PurchaseOrderData().FillDataSetPurchaseOrders(ref orders, "Change", "P00001", Company);
+            DataSetInvoices invoices = new DataSetInvoices();
+            new InvoiceData().FillDataSetInvoices(ref invoices, "Change", "I00001", Company);
+            foreach (DataRow row in new DataRow[] { orders.PurchaseOrders[0], invoices.Invoices[0] }) {
+                row["TotalDiscount"] = 3.6m;
+                row["ShippingCharge"] = 15m;
+            }
+            new PurchaseOrderData().SaveDataPurchaseOrder(ref orders);
+            new InvoiceData().SaveDataInvoice(ref invoices);
+            MainInvoice main = TheProgram.Open();
+            foreach (string window in new[] { "PurchaseOrders", "Invoices" }) {
+                Menu(main, "Tables" + window);
+                TheProgram.Click(main.MdiChildren.Last(), "btnPrint");
+            }
+
+            foreach (string report in new[] { "XtraPurchaseOrder", "XtraInvoice" })
+                Assert.Contains("Discount: 3.60 Shipping: 15.00", After(Printed(".", report), "Sub-Total:"));
+        }
+
         [Fact]
         public void CustomerAnnualConsolidationListsTheTickedCustomersInvoicesOfTheRange() {
             MainInvoice main = Start();
@@ -214,11 +258,11 @@ namespace InvoiceWinPro.Tests {
                 Dates(main, "01/01/2026", "02/28/2026");
 
                 string[] lines = Printed(".", "XtraSalesRepresentatives" + period);
-                Assert.Matches(@"(\[x\]|True) .* Total Sales 10\.00%$", After(lines, "SR001"));
+                Assert.Matches(@"(\[x\]|True) .* Total Sales Commission Rate: 10\.00%$", After(lines, "SR001"));
                 Assert.Matches(@"(\[ \] Receives|False) [^%]* 0\.00%$", After(lines, "SR002"));
-                Assert.Contains("30.00 3.00", After(lines, "SR001", "Total Commissions:"));
-                Assert.Contains("40.00 4.00", After(lines, "SR002", "Total Commissions:"));
-                Assert.Contains("70.00 7.00", After(lines, "Total Sales Reps"));
+                Assert.Matches(@"Written: 30\.00 .* Total Commissions: 3\.00", After(lines, "SR001", "Total Commissions:"));
+                Assert.Matches(@"Written: 40\.00 .* Total Commissions: 4\.00", After(lines, "SR002", "Total Commissions:"));
+                Assert.Matches(@"Written: 70\.00 .* Total Commissions: 7\.00", After(lines, "Total Sales Reps"));
             }
         }
 
@@ -238,7 +282,7 @@ namespace InvoiceWinPro.Tests {
             Menu(main, "ReportsConsolidationsMonthlyConsolidation");
             Dates(main, "01/01/2026", "01/31/2026");
 
-            Assert.EndsWith(" 31.50", After(Printed(".", "XtraConsolidationMonthly"), "Yearly Totals"));
+            Assert.Contains("Total Receipts: 31.50", After(Printed(".", "XtraConsolidationMonthly"), "Yearly Totals"));
         }
 
         [Fact]

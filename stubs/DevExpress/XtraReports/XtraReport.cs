@@ -840,7 +840,11 @@ namespace DevExpress.XtraReports.UI
 				PrintBand(pageHeader, main);
 			for (int h = 0; h < main.Headers.Count; h++)
 				if (main.Headers[h].RepeatEveryPage && main.Index > 0 && !GroupStarts(main, h, main.Index))
+				{
+					// A header repeated at the top of the page breaks no page again.
+					pageHasContent = false;
 					PrintBand(main.Headers[h], main);
+				}
 			pageHasContent = false;
 		}
 
