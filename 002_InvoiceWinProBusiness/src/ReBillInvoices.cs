@@ -6,8 +6,9 @@ namespace InvoiceWinProBusiness
 {
 	/// <summary>
 	/// Recurring billing, run at start when the company uses it: every invoice whose ReBilling
-	/// cycle has come round is copied to a new invoice dated today and flagged for printing, the
-	/// cycle moves on to the copy, and a to-do entry asks the user to print the new invoices.
+	/// cycle has come round is copied to a new invoice dated today, flagged for printing and billed
+	/// to the customer, the cycle moves on to the copy, and a to-do entry asks the user to print the
+	/// new invoices.
 	/// </summary>
 	public class ReBillInvoices : System.ComponentModel.Component
 	{
@@ -21,6 +22,9 @@ namespace InvoiceWinProBusiness
 			InvoiceData objInvoiceData = new InvoiceData();
 			objInvoiceData.FillDataSetReBillInvoices(ref dataSetInvoices, strCompanyName);
 
+			DataSetCustomerFinance dataSetCustomerFinance = new DataSetCustomerFinance();
+			CustomerData objCustomerData = new CustomerData();
+
 			int intReBilled = 0;
 			foreach (DataSetInvoices.InvoicesRow rowInvoice in dataSetInvoices.Invoices)
 			{
@@ -30,6 +34,21 @@ namespace InvoiceWinProBusiness
 				string strNewInvoiceNumber;
 				objInvoiceData.GetInvoiceNumber("Copy", 0, strCompanyName, out strNewInvoiceNumber);
 				new InvoiceData().CopyInvoice(rowInvoice.InvoiceNumber, strNewInvoiceNumber, strCompanyName);
+				// The copy is billed as a new invoice is: its "Initial" finance row, nothing paid and
+				// the whole total due, and the customer's balance raised by that total.
+				System.Data.DataRow drFinance = dataSetCustomerFinance.CustomerFinance.NewRow();
+				drFinance["CompanyName"] = strCompanyName;
+				drFinance["InvoiceNumber"] = strNewInvoiceNumber;
+				drFinance["CustomerNumber"] = rowInvoice["CustomerNumber"];
+				drFinance["SalesRepNumber"] = rowInvoice["SalesRepNumber"];
+				drFinance["PaymentDate"] = DateTime.Today;
+				drFinance["PaymentMethod"] = "Initial";
+				drFinance["InvoiceTotal"] = rowInvoice.TotalAmountDue;
+				drFinance["AmountPaid"] = 0;
+				drFinance["AmountDue"] = rowInvoice.TotalAmountDue;
+				dataSetCustomerFinance.CustomerFinance.Rows.Add(drFinance);
+				objCustomerData.SaveDataCustomerFinance(ref dataSetCustomerFinance);
+				objCustomerData.UpdateCustomerAccount("NewInvoice", 0, rowInvoice.TotalAmountDue, rowInvoice.CustomerNumber, strCompanyName);
 				// The copy carries the cycle on; the invoice it was made from is billed once.
 				rowInvoice.ReBillCycle = "None";
 				intReBilled++;

@@ -248,8 +248,9 @@ namespace InvoiceWinProData
 		}
 
 		/// <summary>
-		/// After a Yes removes the credit and gives its number back; a second Yes also takes its
-		/// items out of inventory again, otherwise the items are only deleted.
+		/// After a Yes removes the credit, its items and its customer finance row and gives its number
+		/// back; a second Yes also takes its items out of inventory again, otherwise the items are
+		/// only deleted.
 		/// </summary>
 		public void DeleteCredit(string strCreditNumber, string strCompanyName)
 		{
@@ -264,6 +265,7 @@ namespace InvoiceWinProData
 				ReturnCreditItems(strCreditNumber, strCompanyName);
 			}
 			DeleteCreditItems(strCreditNumber, strCompanyName);
+			DeleteRows("CustomerFinance", strCreditNumber, strCompanyName);
 			GetCreditNumber("Delete", Convert.ToInt32(strCreditNumber), strCompanyName, out strCreditNumber);
 		}
 

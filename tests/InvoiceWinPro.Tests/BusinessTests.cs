@@ -1,5 +1,9 @@
 using System;
 using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using EvmeVo;
 using InvoiceWinProBusiness;
 using InvoiceWinProData;
 using Xunit;
@@ -119,6 +123,7 @@ namespace InvoiceWinPro.Tests {
         public void RecurringBillingCopiesTheInvoicesThatAreDueOnce() {
             Fresh.Folder();
             Company("United States (TAX)");
+            Customer("C1", true);
             string monthly, weekly;
             new InvoiceData().GetInvoiceNumber("Insert", 0, Co, out monthly);
             new InvoiceData().GetInvoiceNumber("Insert", 0, Co, out weekly);
@@ -141,6 +146,52 @@ namespace InvoiceWinPro.Tests {
             string[] toDo;
             new ToDoData().GetToDoTitleData(Co, out toDo);
             Assert.Single(toDo);
+        }
+
+        [Fact]
+        public void RebilledInvoiceIsBilledToTheCustomerAndOpensInChange() {
+            Fresh.Folder();
+            MainInvoice main = Started();
+            Dialogs.Answer(DialogResult.Yes);
+            Set(Child<UpdReports>(main), "editUseRecurringBilling", true);
+            Set(Child<UpdReports>(main), "editAutoPrintInvoices", false);
+            Click(Child<UpdReports>(main), "btnSave");
+            Click(main, "barButtonItemTablesCustomers");
+            Click(Child<BrwCustomers>(main), "btnAdd");
+            Set(Child<UpdCustomer>(main), "editCustomerNumber", "S1");
+            Click(Child<UpdCustomer>(main), "btnSave");
+            Click(main, "barButtonItemTablesInventory");
+            Click(Child<BrwInventory>(main), "btnAdd");
+            Set(Child<UpdInventory>(main), "editSKUNumber", "SKU1");
+            Set(Child<UpdInventory>(main), "editItemDescription", "Cable");
+            Set(Child<UpdInventory>(main), "editPrice1", 10m);
+            Set(Child<UpdInventory>(main), "editAmountOnHand", 20m);
+            Click(Child<UpdInventory>(main), "btnSave");
+            Click(main, "barButtonItemTablesNewInvoice");
+            UpdInvoice invoice = Child<UpdInvoice>(main);
+            Set(invoice, "editCustomerNumber", "S1");
+            Set(invoice, "editInvoiceDate", DateTime.Today.AddMonths(-1));
+            Set(invoice, "editReBillCycle", "Monthly");
+            Click(invoice, "btnAdd");
+            Set(Child<UpdInvoiceItem>(main), "editSKUNumber", "SKU1");
+            Set(Child<UpdInvoiceItem>(main), "editItemAmount", 3m);
+            Click(Child<UpdInvoiceItem>(main), "btnSave");
+            Click(invoice, "btnSave");
+
+            main.LoadDataSet();
+
+            Click(main, "barButtonItemTablesCustomers");
+            Click(Child<BrwCustomers>(main), "btnFinance");
+            var finance = (GridView)Get<GridControl>(Child<BrwCustomerFinance>(main), "gridControlBrwCustomerFinance").MainView;
+            Assert.Equal(new object[] { "00000002", 30m }, new[] { finance.GetRowCellValue(1, "InvoiceNumber"), finance.GetRowCellValue(1, "InvoiceTotal") });
+            Click(main, "barButtonItemTablesInvoices");
+            BrwInvoices invoices = Child<BrwInvoices>(main);
+            ((GridView)Get<GridControl>(invoices, "gridControlBrwInvoices").MainView).FocusedRowHandle = 1;
+            Click(invoices, "btnChange");
+            Click(Child<UpdInvoice>(main), "btnSave");
+            var customers = new DataSetCustomers();
+            new CustomerData().FillDataSetCustomers(ref customers, "Change", "S1", Co);
+            Assert.Equal(60m, customers.Customers[0].AccountBalance);
         }
     }
 }

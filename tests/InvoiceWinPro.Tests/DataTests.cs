@@ -427,5 +427,44 @@ namespace InvoiceWinPro.Tests {
                 item.Close();
             }
         }
+
+        [Fact]
+        public void DeletedCreditLeavesTheCustomersFinance() {
+            Fresh.Folder();
+            MainInvoice main = Started();
+            Dialogs.Answer(DialogResult.Yes);
+            Set(Child<UpdReports>(main), "editAutoPrintCredits", false);
+            Click(Child<UpdReports>(main), "btnSave");
+            Click(main, "barButtonItemTablesCustomers");
+            Click(Child<BrwCustomers>(main), "btnAdd");
+            Set(Child<UpdCustomer>(main), "editCustomerNumber", "S1");
+            Click(Child<UpdCustomer>(main), "btnSave");
+            Click(main, "barButtonItemTablesInventory");
+            Click(Child<BrwInventory>(main), "btnAdd");
+            Set(Child<UpdInventory>(main), "editSKUNumber", "SKU1");
+            Set(Child<UpdInventory>(main), "editPrice1", 10m);
+            Click(Child<UpdInventory>(main), "btnSave");
+            foreach (decimal amount in new[] { 1m, 2m }) {
+                Click(main, "barButtonItemTablesNewCredit");
+                Form credit = Child<UpdCredit>(main);
+                Set(credit, "editCustomerNumber", "S1");
+                Set(credit, "editCreditTerms", "Credit Account");
+                Click(credit, "btnAdd");
+                Set(Child<UpdCreditItem>(main), "editSKUNumber", "SKU1");
+                Set(Child<UpdCreditItem>(main), "editItemAmount", amount);
+                Click(Child<UpdCreditItem>(main), "btnSave");
+                Click(credit, "btnSave");
+            }
+
+            Click(main, "barButtonItemTablesCredits");
+            Get<DevExpress.XtraGrid.Views.Grid.GridView>(Child<BrwCredits>(main), "gridViewBrwCredits").FocusedRowHandle = 1;
+            Click(Child<BrwCredits>(main), "btnDelete");
+
+            Click(main, "barButtonItemTablesCustomers");
+            Click(Child<BrwCustomers>(main), "btnFinance");
+            var finance = Get<DevExpress.XtraGrid.Views.Grid.GridView>(Child<BrwCustomerFinance>(main), "gridViewBrwCustomerFinance");
+            Assert.Equal(1, finance.DataRowCount);
+            Assert.Equal(new object[] { "00000001", 10m }, new[] { finance.GetRowCellValue(0, "CreditNumber"), finance.GetRowCellValue(0, "AmountPaid") });
+        }
     }
 }
