@@ -156,17 +156,7 @@ namespace InvoiceWinPro.Tests {
             Set(Child<UpdReports>(main), "editUseRecurringBilling", true);
             Set(Child<UpdReports>(main), "editAutoPrintInvoices", false);
             Click(Child<UpdReports>(main), "btnSave");
-            Click(main, "barButtonItemTablesCustomers");
-            Click(Child<BrwCustomers>(main), "btnAdd");
-            Set(Child<UpdCustomer>(main), "editCustomerNumber", "S1");
-            Click(Child<UpdCustomer>(main), "btnSave");
-            Click(main, "barButtonItemTablesInventory");
-            Click(Child<BrwInventory>(main), "btnAdd");
-            Set(Child<UpdInventory>(main), "editSKUNumber", "SKU1");
-            Set(Child<UpdInventory>(main), "editItemDescription", "Cable");
-            Set(Child<UpdInventory>(main), "editPrice1", 10m);
-            Set(Child<UpdInventory>(main), "editAmountOnHand", 20m);
-            Click(Child<UpdInventory>(main), "btnSave");
+            CustomerAndItem(main, 10m, 20m);
             Click(main, "barButtonItemTablesNewInvoice");
             UpdInvoice invoice = Child<UpdInvoice>(main);
             Set(invoice, "editCustomerNumber", "S1");

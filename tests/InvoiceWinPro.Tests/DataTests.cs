@@ -400,17 +400,8 @@ namespace InvoiceWinPro.Tests {
             MainInvoice main = Started();
             Dialogs.Answer(DialogResult.Yes);
             Click(Child<UpdReports>(main), "btnSave");
-            Click(main, "barButtonItemTablesCustomers");
-            Click(Child<BrwCustomers>(main), "btnAdd");
-            Set(Child<UpdCustomer>(main), "editCustomerNumber", "S1");
-            Click(Child<UpdCustomer>(main), "btnSave");
-            Click(main, "barButtonItemTablesInventory");
+            CustomerAndItem(main, 0m, 3m);
             BrwInventory browse = Child<BrwInventory>(main);
-            Click(browse, "btnAdd");
-            Set(Child<UpdInventory>(main), "editSKUNumber", "SKU1");
-            Set(Child<UpdInventory>(main), "editItemDescription", "Cable");
-            Set(Child<UpdInventory>(main), "editAmountOnHand", 3m);
-            Click(Child<UpdInventory>(main), "btnSave");
             foreach (decimal[] sold in new[] { new[] { 5m, 2m }, new[] { 1m, 3m } }) {
                 Click(main, "barButtonItemTablesNewInvoice");
                 Form invoice = Child<UpdInvoice>(main);
@@ -435,15 +426,7 @@ namespace InvoiceWinPro.Tests {
             Dialogs.Answer(DialogResult.Yes);
             Set(Child<UpdReports>(main), "editAutoPrintCredits", false);
             Click(Child<UpdReports>(main), "btnSave");
-            Click(main, "barButtonItemTablesCustomers");
-            Click(Child<BrwCustomers>(main), "btnAdd");
-            Set(Child<UpdCustomer>(main), "editCustomerNumber", "S1");
-            Click(Child<UpdCustomer>(main), "btnSave");
-            Click(main, "barButtonItemTablesInventory");
-            Click(Child<BrwInventory>(main), "btnAdd");
-            Set(Child<UpdInventory>(main), "editSKUNumber", "SKU1");
-            Set(Child<UpdInventory>(main), "editPrice1", 10m);
-            Click(Child<UpdInventory>(main), "btnSave");
+            CustomerAndItem(main, 10m, 0m);
             foreach (decimal amount in new[] { 1m, 2m }) {
                 Click(main, "barButtonItemTablesNewCredit");
                 Form credit = Child<UpdCredit>(main);
