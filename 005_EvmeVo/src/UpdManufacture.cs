@@ -184,7 +184,7 @@ namespace EvmeVo
 
 			}
 			else
-				this.Text = "Change " + this.strRequest + "'s Information";
+				this.Text = "Change " + editManufactureName.EditValue + "'s Information";
 
 		}
 

@@ -169,6 +169,7 @@ namespace EvmeVo
 					// on save even though strRequest is "Change" by then.
 					bolPurchaseOrderCopied = true;
 					GetCustomerNames();
+					GetVendorNames();
 					GetVendorData();
 					// CreatePurchaseOrderNumber only acts when strRequest is "Insert" or "Copy".
 					// Any other copy request value leaves strPurchaseOrderNumber as the source

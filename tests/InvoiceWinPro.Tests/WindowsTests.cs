@@ -312,6 +312,12 @@ namespace InvoiceWinPro.Tests {
             Click(main, "barButtonItemTablesPurchaseOrders");
             Click(Child<EvmeVo.BrwPurchaseOrders>(main), "btnChange");
             Assert.Equal(4m, Value(Child<EvmeVo.UpdPurchaseOrder>(main), "editTotalAmountDue"));
+            Child<EvmeVo.UpdPurchaseOrder>(main).Close();
+            Click(Child<EvmeVo.BrwPurchaseOrders>(main), "btnCopy");
+            Click(Child<EvmeVo.UpdPurchaseOrder>(main), "btnSave");
+            DataSetPurchaseOrders copy = new DataSetPurchaseOrders();
+            new PurchaseOrderData().FillDataSetPurchaseOrders(ref copy, "Change", "00000003", Company);
+            Assert.Equal(new object[] { "V1", 4m }, new object[] { copy.PurchaseOrders[0].VendorNumber, copy.PurchaseOrders[0].TotalAmountDue });
         }
 
         [Fact]
