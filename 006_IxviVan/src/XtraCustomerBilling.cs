@@ -981,12 +981,12 @@ namespace IxviVan
 
 			this.xrCustomerNumber.Text = strCustomerNumber;
 
-			// Resets the balance so it never carries over from the previous customer.
-			decBalance = 0;
 			this.xrBillingCycle.Text = Convert.ToDateTime(strStartDate).ToShortDateString() + " - " + Convert.ToDateTime(strEndDate).ToShortDateString();
 			CustomerData customerInfo = new CustomerData();
 			customerInfo.FillDataSetCustomers(ref dataSetCustomers, "Change", strCustomerNumber, strCompanyName);
 			customerInfo.GetCustomersBalance(strStartDate, strCustomerNumber, strCompanyName, out decOldBalance);
+			// The running balance starts from this customer's previous balance, never the last customer's.
+			decBalance = decOldBalance;
 			// The "#.00" format prints zero as ".00" and 0.5 as ".50".
 			this.xrAccountBalance.Text = decOldBalance.ToString("#.00");
 
@@ -1011,14 +1011,14 @@ namespace IxviVan
 		}
 
 		/// <summary>
-		/// Each row's balance is the previous balance plus (AmountDue - AmountPaid) for that row
-		/// alone. Example: previous 100.00, due 50.00, paid 20.00 gives 130.00.
+		/// Each row's balance is the balance above it plus (AmountDue - AmountPaid) of the row.
+		/// Example: previous 100.00, due 50.00, paid 20.00 gives 130.00.
 		/// </summary>
 		private void Detail_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
 			if (dataSetCustomerFinance.CustomerFinance.Rows.Count > 0) 
 			{
-				decBalance = decOldBalance + (Convert.ToDecimal(this.GetCurrentColumnValue("AmountDue").ToString()) - Convert.ToDecimal(this.GetCurrentColumnValue("AmountPaid").ToString()));
+				decBalance = decBalance + (Convert.ToDecimal(this.GetCurrentColumnValue("AmountDue").ToString()) - Convert.ToDecimal(this.GetCurrentColumnValue("AmountPaid").ToString()));
 				this.xrBalance.Text = decBalance.ToString("#.00");
 				this.xrPresentBalance.Text = this.xrBalance.Text;
 			}

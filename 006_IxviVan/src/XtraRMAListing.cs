@@ -429,6 +429,7 @@ namespace IxviVan
             this.DataSource = this.dataSetRMAs;
             this.Font = new System.Drawing.Font("Tahoma", 9.75F);
             this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
+            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraRMAListingByCompanyName_BeforePrint);
             ((System.ComponentModel.ISupportInitialize)(this.xrTableCustomerListHeader)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xrTable3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSetReports)).EndInit();

@@ -996,7 +996,7 @@ namespace IxviVan {
             // xrCommissionRate
             // 
             this.xrCommissionRate.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-                                                                                                       new DevExpress.XtraReports.UI.XRBinding("Text", this.dataSetSalesRepresentatives, "SalesRepresentatives.CommissionRate", "{0:0.00%}")});
+                                                                                                       new DevExpress.XtraReports.UI.XRBinding("Text", this.dataSetSalesRepresentatives, "SalesRepresentatives.CommissionRate", "{0:0.00}%")});
             this.xrCommissionRate.Location = new System.Drawing.Point(268, 88);
             this.xrCommissionRate.Name = "xrCommissionRate";
             this.xrCommissionRate.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);

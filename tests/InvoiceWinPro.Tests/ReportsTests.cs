@@ -127,7 +127,7 @@ namespace InvoiceWinPro.Tests {
             DataSetSalesRepresentatives salesReps = new DataSetSalesRepresentatives();
             Add(salesReps.SalesRepresentatives, "SalesRepNumber", "SR002", "LastName", "Adams", "FirstName", "Al");
             Add(salesReps.SalesRepresentatives, "SalesRepNumber", "SR001", "LastName", "Young", "FirstName", "Yu",
-                "AllowCommission", true, "CommissionType", "Total Sales", "CommissionRate", 0.1m);
+                "AllowCommission", true, "CommissionType", "Total Sales", "CommissionRate", 10m);
             new SalesRepData().SaveDataSalesRep(ref salesReps);
 
             DataSetRMAs rmas = new DataSetRMAs();
@@ -187,11 +187,13 @@ namespace InvoiceWinPro.Tests {
             MainInvoice main = Start();
             Menu(main, "CustomersCustomerBilling");
             Tick(main, "C00001");
-            Dates(main, "01/01/2026", "01/15/2026");
+            Dates(main, "01/01/2026", "01/20/2026");
 
             string[] lines = Printed(".", "XtraCustomerBilling");
             Assert.Contains("01/15/2026 I00001 31.50 20.00", After(lines, "I00001"));
-            Assert.DoesNotContain(lines, l => l.Contains("01/20/2026") || l.Contains("C00002"));
+            Assert.EndsWith("11.50 .00 .00", After(lines, "I00001", "01/20/2026"));
+            Assert.EndsWith("Current Balance: .00", After(lines, "Finance Charge:"));
+            Assert.DoesNotContain(lines, l => l.Contains("C00002"));
         }
 
         /// <summary>Issue 21 point 1: the customer header, repeated on each page, breaks no page again.</summary>
@@ -395,7 +397,9 @@ namespace InvoiceWinPro.Tests {
             string folder = Seed();
             Print("PrintRMAListing", "", "");
 
-            Assert.Contains("C00001", Line(Printed(folder, "XtraRMAListing"), "RMA001"));
+            string[] lines = Printed(folder, "XtraRMAListing");
+            Assert.Contains("C00001", Line(lines, "RMA001"));
+            Assert.Contains("Run Date:  " + DateTime.Today.ToShortDateString() + " ", Line(lines, "Company: " + Company));
         }
 
         [Fact]
