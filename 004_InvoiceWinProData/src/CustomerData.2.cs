@@ -335,9 +335,7 @@ namespace InvoiceWinProData
                 }
                 else if (strRequest == "Change")      //A saved invoice was changed
                 {
-                    // The old invoice amount is added back to the limit after the balance update,
-                    // e.g. limit 1000 + 100 - balance 550 gives 550.
-                    dataSetCustomers.Customers[0].AvailableCredit = dataSetCustomers.Customers[0].CreditLimit + decOldInvoiceAmount - dataSetCustomers.Customers[0].AccountBalance;
+                    dataSetCustomers.Customers[0].AvailableCredit = dataSetCustomers.Customers[0].CreditLimit - dataSetCustomers.Customers[0].AccountBalance;
                 }
                 else if (strRequest == "Delete")      //An invoice was deleted
                 {

@@ -219,6 +219,25 @@ namespace InvoiceWinPro.Tests {
             Assert.Equal(120m, Convert.ToDecimal(((DevExpress.XtraEditors.BaseEdit)Get(payment, "editAmountPaid")).EditValue));
         }
 
+        /// <summary>The Customer Finance Status panel shows the customer the grid focuses.</summary>
+        [Fact]
+        public void FinanceStatusFollowsTheFocusedCustomer() {
+            Fresh.Folder();
+            MainInvoice main = Started();
+            Menu(main, "barButtonItemTablesCustomers");
+            Form browse = Child(main, "BrwCustomers");
+            foreach (string number in new[] { "S00001", "J00001" }) {
+                Click(browse, "btnAdd");
+                Set(Child(main, "UpdCustomer"), "editCustomerNumber", number);
+                Set(Child(main, "UpdCustomer"), "editCreditLimit", number == "S00001" ? 1000m : 500m);
+                Click(Child(main, "UpdCustomer"), "btnSave");
+            }
+            foreach (string number in new[] { "S00001", "J00001" }) {
+                View(browse).FocusedRowHandle = RowOf(View(browse), number);
+                Assert.Equal(number == "S00001" ? 1000m : 500m, Convert.ToDecimal(((DevExpress.XtraEditors.BaseEdit)Get(browse, "editCreditLimit")).EditValue));
+            }
+        }
+
         /// <summary>After a payment is changed, the vendor's finance window lists all of its payments again, not that one.</summary>
         [Fact]
         public void VendorFinanceListsEveryPaymentAgainAfterOneIsChanged() {

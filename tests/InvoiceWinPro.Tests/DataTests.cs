@@ -449,5 +449,33 @@ namespace InvoiceWinPro.Tests {
             Assert.Equal(1, finance.DataRowCount);
             Assert.Equal(new object[] { "00000001", 10m }, new[] { finance.GetRowCellValue(0, "CreditNumber"), finance.GetRowCellValue(0, "AmountPaid") });
         }
+
+        [Fact]
+        public void ChangedInvoiceLeavesTheLimitLessTheBalanceAvailable() {
+            Fresh.Folder();
+            MainInvoice main = Started();
+            Dialogs.Answer(DialogResult.Yes);
+            Click(Child<UpdReports>(main), "btnSave");
+            CustomerAndItem(main, 10m, 50m);
+            Click(Child<BrwCustomers>(main), "btnChange");
+            Set(Child<UpdCustomer>(main), "editCreditLimit", 1000m);
+            Click(Child<UpdCustomer>(main), "btnSave");
+            Click(main, "barButtonItemTablesNewInvoice");
+            Set(Child<UpdInvoice>(main), "editCustomerNumber", "S1");
+            foreach (decimal amount in new[] { 3m, 2m }) {
+                Form invoice = Child<UpdInvoice>(main);
+                Click(invoice, "btnAdd");
+                Set(Child<UpdInvoiceItem>(main), "editSKUNumber", "SKU1");
+                Set(Child<UpdInvoiceItem>(main), "editItemAmount", amount);
+                Click(Child<UpdInvoiceItem>(main), "btnSave");
+                Click(invoice, "btnSave");
+                Click(main, "barButtonItemTablesInvoices");
+                Click(Child<BrwInvoices>(main), "btnChange");
+            }
+
+            DataSetCustomers customers = new DataSetCustomers();
+            new CustomerData().FillDataSetCustomers(ref customers, "Change", "S1", Co);
+            Assert.Equal(new[] { 50m, 950m }, new[] { customers.Customers[0].AccountBalance, customers.Customers[0].AvailableCredit });
+        }
     }
 }

@@ -178,7 +178,7 @@ namespace DevExpress.XtraGrid
 				pane = new GridPane(this, view) { Dock = DockStyle.Fill };
 				panes[view] = pane;
 				host.Controls.Add(pane);
-				if (view == mainView) view.FocusChanged += delegate { ShowDetails(); };
+				if (view == mainView) view.FocusChanged += delegate { ShowDetails(); ShowPosition(); };
 			}
 			return pane;
 		}
@@ -212,6 +212,16 @@ namespace DevExpress.XtraGrid
 					children = master.CreateChildView(node.RelationName);
 				detail.SetSource(children);
 			}
+		}
+
+		/// <summary>Moves the position of DataSource/DataMember to the main view's focused row, as the grid does.</summary>
+		void ShowPosition()
+		{
+			ColumnView main = mainView as ColumnView;
+			object row = main == null ? null : main.GetRow(main.FocusedRowHandle);
+			CurrencyManager cm = row == null || dataSource == null || BindingContext == null ? null : BindingContext[dataSource, dataMember] as CurrencyManager;
+			int index = cm == null ? -1 : cm.List.IndexOf(row);
+			if (index >= 0 && index != cm.Position) cm.Position = index;
 		}
 
 		internal void OnViewFocused(ColumnView view) { focusedView = view; }
