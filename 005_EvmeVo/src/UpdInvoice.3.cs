@@ -175,10 +175,10 @@ namespace EvmeVo
 				decItemSubTotal = System.Convert.ToDecimal(colSubTotal.SummaryItem.SummaryValue.ToString()); 
 				decCustomerCredit = System.Convert.ToDecimal(editAmountCustomerCredit.EditValue.ToString());
 
-				// An empty customer discount means the sum of the per-item discount column is
-				// used. Otherwise the percentage applies to the whole subtotal, e.g. 250.00 at 10
+				// An empty or zero customer discount means the sum of the per-item discount column
+				// is used. Otherwise the percentage applies to the whole subtotal, e.g. 250.00 at 10
 				// gives 25.00.
-				if (editCustomerDiscount.EditValue.ToString() == "")
+				if (editCustomerDiscount.EditValue.ToString() == "" || System.Convert.ToDecimal(editCustomerDiscount.EditValue) == 0)
 					decItemGridDiscount = System.Convert.ToDecimal(gridItemDiscount.SummaryItem.SummaryValue.ToString());
 				else
 					decItemGridDiscount = decimal.Round(decItemSubTotal * (System.Convert.ToDecimal(editCustomerDiscount.EditValue) / 100), 2);
@@ -568,10 +568,10 @@ namespace EvmeVo
                     {
                         bolQuote = false;
                         editReBillCycle.Enabled = true;
-                        // Conversion creates the customer finance entry and then updates the
-                        // customer account.
+                        // Conversion creates the customer finance entry and adds the quote's saved
+                        // amount to the customer account; the save then adds any change to it.
                         AddNewCustomerFinance();
-                        UpdateCustomerAccount();
+                        new CustomerData().UpdateCustomerAccount("NewInvoice", 0, decOldInvoiceAmount, strCustomerNumber, strCompanyName);
                     }
                     else
                     {

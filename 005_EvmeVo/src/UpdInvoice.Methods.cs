@@ -174,6 +174,8 @@ namespace EvmeVo
                 // Recursive call. strRequest is now "Change", so it cannot reach this branch again
                 // and recurses only once.
                 GetInvoiceData();
+                // The copy is not in the customer's balance yet, so its first save adds its whole total.
+                decOldInvoiceAmount = 0;
             }
 
             // If View is selected then don't bother checking buttons since they are disabled anyway
@@ -550,7 +552,7 @@ namespace EvmeVo
             // Update Customer Account with either a New Invoice or Changed Invoice 
             CustomerData custd = new CustomerData();
             // For a new invoice decOldInvoiceAmount is never loaded and stays at its initial
-            // value. A copied invoice reaches here as "Change" and takes the change path.
+            // value. A copied invoice reaches here as "Change" with an old amount of 0.
             if (strRequest == "Insert")
             {
                 custd.UpdateCustomerAccount("NewInvoice", decOldInvoiceAmount, Convert.ToDecimal(editTotalAmountDue.EditValue.ToString()), strCustomerNumber, strCompanyName);

@@ -261,6 +261,7 @@ namespace InvoiceWinPro.Tests {
 
             Click(invoice, "btnDelete");
             Assert.Equal(20m, Value(invoice, "editTotalAmountDue"));
+            Set(invoice, "editShippingCharge", 5m);
             Click(invoice, "btnSave");
             Click(browse, "btnCopy");
             Form copy = Child<EvmeVo.UpdInvoice>(main);
@@ -268,15 +269,54 @@ namespace InvoiceWinPro.Tests {
             Click(copy, "btnSave");
             DataSetInvoices invoices = new DataSetInvoices();
             new InvoiceData().FillDataSetInvoices(ref invoices, "Browse", "", Company);
-            Assert.Equal(new[] { 20m, 20m, 20m }, invoices.Invoices.Rows.Cast<DataSetInvoices.InvoicesRow>().Select(row => row.TotalAmountDue).ToArray());
+            Assert.Equal(new[] { 20m, 20m, 20m }, invoices.Invoices.Rows.Cast<DataSetInvoices.InvoicesRow>().Select(row => row.TotalPrice).ToArray());
+            Assert.Equal(invoices.Invoices.Rows.Cast<DataSetInvoices.InvoicesRow>().Sum(row => row.TotalAmountDue), Balance());
 
             Click(main, "barButtonItemTablesCustomers");
             Click(Child<EvmeVo.BrwCustomers>(main), "btnFinance");
             Click(Child<EvmeVo.BrwCustomerFinance>(main), "btnInvoice");
             Form view = Child<EvmeVo.UpdInvoice>(main);
-            Assert.Equal(20m, Value(view, "editTotalAmountDue"));
+            Assert.Equal(25m, Value(view, "editTotalAmountDue"));
             Assert.Equal("Print", Get<Control>(view, "btnSave").Text);
             Assert.False(Get<Control>(view, "editCustomerNumber").Enabled);
+        }
+
+        static decimal Balance() {
+            DataSetCustomers customers = new DataSetCustomers();
+            new CustomerData().FillDataSetCustomers(ref customers, "Change", "S1", Company);
+            return customers.Customers[0].AccountBalance;
+        }
+
+        [Fact]
+        public void LineItemDiscountLowersTheInvoiceTotal() {
+            MainInvoice main = StartWithItems();
+            Click(main, "barButtonItemTablesNewInvoice");
+            Form invoice = Child<EvmeVo.UpdInvoice>(main);
+            Set(invoice, "editCustomerNumber", "S1");
+            Click(invoice, "btnAdd");
+            Form item = Child<EvmeVo.UpdInvoiceItem>(main);
+            Set(item, "editSKUNumber", "SKU1");
+            Set(item, "editItemDiscount", "1.50");
+            Set(item, "editItemAmount", 2m);
+            Click(item, "btnSave");
+            Assert.Equal(new[] { 1.5m, 18.5m }, new[] { Value(invoice, "editDiscount"), Value(invoice, "editTotalAmountDue") });
+        }
+
+        [Fact]
+        public void QuoteTurnedIntoAnInvoiceAddsItsTotalToTheCustomersBalance() {
+            MainInvoice main = StartWithItems();
+            Click(main, "barButtonItemFileSetupCompanies");
+            Click(Child<EvmeVo.BrwCompanies>(main), "btnChange");
+            Set(Child<EvmeVo.UpdCompany>(main), "editSetNewInvoiceAsQuote", true);
+            Click(Child<EvmeVo.UpdCompany>(main), "btnSave");
+            NewInvoice(main, "", "SKU1");
+            Assert.Equal(0m, Balance());
+            Click(main, "barButtonItemTablesInvoices");
+            Click(Child<EvmeVo.BrwInvoices>(main), "btnChange");
+            Form invoice = Child<EvmeVo.UpdInvoice>(main);
+            Set(invoice, "editQuote", false);
+            Click(invoice, "btnSave");
+            Assert.Equal(20m, Balance());
         }
 
         [Fact]

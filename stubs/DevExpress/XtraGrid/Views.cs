@@ -329,7 +329,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
 		public event CustomSummaryEventHandler CustomSummaryCalculate;
 
-		/// <summary>A footer summary over all rows: Sum, Count, Min, Max, Average, or Custom through CustomSummaryCalculate.</summary>
+		/// <summary>A footer summary over all rows: Sum (null over no rows), Count, Min, Max, Average, or Custom through CustomSummaryCalculate.</summary>
 		internal object CalcSummary(GridSummaryItem item)
 		{
 			string field = item.Field;
@@ -367,7 +367,7 @@ namespace DevExpress.XtraGrid.Views.Base
 			}
 			switch (item.SummaryType)
 			{
-				case SummaryItemType.Sum: return sum;
+				case SummaryItemType.Sum: return rows.Count == 0 ? null : (object)sum;
 				case SummaryItemType.Min: return n == 0 ? null : (object)min;
 				case SummaryItemType.Max: return n == 0 ? null : (object)max;
 				case SummaryItemType.Average: return n == 0 ? null : (object)(sum / n);
