@@ -265,7 +265,8 @@ namespace InvoiceWinProData
 					invoiceItems["CompanyName"] = readNameTbl["CompanyName"].ToString();
 					invoiceItems["InvoiceNumber"] = strNewInvoiceNumber;  // Copy to the new one
 					invoiceItems["CustomerNumber"] = readNameTbl["CustomerNumber"].ToString();
-					invoiceItems["InvoiceDate"] = readNameTbl["InvoiceDate"].ToString();
+					// The copied lines are sold today, as the copied invoice is dated today.
+					invoiceItems["InvoiceDate"] = DateTime.Today;
 					invoiceItems["ItemNumber"] = readNameTbl["ItemNumber"].ToString();
 					invoiceItems["SKUNumber"] = readNameTbl["SKUNumber"].ToString();
 					invoiceItems["ItemDescription"] = readNameTbl["ItemDescription"].ToString();
@@ -286,8 +287,8 @@ namespace InvoiceWinProData
 					invoiceItems["SubTotal"] = readNameTbl["SubTotal"].ToString();
 					invoiceItems["TotalDue"] = readNameTbl["TotalDue"].ToString();
 				
-					invoiceItems["Year"] = readNameTbl["Year"].ToString();
-					invoiceItems["Month"] = readNameTbl["Month"].ToString();
+					invoiceItems["Year"] = DateTime.Today.Year;
+					invoiceItems["Month"] = DateTime.Today.Month;
 
 					//--- Add new record ---
 					dataSetInvoiceItems.InvoiceItems.Rows.Add(invoiceItems);

@@ -263,6 +263,10 @@ namespace InvoiceWinPro.Tests {
             Assert.Equal(20m, Value(invoice, "editTotalAmountDue"));
             Set(invoice, "editShippingCharge", 5m);
             Click(invoice, "btnSave");
+            DataSetInvoiceItems items = new DataSetInvoiceItems();
+            new InvoiceData().FillDataSetInvoiceItems(ref items, "Browse", 0, "00000001", Company);
+            items.InvoiceItems[0]["InvoiceDate"] = new DateTime(2025, 1, 2);
+            new InvoiceData().SaveDataInvoiceItem(ref items);
             Click(browse, "btnCopy");
             Form copy = Child<EvmeVo.UpdInvoice>(main);
             Assert.Equal(1, Get<GridView>(copy, "gridViewInvoiceItems").DataRowCount);
@@ -271,6 +275,8 @@ namespace InvoiceWinPro.Tests {
             new InvoiceData().FillDataSetInvoices(ref invoices, "Browse", "", Company);
             Assert.Equal(new[] { 20m, 20m, 20m }, invoices.Invoices.Rows.Cast<DataSetInvoices.InvoicesRow>().Select(row => row.TotalPrice).ToArray());
             Assert.Equal(invoices.Invoices.Rows.Cast<DataSetInvoices.InvoicesRow>().Sum(row => row.TotalAmountDue), Balance());
+            new InvoiceData().FillDataSetInvoiceItems(ref items, "Browse", 0, "00000003", Company);
+            Assert.Equal(DateTime.Today, items.InvoiceItems[0]["InvoiceDate"]);
 
             Click(main, "barButtonItemTablesCustomers");
             Click(Child<EvmeVo.BrwCustomers>(main), "btnFinance");
