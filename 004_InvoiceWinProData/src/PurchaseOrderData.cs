@@ -859,8 +859,8 @@ namespace InvoiceWinProData
 
         /// <summary>
         /// Loads purchase order headers according to strRequest. "Insert" and "Browse" use the
-        /// designer query for the whole company, "Change" and "Copy" load one order, and "Reconcile"
-        /// loads the unreconciled orders. Any other value leaves the set untouched.
+        /// designer query for the whole company, "Change", "Copy" and "View" load one order, and
+        /// "Reconcile" loads the unreconciled orders. Any other value leaves the set untouched.
         /// </summary>
         public void FillDataSetPurchaseOrders(ref DataSetPurchaseOrders dataSetPurchaseOrders, string strRequest, string strPurchaseOrderNumber, string strCompanyName)
         {
@@ -872,7 +872,7 @@ namespace InvoiceWinProData
                     dataSetPurchaseOrders.Clear();
                     this.oleDbDataAdapterPurchaseOrders.Fill(dataSetPurchaseOrders);
                 }
-                else if ((strRequest == "Change") || (strRequest == "Copy"))
+                else if ((strRequest == "Change") || (strRequest == "Copy") || (strRequest == "View"))
                 {
                     // This replaces the command text and adds a parameter on the shared select
                     // command. Both stay in place for later calls on this instance.

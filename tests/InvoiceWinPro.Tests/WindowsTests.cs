@@ -326,7 +326,7 @@ namespace InvoiceWinPro.Tests {
         }
 
         [Fact]
-        public void SecondCreditAndPurchaseOrderSaveAndOpenAgainInChange() {
+        public void SecondCreditAndPurchaseOrderSaveAndOpenAgainInChangeAndThePurchaseOrderIsCopiedAndViewed() {
             MainInvoice main = StartWithItems();
             Click(main, "barButtonItemTablesVendors");
             Click(Child<EvmeVo.BrwVendors>(main), "btnAdd");
@@ -364,6 +364,11 @@ namespace InvoiceWinPro.Tests {
             DataSetPurchaseOrders copy = new DataSetPurchaseOrders();
             new PurchaseOrderData().FillDataSetPurchaseOrders(ref copy, "Change", "00000003", Company);
             Assert.Equal(new object[] { "V1", 4m }, new object[] { copy.PurchaseOrders[0].VendorNumber, copy.PurchaseOrders[0].TotalAmountDue });
+            Click(main, "barButtonItemTablesVendors");
+            Click(Child<EvmeVo.BrwVendors>(main), "btnFinance");
+            GridView finance = Get<GridView>(Child<EvmeVo.BrwVendorFinance>(main), "gridViewBrwVendorFinance");
+            Click(Child<EvmeVo.BrwVendorFinance>(main), "btnPurchaseOrder");
+            Assert.Equal(finance.GetRowCellValue(finance.FocusedRowHandle, "PurchaseOrderNumber"), Get<BaseEdit>(Child<EvmeVo.UpdPurchaseOrder>(main), "editPurchaseOrderNumber").EditValue);
         }
 
         [Fact]
