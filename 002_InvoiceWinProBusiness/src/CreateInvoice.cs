@@ -102,7 +102,7 @@ namespace InvoiceWinProBusiness
 			
 			CreateInvoiceFromPurchaseOrder();
 			
-			CreateCustomerFinanceFromInvoice();
+			CreateCustomerFinanceFromInvoice(strInvoiceNumber, strCustomerNumber, strSalesRepNumber, strCompanyName);
 			
 		}
 		
@@ -544,9 +544,10 @@ namespace InvoiceWinProBusiness
 		///<summary>
         ///METHOD CreateCustomerFinanceFromInvoice()
         ///Purpose:Create the customer finance record to reflect the invoice just created.
+        ///Recurring billing calls it too, for each invoice it copies.
         ///</summary>
 		
-		private void CreateCustomerFinanceFromInvoice()
+		internal void CreateCustomerFinanceFromInvoice(string strInvoiceNumber, string strCustomerNumber, string strSalesRepNumber, string strCompanyName)
 		{
 			InvoiceWinProData.InvoiceData objGetInvoice = new InvoiceWinProData.InvoiceData();
 			// The invoice is reread from storage, so the finance row takes the saved

@@ -22,8 +22,7 @@ namespace InvoiceWinProBusiness
 			InvoiceData objInvoiceData = new InvoiceData();
 			objInvoiceData.FillDataSetReBillInvoices(ref dataSetInvoices, strCompanyName);
 
-			DataSetCustomerFinance dataSetCustomerFinance = new DataSetCustomerFinance();
-			CustomerData objCustomerData = new CustomerData();
+			CreateInvoice objCreateInvoice = new CreateInvoice(new Container());
 
 			int intReBilled = 0;
 			foreach (DataSetInvoices.InvoicesRow rowInvoice in dataSetInvoices.Invoices)
@@ -34,21 +33,9 @@ namespace InvoiceWinProBusiness
 				string strNewInvoiceNumber;
 				objInvoiceData.GetInvoiceNumber("Copy", 0, strCompanyName, out strNewInvoiceNumber);
 				new InvoiceData().CopyInvoice(rowInvoice.InvoiceNumber, strNewInvoiceNumber, strCompanyName);
-				// The copy is billed as a new invoice is: its "Initial" finance row, nothing paid and
-				// the whole total due, and the customer's balance raised by that total.
-				System.Data.DataRow drFinance = dataSetCustomerFinance.CustomerFinance.NewRow();
-				drFinance["CompanyName"] = strCompanyName;
-				drFinance["InvoiceNumber"] = strNewInvoiceNumber;
-				drFinance["CustomerNumber"] = rowInvoice["CustomerNumber"];
-				drFinance["SalesRepNumber"] = rowInvoice["SalesRepNumber"];
-				drFinance["PaymentDate"] = DateTime.Today;
-				drFinance["PaymentMethod"] = "Initial";
-				drFinance["InvoiceTotal"] = rowInvoice.TotalAmountDue;
-				drFinance["AmountPaid"] = 0;
-				drFinance["AmountDue"] = rowInvoice.TotalAmountDue;
-				dataSetCustomerFinance.CustomerFinance.Rows.Add(drFinance);
-				objCustomerData.SaveDataCustomerFinance(ref dataSetCustomerFinance);
-				objCustomerData.UpdateCustomerAccount("NewInvoice", 0, rowInvoice.TotalAmountDue, rowInvoice.CustomerNumber, strCompanyName);
+				// The copy is billed as an invoice made from a purchase order is: its "Initial"
+				// finance row and the customer's balance raised by its total.
+				objCreateInvoice.CreateCustomerFinanceFromInvoice(strNewInvoiceNumber, rowInvoice["CustomerNumber"].ToString(), rowInvoice["SalesRepNumber"].ToString(), strCompanyName);
 				// The copy carries the cycle on; the invoice it was made from is billed once.
 				rowInvoice.ReBillCycle = "None";
 				intReBilled++;
