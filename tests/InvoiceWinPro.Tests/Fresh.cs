@@ -20,6 +20,10 @@ namespace InvoiceWinPro.Tests {
         /// is created there from data/Invoices.sql at first use.
         /// </summary>
         public static string Folder() {
+            // The last test's windows are finalized here, with nothing else running: libgdiplus frees fonts unsafely
+            // when the finalizer thread deletes one while the test's thread makes another.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             string folder = Path.Combine(root, Guid.NewGuid().ToString("N"));
             foreach (string sub in new[] { "data", "ExportFiles", "BackUp" }) Directory.CreateDirectory(Path.Combine(folder, sub));
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "Invoices.sql"), Path.Combine(folder, "data", "Invoices.sql"));
