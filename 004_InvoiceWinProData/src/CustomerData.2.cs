@@ -391,6 +391,7 @@ namespace InvoiceWinProData
         public void GetCustomerAddress(string strCustomerNumber, string strCompanyName, out string[] arrCustomerAddressRecord)
         {
             arrCustomerAddressRecord = new string[15];
+            for (int i = 0; i < arrCustomerAddressRecord.Length; i++) arrCustomerAddressRecord[i] = "";
             try
             {
                 oleDbCommand.CommandText = "SELECT * FROM Customers " +
@@ -404,7 +405,6 @@ namespace InvoiceWinProData
                 oleDbCommand.Parameters["CustomerNumber"].Value = strCustomerNumber;
                 oleDbConnection1.Open();
                 readNameTbl = oleDbCommand.ExecuteReader();
-                // When no customer matches, all fifteen entries remain null.
                 if (readNameTbl.Read())
                 {
                     arrCustomerAddressRecord[0] = readNameTbl["LastName"].ToString();

@@ -1177,6 +1177,8 @@ namespace InvoiceWinProData
                     row["PurchaseOrderNumber"] = strNewPurchaseOrderNumber;
                     row["VendorNumber"] = this.readNameTbl["VendorNumber"].ToString();
                     row["VendorShippingAddress"] = this.readNameTbl["VendorShippingAddress"].ToString();
+                    row["CustomerNumber"] = this.readNameTbl["CustomerNumber"].ToString();
+                    row["CustomerShippingAddress"] = this.readNameTbl["CustomerShippingAddress"].ToString();
                     row["SalesRepNumber"] = this.readNameTbl["SalesRepNumber"].ToString();
                     row["PurchaseOrderDate"] = DateTime.Today;
                     row["VendorDiscount"] = this.readNameTbl["VendorDiscount"].ToString();

@@ -186,6 +186,8 @@ namespace EvmeVo
 					//Pull up that backup copy
 					strRequest = "Change";
 					GetPurchaseOrderData();
+					// The copy is not in the vendor's balance yet, so its first save adds its whole total.
+					decOldTotalAmountDue = 0;
 						
 					break;	
 				
@@ -692,7 +694,7 @@ namespace EvmeVo
 			VendorData vData = new VendorData();
 			
 			// "Insert" adds the new total to the account. Copies and changes go through "Change"
-			// with decOldTotalAmountDue, which for a copy is the source order's total.
+			// with decOldTotalAmountDue, which for a copy is 0.
 			if (strRequest == "Insert")
 			{
 				vData.UpdateVendorAccount("NewPurchaseOrder",

@@ -963,11 +963,12 @@ namespace IxviVan
 		#endregion
 
 		/// <summary>
-		/// Runs once per customer group before its detail rows. It must set decOldBalance and
+		/// Runs before each customer's rows and at the top of each page. It must set decOldBalance and
 		/// strCustomerNumber before Detail_BeforePrint and the footer handlers read them.
 		/// </summary>
 		private void GroupHeader1_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
+			string strLastCustomerNumber = strCustomerNumber;
 			if (dataSetCustomerFinance.CustomerFinance.Rows.Count > 0) 
 			{
 				strCustomerNumber = this.GetCurrentColumnValue("CustomerNumber").ToString();
@@ -985,8 +986,9 @@ namespace IxviVan
 			CustomerData customerInfo = new CustomerData();
 			customerInfo.FillDataSetCustomers(ref dataSetCustomers, "Change", strCustomerNumber, strCompanyName);
 			customerInfo.GetCustomersBalance(strStartDate, strCustomerNumber, strCompanyName, out decOldBalance);
-			// The running balance starts from this customer's previous balance, never the last customer's.
-			decBalance = decOldBalance;
+			// The running balance starts from the customer's previous balance for each new customer, not each page.
+			if (strCustomerNumber != strLastCustomerNumber)
+				decBalance = decOldBalance;
 			// The "#.00" format prints zero as ".00" and 0.5 as ".50".
 			this.xrAccountBalance.Text = decOldBalance.ToString("#.00");
 

@@ -535,11 +535,13 @@ namespace IxviVan {
 				this.lblQuote.Visible = true;
 				// hide logo label
 				this.lblCompanyLogo.Visible = false;
-				// populate label
+				// populate labels
+				this.lblQuote.Text = "Quote";
 				this.lblTotalDue.Text = "Quote Total:";
 			}
 				// else it is an invoice
 			else {
+				this.lblTotalDue.Text = "Total Due:";
 				// if no logo
 				if(lblCompanyLogo.Image == null) {
 					// populate label

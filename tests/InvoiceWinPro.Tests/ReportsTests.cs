@@ -110,7 +110,7 @@ namespace InvoiceWinPro.Tests {
             DataSetPurchaseOrders purchaseOrders = new DataSetPurchaseOrders();
             Add(purchaseOrders.PurchaseOrders, "PurchaseOrderNumber", "P00001", "VendorNumber", "V00001", "CustomerNumber", "C00001", "CustomerShippingAddress", "5 Oak Rd", "PurchaseOrderDate", Jan5,
                 "TotalCost", 100m, "TotalAmountDue", 100m, "AmountPaid", 40m, "AmountOwed", 60m);
-            Add(purchaseOrders.PurchaseOrders, "PurchaseOrderNumber", "P00002", "VendorNumber", "V00002", "PurchaseOrderDate", Feb10,
+            Add(purchaseOrders.PurchaseOrders, "PurchaseOrderNumber", "P00002", "VendorNumber", "V00002", "CustomerShippingAddress", "USE MAILING ADDRESS", "PurchaseOrderDate", Feb10,
                 "TotalCost", 50m, "TotalAmountDue", 50m, "AmountOwed", 50m);
             purchaseOrderData.SaveDataPurchaseOrder(ref purchaseOrders);
             DataSetPurchaseOrderItems purchaseOrderItems = new DataSetPurchaseOrderItems();
@@ -161,11 +161,16 @@ namespace InvoiceWinPro.Tests {
 
         /// <summary>Ticks the given customers in the select window that the menu opened and presses its button.</summary>
         static void Tick(MainInvoice main, params string[] customers) {
-            BrwCustomersSelect select = TheProgram.Child<BrwCustomersSelect>(main);
-            GridView view = (GridView)TheProgram.Get<GridControl>(select, "gridControlBrwCustomersSelect").MainView;
+            Tick<BrwCustomersSelect>(main, "CustomerNumber", customers);
+        }
+
+        /// <summary>Ticks the rows whose key is one of the values in the select window T that the menu opened and presses its button.</summary>
+        static void Tick<T>(MainInvoice main, string key, params string[] values) where T : Form {
+            T select = TheProgram.Child<T>(main);
+            GridView view = (GridView)TheProgram.Get<GridControl>(select, "gridControl" + typeof(T).Name).MainView;
             GridColumn check = TheProgram.Get<GridCheckMarksSelection>(select, "selection").CheckMarkColumn;
             for (int row = 0; row < view.DataRowCount; row++)
-                if (customers.Contains(view.GetDataRow(row)["CustomerNumber"])) view.SetRowCellValue(row, check, true);
+                if (values.Contains(view.GetDataRow(row)[key])) view.SetRowCellValue(row, check, true);
             TheProgram.Click(select, "btnSelection");
         }
 
@@ -196,7 +201,7 @@ namespace InvoiceWinPro.Tests {
             Assert.DoesNotContain(lines, l => l.Contains("C00002"));
         }
 
-        /// <summary>Issue 21 point 1: the customer header, repeated on each page, breaks no page again.</summary>
+        /// <summary>Issue 21 point 1: the customer header, repeated on each page, breaks no page again. Issue 25 point 1: the balance runs on across the pages.</summary>
         [Fact]
         public void CustomerBillingOfTwelveLinesRunsOnPagesEachWithTheCustomerHeader() {
             Seed();
@@ -214,6 +219,39 @@ namespace InvoiceWinPro.Tests {
             Assert.True(tops.Length >= 2);
             Assert.All(tops, top => Assert.Contains("Customer #:  C00001", top));
             Assert.Equal(12, lines.Count(l => l.StartsWith("03/")));
+            Assert.EndsWith(" -8.00", After(lines, "--- Page 2", "03/08/2026"));
+            Assert.EndsWith("Current Balance: -12.00", After(lines, "Finance Charge:"));
+        }
+
+        /// <summary>Issue 25 point 3: a purchase order saved without a customer prints after one with a customer, its customer block empty.</summary>
+        [Fact]
+        public void PurchaseOrderWithoutACustomerPrintsFromPrintMultiple() {
+            MainInvoice main = Start();
+            Menu(main, "ReportsPurchaseOrderPrintMultiplePurchaseOrders");
+            Tick<BrwPurchaseOrdersSelect>(main, "PurchaseOrderNumber", "P00001", "P00002");
+
+            string[] lines = Printed(".", "XtraPurchaseOrder");
+            Assert.DoesNotContain("Acme Tools", After(lines, "P00002"));
+            Assert.Contains("Total Due: $50.00", After(lines, "P00002", "Total Due:"));
+        }
+
+        /// <summary>Issue 25 point 4: an invoice, a quote and an invoice printed together each read their own title and total caption.</summary>
+        [Fact]
+        public void InvoicesAndQuotePrintedTogetherEachReadTheirOwnTitleAndTotalCaption() {
+            Seed();
+            DataSetInvoices invoices = new DataSetInvoices();
+            foreach (string number in new[] { "I00003", "I00004" })
+                Add(invoices.Invoices, "InvoiceNumber", number, "CustomerNumber", "C00002", "CustomerShippingAddress", "USE MAILING ADDRESS", "InvoiceDate", Feb10, "Quote", number == "I00003");
+            new InvoiceData().SaveDataInvoice(ref invoices);
+            MainInvoice main = TheProgram.Open();
+            Menu(main, "ReportsInvoicesPrintMultipleInvoices");
+            Tick<BrwInvoicesSelect>(main, "InvoiceNumber", "I00001", "I00003", "I00004");
+
+            string[] lines = Printed(".", "XtraInvoice");
+            Assert.StartsWith("Quote ", After(lines, "I00003"));
+            Assert.Contains("Quote Total:", After(lines, "I00003", "Amount Paid:"));
+            Assert.StartsWith("INVOICE ", After(lines, "I00004"));
+            Assert.Contains("Total Due:", After(lines, "I00004", "Amount Paid:"));
         }
 
         /// <summary>Issue 21 point 3: a value printed a pixel left of the one above it still follows its own caption.</summary>
