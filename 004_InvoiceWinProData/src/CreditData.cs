@@ -248,15 +248,17 @@ namespace InvoiceWinProData
 		}
 
 		/// <summary>
-		/// After a Yes removes the credit, its items and its customer finance row and gives its number
-		/// back; a second Yes also takes its items out of inventory again, otherwise the items are
-		/// only deleted.
+		/// After a Yes removes the credit, its items and its customer finance row, gives its total back
+		/// to the customer's balance and gives its number back; a second Yes also takes its items out
+		/// of inventory again, otherwise the items are only deleted.
 		/// </summary>
 		public void DeleteCredit(string strCreditNumber, string strCompanyName)
 		{
 			string strMessage = "Are You sure you want to DELETE Credit #: " + strCreditNumber;
 			if (MessageBox.Show(strMessage, "Delete Credit", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) != DialogResult.Yes)
 				return;
+			DataSetCredits dataSetCredits = new DataSetCredits();
+			FillDataSetCredits(ref dataSetCredits, "Change", strCreditNumber, strCompanyName);
 			DeleteRows("Credits", strCreditNumber, strCompanyName);
 
 			strMessage = "Do you wish to remove the Credit Items from the Inventory?";
@@ -266,6 +268,8 @@ namespace InvoiceWinProData
 			}
 			DeleteCreditItems(strCreditNumber, strCompanyName);
 			DeleteRows("CustomerFinance", strCreditNumber, strCompanyName);
+			// Saving the credit took its total off the balance; a negative amount deleted puts it back.
+			new CustomerData().UpdateCustomerAccount("Delete", 0, -dataSetCredits.Credits[0].TotalCredit, dataSetCredits.Credits[0].CustomerNumber, strCompanyName);
 			GetCreditNumber("Delete", Convert.ToInt32(strCreditNumber), strCompanyName, out strCreditNumber);
 		}
 

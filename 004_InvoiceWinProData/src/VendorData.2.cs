@@ -208,12 +208,9 @@ namespace InvoiceWinProData
 					// balance of 150, it gives 350.
 					dataSetVendors.Vendors[0].AvailableCredit = dataSetVendors.Vendors[0].CreditLimit - dataSetVendors.Vendors[0].AccountBalance;
 				}
-				else if (strRequest == "Change")
+				else if (strRequest == "Change" || strRequest == "Delete")
 				{
-					// The old order amount is added back on top of the limit before the updated
-					// balance is taken off. With a limit of 500, an old amount of 50 and a balance
-					// of 170, it gives 380.
-					dataSetVendors.Vendors[0].AvailableCredit = dataSetVendors.Vendors[0].CreditLimit + decOldPurchaseOrderAmount - dataSetVendors.Vendors[0].AccountBalance;
+					dataSetVendors.Vendors[0].AvailableCredit = dataSetVendors.Vendors[0].CreditLimit - dataSetVendors.Vendors[0].AccountBalance;
 				}
 			}
 			// Save Data

@@ -59,7 +59,11 @@ namespace EvmeVo
             //
             CustomerData objCustomerData = new CustomerData();
             objCustomerData.FillDataSetCustomers(ref dataSetCustomers, "Change", strCustomerNumber, strCompanyName);
+            // Kept because the fill shows the customer's first finance row, whose invoice number
+            // editInvoiceNumber_EditValueChanged copies into strInvoiceNumber, the invoice paid.
+            string strGivenInvoiceNumber = strInvoiceNumber;
             objCustomerData.FillDataSetCustomerFinance(ref dataSetCustomerFinance, strRequest, strItemNumber, strInvoiceNumber, strCustomerNumber, strCompanyName);
+            strInvoiceNumber = strGivenInvoiceNumber;
 
             if (strRequest == "Insert")
             {

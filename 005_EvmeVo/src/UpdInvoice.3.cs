@@ -152,10 +152,11 @@ namespace EvmeVo
 				DataRowView	drSelectedRow;
 
 				strSalesRepNumber = editSalesRepNumber.EditValue.ToString();
-				// The selected key must exist in the lookup's data source, because the commission
-				// fields are read from that row.
+				// A rep number that is not in the lookup (a logged-on user who is no sales rep)
+				// carries no commission.
 				drSelectedRow = (DataRowView)editSalesRepNumber.Properties.GetDataSourceRowByKeyValue(editSalesRepNumber.EditValue);
-				bolSalesRepCommission = System.Convert.ToBoolean(drSelectedRow["AllowCommission"].ToString());
+				bolSalesRepCommission = drSelectedRow != null && System.Convert.ToBoolean(drSelectedRow["AllowCommission"].ToString());
+				if (drSelectedRow == null) return;
 				strSalesRepCommissionType = drSelectedRow["CommissionType"].ToString();
 				decSalesRepCommissionRate = System.Convert.ToDecimal(drSelectedRow["CommissionRate"].ToString());
 			}

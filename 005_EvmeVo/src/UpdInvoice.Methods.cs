@@ -101,9 +101,9 @@ namespace EvmeVo
 
                 // Kept as text because FigureShippingTaxes takes the taxable flag as a string.
                 strCheckShippingTax = dataSetInvoices.Invoices[0].TaxShippingCharge.ToString();
-                // The saved AmountOwed becomes the old amount that UpdateCustomerAccount passes to
-                // the balance adjustment on save.
-                decOldInvoiceAmount = dataSetInvoices.Invoices[0].AmountOwed;
+                // The saved TotalAmountDue is the old amount that UpdateCustomerAccount passes to the
+                // balance adjustment on save, with the new TotalAmountDue.
+                decOldInvoiceAmount = dataSetInvoices.Invoices[0].TotalAmountDue;
 
                 // Set Form Parameters
                 this.Text = "Change Invoice Information";

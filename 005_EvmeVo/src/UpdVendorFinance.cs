@@ -476,7 +476,11 @@ namespace EvmeVo
             // method from its first row.
             objInvoiceWinProData.FillDataSetVendors(ref dataSetVendors, "Change", this.strVendorNumber, this.strCompanyName);
 
+            // Kept because the fill shows the vendor's first finance row, whose order number
+            // editPurchaseOrderNumber_EditValueChanged copies into strPurchaseOrderNumber, the order paid.
+            string strGivenPurchaseOrderNumber = this.strPurchaseOrderNumber;
             objInvoiceWinProData.FillDataSetVendorFinance(ref dataSetVendorFinance, this.strRequest, this.strItemNumber, this.strPurchaseOrderNumber, this.strVendorNumber, this.strCompanyName);
+            this.strPurchaseOrderNumber = strGivenPurchaseOrderNumber;
 
             if (strRequest == "Insert")
             {

@@ -386,6 +386,11 @@ namespace InvoiceWinPro.Tests {
             SaveCompany(Company, "1");
             SaveInventory("SKU1", 10m);
             SaveInvoice("00000001", "SKU1");
+            DataSetCustomers customers = new DataSetCustomers();
+            DataRow customer = NewRow(customers.Customers, DateTime.Today);
+            customer["CompanyName"] = Company;
+            customer["CustomerNumber"] = "C00001";
+            new CustomerData().SaveDataCustomer(ref customers);
             CreditData creditData = new CreditData();
             string number;
             creditData.GetCreditNumber("Insert", 0, Company, out number);
@@ -395,6 +400,7 @@ namespace InvoiceWinPro.Tests {
             DataRow row = NewRow(credits.Credits, DateTime.Today);
             row["CompanyName"] = Company;
             row["CreditNumber"] = number;
+            row["CustomerNumber"] = "C00001";
             creditData.SaveDataCredit(ref credits);
 
             Dialogs.Answer(DialogResult.Yes);

@@ -420,7 +420,7 @@ namespace InvoiceWinPro.Tests {
         }
 
         [Fact]
-        public void DeletedCreditLeavesTheCustomersFinance() {
+        public void DeletedCreditLeavesTheCustomersFinanceAndGivesItsTotalBack() {
             Fresh.Folder();
             MainInvoice main = Started();
             Dialogs.Answer(DialogResult.Yes);
@@ -448,6 +448,10 @@ namespace InvoiceWinPro.Tests {
             var finance = Get<DevExpress.XtraGrid.Views.Grid.GridView>(Child<BrwCustomerFinance>(main), "gridViewBrwCustomerFinance");
             Assert.Equal(1, finance.DataRowCount);
             Assert.Equal(new object[] { "00000001", 10m }, new[] { finance.GetRowCellValue(0, "CreditNumber"), finance.GetRowCellValue(0, "AmountPaid") });
+            // Saving the credits of 10 and 20 took 30 off the balance; deleting the 20 gives it back.
+            DataSetCustomers customers = new DataSetCustomers();
+            new CustomerData().FillDataSetCustomers(ref customers, "Change", "S1", Co);
+            Assert.Equal(-10m, customers.Customers[0].AccountBalance);
         }
 
         [Fact]
@@ -476,6 +480,30 @@ namespace InvoiceWinPro.Tests {
             DataSetCustomers customers = new DataSetCustomers();
             new CustomerData().FillDataSetCustomers(ref customers, "Change", "S1", Co);
             Assert.Equal(new[] { 50m, 950m }, new[] { customers.Customers[0].AccountBalance, customers.Customers[0].AvailableCredit });
+        }
+
+        [Fact]
+        public void ChangedAndPaidPurchaseOrderLeavesTheLimitLessTheBalanceAvailable() {
+            Fresh.Folder();
+            Dialogs.Answer(DialogResult.OK);
+            VendorData vendorData = new VendorData();
+            DataSetVendors vendors = new DataSetVendors();
+            vendorData.FillDataSetVendors(ref vendors, "Insert", "", Company);
+            DataRow row = NewRow(vendors.Vendors, DateTime.Today);
+            row["CompanyName"] = Company;
+            row["VendorNumber"] = "V1";
+            row["CreditLimit"] = 500m;
+            vendors.Vendors.Rows.Add(row);
+            vendorData.SaveDataVendor(ref vendors);
+
+            // As the purchase order window saves an order of 50, then the order changed to 70.
+            vendorData.UpdateVendorAccount("NewPurchaseOrder", 0m, 50m, "V1", Company);
+            vendorData.UpdateVendorAccount("Change", 50m, 70m, "V1", Company);
+            // A payment of 20, as the vendor payment window books one.
+            vendorData.UpdateVendorAccount("Delete", 0m, 20m, "V1", Company);
+
+            new VendorData().FillDataSetVendors(ref vendors, "Change", "V1", Company);
+            Assert.Equal(new[] { 50m, 450m }, new[] { vendors.Vendors[0].AccountBalance, vendors.Vendors[0].AvailableCredit });
         }
     }
 }

@@ -214,10 +214,8 @@ namespace InvoiceWinPro.Tests {
             return Convert.ToDecimal(Table("SELECT AccountBalance FROM Customers").Rows[0][0]);
         }
 
-        [Fact]
-        public void PurchaseOrderWithItemsCreatesItsInvoiceOnYes() {
-            MainInvoice main = Start();
-            CustomerAndItems(main);
+        /// <summary>Vendor V1, then Tables › Purchase Orders › Add: order 00000001 to V1 for S00001, two PSKU1 at 3.00, saved with Yes to its invoice.</summary>
+        static BrwPurchaseOrders PurchaseOrder(MainInvoice main) {
             UpdVendor vendor = Open(main, new UpdVendor("Insert", "", "", Co));
             Set(vendor, "editVendorNumber", "V1");
             Set(vendor, "editCompanyName", "Parts Inc");
@@ -230,10 +228,19 @@ namespace InvoiceWinPro.Tests {
             Click(order, "btnAdd");
             UpdPurchaseOrderItem item = Child<UpdPurchaseOrderItem>(main);
             Set(item, "editPartNumber", "PSKU1");
+            Set(item, "editCost", 3m);
             Set(item, "editItemAmount", 2m);
             Click(item, "btnSave");
             Dialogs.Answer(DialogResult.Yes);
             Click(order, "btnSave");
+            return browse;
+        }
+
+        [Fact]
+        public void PurchaseOrderWithItemsCreatesItsInvoiceOnYes() {
+            MainInvoice main = Start();
+            CustomerAndItems(main);
+            BrwPurchaseOrders browse = PurchaseOrder(main);
             Assert.Equal(new[] { "Do you wish to create an Invoice?" }, Dialogs.Shown);
             Assert.Equal(new object[] { "00000001", "V1", "S00001" },
                 Table("SELECT PurchaseOrderNumber, VendorNumber, CustomerNumber FROM PurchaseOrders").Rows.Cast<DataRow>().Single().ItemArray);
@@ -241,6 +248,25 @@ namespace InvoiceWinPro.Tests {
             Assert.Equal(new object[] { "S00001", "00000001", 20m, 1m, 0.2m, 21.2m },
                 Table("SELECT CustomerNumber, PurchaseOrderNumber, TotalPrice, StateTax, CityTax, TotalAmountDue FROM Invoices").Rows.Cast<DataRow>().Single().ItemArray);
             Assert.Equal(1, ((DevExpress.XtraGrid.Views.Grid.GridView)Get<DevExpress.XtraGrid.GridControl>(browse, "gridControlBrwPurchaseOrders").MainView).DataRowCount);
+        }
+
+        [Fact]
+        public void CopiedPurchaseOrderKeepsItsCustomerPrintsAndAddsItsTotalToTheVendorsBalance() {
+            MainInvoice main = Start();
+            CustomerAndItems(main);
+            BrwPurchaseOrders browse = PurchaseOrder(main);
+            UpdReports reports = Menu<UpdReports>(main, "barButtonItemFileSetupReports");
+            Set(reports, "editAutoPrintPurchaseOrders", true);
+            Set(reports, "editPrintPreviewAllReports", false);
+            Click(reports, "btnSave");
+            Click(browse, "btnCopy");
+            UpdPurchaseOrder copy = Child<UpdPurchaseOrder>(main);
+            Leave(copy, "editCustomerLastName");
+            Click(copy, "btnSave");
+            Assert.DoesNotContain(copy, main.MdiChildren);
+            Assert.Equal(new object[] { "S00001", 6m }, Table("SELECT CustomerNumber, TotalAmountDue FROM PurchaseOrders WHERE PurchaseOrderNumber = '00000002'").Rows[0].ItemArray);
+            Assert.Equal(12m, Convert.ToDecimal(Table("SELECT AccountBalance FROM Vendors").Rows[0][0]));
+            Assert.Contains("00000002", System.IO.File.ReadAllText(System.IO.Path.Combine("Printed", "XtraPurchaseOrder.txt")));
         }
 
         [Fact]
@@ -336,6 +362,7 @@ namespace InvoiceWinPro.Tests {
             foreach (string[] card in new[] { new[] { "Visa", "4111111111111111", "05/2028", "123" }, new[] { "MasterCard", "5500000000000004", "06/2029", "456" }, new[] { "Amex", "", "", "" } }) {
                 Click(Child<BrwCustomerFinance>(main), "btnAdd");
                 UpdCustomerFinance payment = Child<UpdCustomerFinance>(main);
+                Set(payment, "editInvoiceNumber", "00000001");
                 Set(payment, "editPaymentMethod", "Credit Card");
                 Get<LookUpEdit>(payment, "editCreditCardName").EnterText(card[0]);
                 Set(payment, "editCreditCardNumber", card[1]);
@@ -400,8 +427,8 @@ namespace InvoiceWinPro.Tests {
             Assert.Equal(new object[] { "N00001", "O00001" }, Table("SELECT SalesRepNumber FROM SalesRepresentatives ORDER BY SalesRepNumber").Rows.Cast<DataRow>().Select(r => r[0]));
         }
 
-        [Fact]
-        public void VendorPaymentLowersTheAmountOwedOfThePurchaseOrderTyped() {
+        /// <summary>Vendor V1 with orders 00000001 and 00000002 of 100.00 each.</summary>
+        static MainInvoice VendorWithTwoOrders() {
             MainInvoice main = Start();
             UpdVendor vendor = Open(main, new UpdVendor("Insert", "", "", Co));
             Set(vendor, "editVendorNumber", "V1");
@@ -411,6 +438,12 @@ namespace InvoiceWinPro.Tests {
             foreach (string number in new[] { "00000001", "00000002" })
                 Add(orders.PurchaseOrders, "CompanyName", Co, "PurchaseOrderNumber", number, "VendorNumber", "V1", "TotalAmountDue", 100m, "AmountPaid", 0m, "AmountOwed", 100m);
             new PurchaseOrderData().SaveDataPurchaseOrder(ref orders);
+            return main;
+        }
+
+        [Fact]
+        public void VendorPaymentLowersTheAmountOwedOfThePurchaseOrderTyped() {
+            MainInvoice main = VendorWithTwoOrders();
             Click(Menu<BrwVendors>(main, "barButtonItemTablesVendors"), "btnFinance");
             Click(Child<BrwVendorFinance>(main), "btnAdd");
             UpdVendorFinance payment = Child<UpdVendorFinance>(main);
@@ -420,6 +453,23 @@ namespace InvoiceWinPro.Tests {
             Click(payment, "btnSave");
             Assert.DoesNotContain(payment, main.MdiChildren);
             Assert.Equal(new object[] { "00000002", 30m }, Table("SELECT PurchaseOrderNumber, AmountPaid FROM VendorFinance").Rows.Cast<DataRow>().Single().ItemArray);
+            Assert.Equal(new object[] { 100m, 70m }, Table("SELECT AmountOwed FROM PurchaseOrders ORDER BY PurchaseOrderNumber").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
+        [Fact]
+        public void VendorPaymentAddedFromAPurchaseOrdersFinancePaysThatOrder() {
+            MainInvoice main = VendorWithTwoOrders();
+            DataSetVendorFinance finance = new DataSetVendorFinance();
+            Add(finance.VendorFinance, "CompanyName", Co, "VendorNumber", "V1", "PurchaseOrderNumber", "00000001", "PaymentDate", DateTime.Today, "AmountPaid", 0m, "AmountDue", 100m);
+            new VendorData().SaveDataVendorFinance(ref finance);
+            BrwPurchaseOrders browse = Menu<BrwPurchaseOrders>(main, "barButtonItemTablesPurchaseOrders");
+            View(browse, "gridViewBrwPurchaseOrders").FocusedRowHandle = 1;
+            Click(browse, "btnFinance");
+            Click(Child<BrwVendorFinancePurchaseOrders>(main), "btnAdd");
+            UpdVendorFinance payment = Child<UpdVendorFinance>(main);
+            Set(payment, "editPaymentMethod", "Cash");
+            Set(payment, "editAmountPaid", 30m);
+            Click(payment, "btnSave");
             Assert.Equal(new object[] { 100m, 70m }, Table("SELECT AmountOwed FROM PurchaseOrders ORDER BY PurchaseOrderNumber").Rows.Cast<DataRow>().Select(r => r[0]));
         }
 

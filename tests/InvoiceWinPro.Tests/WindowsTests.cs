@@ -287,6 +287,54 @@ namespace InvoiceWinPro.Tests {
             Assert.False(Get<Control>(view, "editCustomerNumber").Enabled);
         }
 
+        [Fact]
+        public void PaymentAddedFromAnInvoicesFinancePaysThatInvoice() {
+            MainInvoice main = StartWithItems();
+            NewInvoice(main, "", "SKU1");
+            NewInvoice(main, "", "SKU2");
+            Click(main, "barButtonItemTablesInvoices");
+            Form browse = Child<EvmeVo.BrwInvoices>(main);
+            GridView view = Get<GridView>(browse, "gridViewBrwInvoices");
+            view.FocusedRowHandle = Enumerable.Range(0, view.DataRowCount).First(r => (string)view.GetRowCellValue(r, "InvoiceNumber") == "00000002");
+            Click(browse, "btnFinance");
+            Click(Child<EvmeVo.BrwCustomerFinanceInvoices>(main), "btnAdd");
+            Form payment = Child<EvmeVo.UpdCustomerFinance>(main);
+            Set(payment, "editPaymentMethod", "Cash");
+            Set(payment, "editAmountPaid", 35.12m);
+            Click(payment, "btnSave");
+            DataSetInvoices invoices = new DataSetInvoices();
+            new InvoiceData().FillDataSetInvoices(ref invoices, "Browse", "", Company);
+            Assert.Equal(new[] { 0m, 35.12m }, invoices.Invoices.Rows.Cast<DataSetInvoices.InvoicesRow>().Select(row => row.AmountPaid).ToArray());
+        }
+
+        [Fact]
+        public void PartlyPaidInvoiceChangedRaisesTheBalanceByTheChange() {
+            MainInvoice main = StartWithItems();
+            NewInvoice(main, "", "SKU1");
+            new InvoiceWinProBusiness.InvoiceBusiness().FigureInvoicePayment("Insert", 8m, "00000001", "S1", Company);
+            decimal before = Balance();
+            Click(main, "barButtonItemTablesInvoices");
+            Click(Child<EvmeVo.BrwInvoices>(main), "btnChange");
+            Set(Child<EvmeVo.UpdInvoice>(main), "editShippingCharge", 42m);
+            Click(Child<EvmeVo.UpdInvoice>(main), "btnSave");
+            Assert.Equal(before + 42m, Balance());
+        }
+
+        [Fact]
+        public void InvoiceOfALoggedOnUserWhoIsNotASalesRepOpensInChangeAndSaves() {
+            MainInvoice main = StartWithItems();
+            DataSetUsers users = new DataSetUsers();
+            Add(users.Logon, "UserId", "ADMIN1", "Password", "", "Role", "User");
+            new UserData().SaveDataUsers(ref users);
+            typeof(MainInvoice).GetField("strSalesRepNumber", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(main, "ADMIN1");
+            NewInvoice(main, "ADMIN1", "SKU1");
+            Click(main, "barButtonItemTablesInvoices");
+            Click(Child<EvmeVo.BrwInvoices>(main), "btnChange");
+            Set(Child<EvmeVo.UpdInvoice>(main), "editShippingCharge", 5m);
+            Click(Child<EvmeVo.UpdInvoice>(main), "btnSave");
+            Assert.Equal(25m, Balance());
+        }
+
         static decimal Balance() {
             DataSetCustomers customers = new DataSetCustomers();
             new CustomerData().FillDataSetCustomers(ref customers, "Change", "S1", Company);
