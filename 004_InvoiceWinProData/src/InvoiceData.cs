@@ -309,9 +309,9 @@ namespace InvoiceWinProData
 		/// <summary>
 		/// After the user confirms, the invoice row is deleted first. The items are then either
 		/// returned to inventory or deleted, as the second prompt decides. Finance records go next,
-		/// and the number is freed last.
+		/// and the number is freed last. It tells whether the invoice was deleted.
 		/// </summary>
-		public void DeleteInvoice(string strInvoiceNumber, string strCompanyName)
+		public bool DeleteInvoice(string strInvoiceNumber, string strCompanyName)
 		{
 			string strMessage;
 			string strTitle;		
@@ -382,9 +382,10 @@ namespace InvoiceWinProData
 					// The out argument overwrites strInvoiceNumber with "00000000". It is not used
 					// after this call.
 					GetInvoiceNumber("Delete", intInvoiceNumber, strCompanyName, out  strInvoiceNumber); 
-					break;
+					return true;
 				}// end case
 			}// end switch
+			return false;
 		}//end sub
 
 		public void DeleteMultipleInvoices(string[] arrInvoiceNumber, string strCompanyName)
@@ -550,12 +551,10 @@ namespace InvoiceWinProData
 					{
 						MessageBox.Show(DataException1.Message);
 					}// end catch
+					ReturnInvoiceItems(strInvoiceNumber, strCompanyName);
 					break;
 				}// end case
 			}// end switch
-			// This call comes after the switch. It runs for both Yes and No answers to the void
-			// prompt.
-			ReturnInvoiceItems(strInvoiceNumber, strCompanyName);
 		}//end sub
 
 		public void CopyInvoice(string strOldInvoiceNumber, string strNewInvoiceNumber, string strCompanyName)

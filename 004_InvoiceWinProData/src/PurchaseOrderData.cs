@@ -965,9 +965,9 @@ namespace InvoiceWinProData
         /// <summary>
         /// Deletes one order after the user confirms. The steps run in this order: the header, then
         /// its items (optionally returning their quantities to back-order stock), then the vendor
-        /// finance record, and last the number reservation.
+        /// finance record, and last the number reservation. It tells whether the order was deleted.
         /// </summary>
-        public void DeletePurchaseOrder(bool bolPurchaseOrderIsReconciled, string strPurchaseOrderNumber, string strCompanyName)
+        public bool DeletePurchaseOrder(bool bolPurchaseOrderIsReconciled, string strPurchaseOrderNumber, string strCompanyName)
         {
             string text = "Are You sure you want to DELETE PurchaseOrder #: " + strPurchaseOrderNumber;
             string caption = "Delete Purchase Order";
@@ -1019,7 +1019,9 @@ namespace InvoiceWinProData
                 // e.g. "00000042" gives 42.
                 int num = Convert.ToInt32(strPurchaseOrderNumber);
                 this.GetPurchaseOrderNumber("Delete", num, strCompanyName, out strPurchaseOrderNumber);
+                return true;
             }
+            return false;
         }
 
         /// <summary>
@@ -1113,9 +1115,9 @@ namespace InvoiceWinProData
 
         /// <summary>
         /// Marks an order void with today's date after confirmation, then returns its item
-        /// quantities from back-orders and deletes the items.
+        /// quantities from back-orders and deletes the items. It tells whether the order was voided.
         /// </summary>
-        public void VoidPurchaseOrder(string strPurchaseOrderNumber, string strVendorNumber, string strCompanyName)
+        public bool VoidPurchaseOrder(string strPurchaseOrderNumber, string strVendorNumber, string strCompanyName)
         {
             string text = "Are You sure you want to VOID - Purchase Order #: " + strPurchaseOrderNumber + " ?";
             string caption = "Void Purchase Order";
@@ -1149,13 +1151,15 @@ namespace InvoiceWinProData
                     MessageBox.Show(exception2.Message);
                 }
                 this.ReturnPurchaseOrderItems(strPurchaseOrderNumber, strCompanyName);
+                return true;
             }
+            return false;
         }
 
         /// <summary>
         /// Copies one order's header under a new number and then copies its items. The copy gets
-        /// today's dates, a zero shipping charge, an empty tracking number, is flagged to be
-        /// printed, and is not reconciled.
+        /// today's dates, a zero shipping charge, an empty tracking number, nothing paid, is flagged
+        /// to be printed, and is neither void nor reconciled.
         /// </summary>
         public void CopyPurchaseOrder(string strOldPurchaseOrderNumber, string strNewPurchaseOrderNumber, string strCompanyName)
         {
@@ -1191,8 +1195,8 @@ namespace InvoiceWinProData
                     row["TotalCost"] = this.readNameTbl["TotalCost"].ToString();
                     row["TotalDiscount"] = this.readNameTbl["TotalDiscount"].ToString();
                     row["LineItemDiscount"] = this.readNameTbl["LineItemDiscount"].ToString();
-                    row["AmountPaid"] = this.readNameTbl["AmountPaid"].ToString();
-                    row["AmountOwed"] = this.readNameTbl["AmountOwed"].ToString();
+                    row["AmountPaid"] = 0;
+                    row["AmountOwed"] = this.readNameTbl["TotalAmountDue"].ToString();
                     row["TotalAmountDue"] = this.readNameTbl["TotalAmountDue"].ToString();
                     row["TaxShippingCharge"] = this.readNameTbl["TaxShippingCharge"].ToString();
                     row["ShippingCharge"] = 0;
@@ -1202,7 +1206,7 @@ namespace InvoiceWinProData
                     row["PurchaseOrderIsPrinted"] = this.readNameTbl["PurchaseOrderIsPrinted"].ToString();
                     row["TotalWeight"] = this.readNameTbl["TotalWeight"].ToString();
                     row["TotalItemsOnPurchaseOrder"] = this.readNameTbl["TotalItemsOnPurchaseOrder"].ToString();
-                    row["PurchaseOrderIsVoid"] = this.readNameTbl["PurchaseOrderIsVoid"].ToString();
+                    row["PurchaseOrderIsVoid"] = false;
                     row["InvoiceNumber"] = this.readNameTbl["InvoiceNumber"].ToString();
                     row["NeedsToBePrinted"] = true;
                     row["PurchaseOrderIsReconciled"] = false;

@@ -1083,12 +1083,13 @@ namespace EvmeVo
 		private void DeleteInvoice()
 		{
 			InvoiceWinProData.InvoiceData invoiceData = new InvoiceWinProData.InvoiceData();
-			invoiceData.DeleteInvoice(strInvoiceNumber, strCompanyName);
+			bool bolDeleted = invoiceData.DeleteInvoice(strInvoiceNumber, strCompanyName);
 
 			InvoiceWinProData.CustomerData CustomerData = new InvoiceWinProData.CustomerData();
 			// The customer account is adjusted by the deleted invoice's total amount due, captured
 			// when the row was focused. Deleting before refocusing would use a stale amount.
-			CustomerData.UpdateCustomerAccount("Delete", 0, decTotalAmountDue, strCustomerNumber, strCompanyName);
+			if (bolDeleted)
+				CustomerData.UpdateCustomerAccount("Delete", 0, decTotalAmountDue, strCustomerNumber, strCompanyName);
 
 			// The reload also refreshes button states and tax captions after the row disappears.
 			LoadDataSet();

@@ -163,13 +163,18 @@ namespace EvmeVo
         }
 
         /// <summary>
-        /// The vendor account is reduced by the cached amount due before the order rows are
-        /// removed, while the order's data is still there. The reconciled flag is passed along so
+        /// Once the order is deleted, the vendor account is reduced by the amount due cached when
+        /// the row was focused, and its business expense goes. The reconciled flag is passed along so
         /// the data layer can treat reconciled orders differently. LoadDataSet then refreshes the
         /// grid and the button states.
         /// </summary>
         private void DeletePurchaseOrder()
         {
+            PurchaseOrderData purchaseOrderData = new PurchaseOrderData();
+            if (!purchaseOrderData.DeletePurchaseOrder(this.bolPurchaseOrderIsReconciled,
+                    strPurchaseOrderNumber, strCompanyName))
+                return;
+
             VendorData vendorData = new VendorData();
             vendorData.UpdateVendorAccount("Delete", 0m, decTotalAmountDue,
                 strVendorNumber, strCompanyName);
@@ -177,10 +182,6 @@ namespace EvmeVo
             BusinessExpenseData businessExpenseData = new BusinessExpenseData();
             businessExpenseData.DeletePurchaseOrderNumber(strPurchaseOrderNumber,
                 strCompanyName);
-
-            PurchaseOrderData purchaseOrderData = new PurchaseOrderData();
-                purchaseOrderData.DeletePurchaseOrder(this.bolPurchaseOrderIsReconciled,
-                    strPurchaseOrderNumber, strCompanyName);
 
             LoadDataSet();
         }
@@ -191,12 +192,13 @@ namespace EvmeVo
         /// </summary>
         private void VoidPurchaseOrder()
         {
+            PurchaseOrderData purchaseOrderData = new PurchaseOrderData();
+            if (!purchaseOrderData.VoidPurchaseOrder(strPurchaseOrderNumber,
+                strVendorNumber, strCompanyName))
+                return;
+
             VendorData vendorData = new VendorData();
             vendorData.UpdateVendorAccount("Delete", 0m, decTotalAmountDue,
-                strVendorNumber, strCompanyName);
-
-            PurchaseOrderData purchaseOrderData = new PurchaseOrderData();
-            purchaseOrderData.VoidPurchaseOrder(strPurchaseOrderNumber,
                 strVendorNumber, strCompanyName);
 
             LoadDataSet();

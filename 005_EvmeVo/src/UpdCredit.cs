@@ -1958,8 +1958,8 @@ namespace EvmeVo
         }
 		private void CopyInvoiceToCredit()
 		{
-			// Check request type
-			if(strRequest == "Insert")
+			// Only once the new credit is made: the fill before it shows a saved credit's invoice number
+			if(strCancelInsert == "Insert")
 			{
 				// Display Message Box
 				string strMessage = "Do you want to Credit the whole Invoice?";

@@ -965,8 +965,8 @@ namespace EvmeVo
 				this.dataSetInvoiceItems.InvoiceItems.Columns["Weight"].DefaultValue = 0;
 				// This fails if the invoice date string passed in does not parse as a date.
 				this.dataSetInvoiceItems.InvoiceItems.Columns["InvoiceDate"].DefaultValue = (System.Convert.ToDateTime(strInvoiceDate));
-				this.dataSetInvoiceItems.InvoiceItems.Columns["Year"].DefaultValue = System.DateTime.Today.Year;
-				this.dataSetInvoiceItems.InvoiceItems.Columns["Month"].DefaultValue = System.DateTime.Today.Month;
+				this.dataSetInvoiceItems.InvoiceItems.Columns["Year"].DefaultValue = System.Convert.ToDateTime(strInvoiceDate).Year;
+				this.dataSetInvoiceItems.InvoiceItems.Columns["Month"].DefaultValue = System.Convert.ToDateTime(strInvoiceDate).Month;
 				this.dataSetInvoiceItems.InvoiceItems.Columns["ItemDescription"].DefaultValue = "";
 				this.dataSetInvoiceItems.InvoiceItems.Columns["ItemCost"].DefaultValue = 0;
 				this.dataSetInvoiceItems.InvoiceItems.Columns["ItemPrice"].DefaultValue = 0;

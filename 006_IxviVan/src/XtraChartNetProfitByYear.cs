@@ -257,7 +257,8 @@ namespace IxviVan {
 																		 this.Detail,
 																		 this.PageHeader,
 																		 this.PageFooter});
-			this.DataSource = this.dataSetConsolidationTotals;
+			this.DataMember = "Reports";
+			this.DataSource = this.dataSetReports;
 			this.Font = new System.Drawing.Font("Tahoma", 9.75F);
 			this.Landscape = true;
 			this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);

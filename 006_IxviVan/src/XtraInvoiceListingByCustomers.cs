@@ -1052,6 +1052,10 @@ namespace IxviVan
 					.ToString()).ToString("n2");
 
 			}
+			else
+			{
+				this.xrCreditInformation.Visible = false;
+			}
 		}
 		#endregion
 	}

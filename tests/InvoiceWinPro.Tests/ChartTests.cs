@@ -52,8 +52,8 @@ namespace InvoiceWinPro.Tests {
             using (var image = Image.FromFile(picture)) Assert.True(image.Width > 0);
         }
 
-        [Fact]
-        public void GrossSalesByMonthPrintsItsMonthsInDateOrder() {
+        /// <summary>Invoices in November, December and January, the chart of the menu item over them, printed.</summary>
+        static string PrintedChart(string item, string chart) {
             Fresh.Folder();
             MainInvoice main = Started();
             Dialogs.Answer(DialogResult.Yes);
@@ -65,15 +65,25 @@ namespace InvoiceWinPro.Tests {
             Invoice(invoices, "3", new DateTime(2026, 1, 10), "None", 100m, 0m);
             new InvoiceData().SaveDataInvoice(ref invoices);
 
-            Click(main, "barSubItemChartsGrossSalesByMonth");
+            Click(main, item);
             SelectChartDates dates = Child<SelectChartDates>(main);
             dates.editStartDate.EditValue = new DateTime(2025, 11, 1);
             dates.editEndDate.EditValue = new DateTime(2026, 1, 31);
             Click(dates, "btnStart");
-            Click(main.MdiChildren.Single(f => f.GetType().Name == "ChartGrossSalesByMonth"), "barButtonPrint");
+            Click(main.MdiChildren.Single(f => f.GetType().Name == chart), "barButtonPrint");
+            return File.ReadAllText(Path.Combine("Printed", "Xtra" + chart + ".txt")).Replace("\r", "");
+        }
 
+        [Fact]
+        public void GrossSalesByMonthPrintsItsMonthsInDateOrder() {
             Assert.Matches(@"\nSeries 1: November 2025 [^;]*; December 2025 [^;]*; January 2026 [^;]*\n",
-                File.ReadAllText(Path.Combine("Printed", "XtraChartGrossSalesByMonth.txt")).Replace("\r", ""));
+                PrintedChart("barSubItemChartsGrossSalesByMonth", "ChartGrossSalesByMonth"));
+        }
+
+        [Fact]
+        public void NetProfitByYearPrintsItsChartOnce() {
+            string text = PrintedChart("barSubItemChartsProfitNetProfitByYear", "ChartNetProfitByYear");
+            Assert.Single(text.Split('\n'), line => line.StartsWith("Series 1:"));
         }
     }
 }

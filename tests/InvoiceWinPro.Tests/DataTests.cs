@@ -483,6 +483,26 @@ namespace InvoiceWinPro.Tests {
         }
 
         [Fact]
+        public void CopiedPurchaseOrderIsNeitherPaidNorVoid() {
+            Fresh.Folder();
+            DataSetPurchaseOrders orders = new DataSetPurchaseOrders();
+            DataRow row = NewRow(orders.PurchaseOrders, DateTime.Today);
+            row["CompanyName"] = Company;
+            row["PurchaseOrderNumber"] = "00000001";
+            row["TotalAmountDue"] = 13m;
+            row["AmountPaid"] = 5m;
+            row["AmountOwed"] = 8m;
+            row["PurchaseOrderIsVoid"] = true;
+            orders.PurchaseOrders.Rows.Add(row);
+            PurchaseOrderData purchaseOrderData = new PurchaseOrderData();
+            purchaseOrderData.SaveDataPurchaseOrder(ref orders);
+
+            purchaseOrderData.CopyPurchaseOrder("00000001", "00000002", Company);
+            purchaseOrderData.FillDataSetPurchaseOrders(ref orders, "Change", "00000002", Company);
+            Assert.Equal(new object[] { 0m, 13m, false }, new object[] { orders.PurchaseOrders[0].AmountPaid, orders.PurchaseOrders[0].AmountOwed, orders.PurchaseOrders[0].PurchaseOrderIsVoid });
+        }
+
+        [Fact]
         public void ChangedAndPaidPurchaseOrderLeavesTheLimitLessTheBalanceAvailable() {
             Fresh.Folder();
             Dialogs.Answer(DialogResult.OK);

@@ -284,6 +284,11 @@ namespace InvoiceWinPro.Tests {
             Assert.Equal(new object[] { "SKU1", 3m, 31.8m }, Table("SELECT SKUNumber, QuantityPurchased, TotalDue FROM CreditItems").Rows.Cast<DataRow>().Single().ItemArray.Select(Cell));
             Assert.Equal(new object[] { 0m, 31.8m }, Table("SELECT AmountOwed, AmountCustomerCredit FROM Invoices").Rows[0].ItemArray);
             Assert.Equal(0m, Balance());
+
+            // A second new credit opens without asking about the first credit's invoice.
+            Dialogs.Answer(DialogResult.Yes);
+            Menu<UpdCredit>(main, "barButtonItemTablesNewCredit");
+            Assert.Empty(Dialogs.Shown);
         }
 
         [Fact]
@@ -471,6 +476,20 @@ namespace InvoiceWinPro.Tests {
             Set(payment, "editAmountPaid", 30m);
             Click(payment, "btnSave");
             Assert.Equal(new object[] { 100m, 70m }, Table("SELECT AmountOwed FROM PurchaseOrders ORDER BY PurchaseOrderNumber").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
+        [Fact]
+        public void PurchaseOrderVoidedOrDeletedLeavesTheVendorsBalanceOnNoAndTakesItsTotalOffOnYes() {
+            MainInvoice main = VendorWithTwoOrders();
+            new VendorData().UpdateVendorAccount("NewPurchaseOrder", 0m, 200m, "V1", Co);
+            BrwPurchaseOrders browse = Menu<BrwPurchaseOrders>(main, "barButtonItemTablesPurchaseOrders");
+            Dialogs.Answer(DialogResult.No);
+            Click(browse, "btnVoid");
+            Click(browse, "btnDelete");
+            Assert.Equal(200m, Convert.ToDecimal(Table("SELECT AccountBalance FROM Vendors").Rows[0][0]));
+            Dialogs.Answer(DialogResult.Yes);
+            Click(browse, "btnDelete");
+            Assert.Equal(100m, Convert.ToDecimal(Table("SELECT AccountBalance FROM Vendors").Rows[0][0]));
         }
 
         [Fact]

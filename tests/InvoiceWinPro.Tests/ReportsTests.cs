@@ -363,6 +363,20 @@ namespace InvoiceWinPro.Tests {
         }
 
         [Fact]
+        public void InvoiceListingByCustomersPrintsACreditOnlyUnderItsInvoice() {
+            string folder = Seed();
+            DataSetInvoices invoices = new DataSetInvoices();
+            new InvoiceData().FillDataSetInvoices(ref invoices, "Browse", "", Company);
+            invoices.Invoices[0].AmountCustomerCredit = 10m;
+            invoices.Invoices[1].AmountCustomerCredit = 0m;
+            new InvoiceData().SaveDataInvoice(ref invoices);
+            Print("PrintInvoiceListingByCustomers", "01/01/2026", "02/28/2026");
+
+            string[] lines = Printed(folder, "XtraInvoiceListingByCustomers");
+            Assert.Equal(1, lines.Count(l => l.Contains("Credit applied on this invoice: 10.00")));
+        }
+
+        [Fact]
         public void CustomerInvoiceListPrintsOnlyTheSelectedCustomersWithTheirNames() {
             string folder = Seed();
             Print("PrintCustomerInvoiceList", "", "", "C00002");

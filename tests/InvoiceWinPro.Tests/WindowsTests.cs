@@ -321,6 +321,43 @@ namespace InvoiceWinPro.Tests {
         }
 
         [Fact]
+        public void InvoiceVoidedOrDeletedChangesNothingOnNoAndTakesItsTotalOffOnYes() {
+            MainInvoice main = StartWithItems();
+            NewInvoice(main, "", "SKU1");
+            decimal before = Balance();
+            Click(main, "barButtonItemTablesInvoices");
+            Form browse = Child<EvmeVo.BrwInvoices>(main);
+            Dialogs.Answer(DialogResult.No);
+            Click(browse, "btnVoid");
+            Click(browse, "btnDelete");
+            DataSetInvoiceItems items = new DataSetInvoiceItems();
+            new InvoiceData().FillDataSetInvoiceItems(ref items, "Browse", 0, "00000001", Company);
+            Assert.Equal(1, items.InvoiceItems.Rows.Count);
+            Assert.Equal(before, Balance());
+            Dialogs.Answer(DialogResult.Yes);
+            Click(browse, "btnDelete");
+            Assert.Equal(before - 20m, Balance());
+        }
+
+        [Fact]
+        public void ItemAddedToABackDatedInvoiceIsCountedInTheInvoicesMonth() {
+            MainInvoice main = StartWithItems();
+            NewInvoice(main, "", "SKU1");
+            Click(main, "barButtonItemTablesInvoices");
+            Click(Child<EvmeVo.BrwInvoices>(main), "btnChange");
+            Form invoice = Child<EvmeVo.UpdInvoice>(main);
+            Set(invoice, "editInvoiceDate", new DateTime(2025, 12, 7));
+            Click(invoice, "btnAdd");
+            Set(Child<EvmeVo.UpdInvoiceItem>(main), "editSKUNumber", "SKU2");
+            Set(Child<EvmeVo.UpdInvoiceItem>(main), "editItemAmount", 2m);
+            Click(Child<EvmeVo.UpdInvoiceItem>(main), "btnSave");
+            DataSetInvoiceItems items = new DataSetInvoiceItems();
+            new InvoiceData().FillDataSetInvoiceItems(ref items, "Browse", 0, "00000001", Company);
+            DataSetInvoiceItems.InvoiceItemsRow item = items.InvoiceItems.Rows.Cast<DataSetInvoiceItems.InvoiceItemsRow>().Single(row => row.SKUNumber == "SKU2");
+            Assert.Equal(new[] { 2025m, 12m }, new[] { item.Year, item.Month });
+        }
+
+        [Fact]
         public void InvoiceOfALoggedOnUserWhoIsNotASalesRepOpensInChangeAndSaves() {
             MainInvoice main = StartWithItems();
             DataSetUsers users = new DataSetUsers();
