@@ -530,8 +530,9 @@ namespace EvmeVo
 
         private void btnCancel_Click(object sender, System.EventArgs e)
         {
-            // Releases the reserved RMA number before closing, so an unused number is not kept.
-            DeleteRMANumber();
+            // Releases a new RMA's reserved number before closing, so an unused number is not kept.
+            if (strRequest == "Insert")
+                DeleteRMANumber();
             this.Close();
         }
     }

@@ -520,6 +520,10 @@ namespace InvoiceWinPro.Tests {
             Assert.Equal(new object[] { "00000002", "00000012", "J00001", "O00001" },
                 new[] { "editInvoiceNumber", "editCreditNumber", "editCustomerNumber", "editSalesRepNumber" }.Select(e => Get<BaseEdit>(reopened, e).EditValue));
             Assert.Equal("J00001", Get<LookUpEdit>(reopened, "editCustomerNumber").Text);
+            // Cancelling the change keeps 00000002 taken: the next RMA is 00000003.
+            Click(reopened, "btnCancel");
+            Click(browse, "btnAdd");
+            Assert.Equal("00000003", Get<BaseEdit>(Child<UpdRMA>(main), "editRMANumber").EditValue);
         }
 
         [Fact]

@@ -358,6 +358,25 @@ namespace InvoiceWinPro.Tests {
         }
 
         [Fact]
+        public void StandardMemosTickedOnAnInvoiceGiveItTheirTexts() {
+            MainInvoice main = StartWithItems();
+            DataSetStandardMemos memos = new DataSetStandardMemos();
+            foreach (string memo in new[] { "Thank you for your business.", "Returns within 30 days." })
+                Add(memos.StandardMemos, "CompanyName", Company, "StandardMemo", memo, "DefaultMemo", false);
+            new StandardMemosData().SaveData(ref memos);
+            Click(main, "barButtonItemTablesNewInvoice");
+            Form invoice = Child<EvmeVo.UpdInvoice>(main);
+            Get<DevExpress.XtraTab.XtraTabControl>(invoice, "xtraTabControl").SelectedTabPage = Get<DevExpress.XtraTab.XtraTabPage>(invoice, "xtraTabPageShippingTermsMemo");
+            Click(invoice, "btnStandardMemos");
+            Form select = Child<EvmeVo.BrwStandardMemosSelect>(main);
+            GridView view = Get<GridView>(select, "gridViewBrwStandardMemosSelect");
+            var check = Get<EvmeVo.GridCheckMarksSelection>(select, "selection").CheckMarkColumn;
+            for (int row = 0; row < view.DataRowCount; row++) view.SetRowCellValue(row, check, true);
+            Click(select, "btnSelection");
+            Assert.Contains("Returns within 30 days.", Get<BaseEdit>(invoice, "editComments").Text);
+        }
+
+        [Fact]
         public void InvoiceOfALoggedOnUserWhoIsNotASalesRepOpensInChangeAndSaves() {
             MainInvoice main = StartWithItems();
             DataSetUsers users = new DataSetUsers();
