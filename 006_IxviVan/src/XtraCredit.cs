@@ -1378,7 +1378,7 @@ namespace IxviVan
 			this.strCreditNumber = this.GetCurrentColumnValue("CreditNumber").ToString();
 			this.strCustomerNumber = this.GetCurrentColumnValue("CustomerNumber").ToString();
 			InvoiceWinProBusiness.AddressBusiness newAddress = new InvoiceWinProBusiness.AddressBusiness();
-			// The customer array must hold at least eight entries. Entry 7 is the tax number.
+			// The customer array must hold at least nine entries. Entry 8 is the tax number.
 			newAddress.GetCustomerAddress(strCustomerNumber, strCompanyName, out this.arrNewCustomerAddressRecord);
 			lblCustomerCompanyName.Text = this.arrNewCustomerAddressRecord[0].ToString();
 			lblCustomerAddress1.Text = this.arrNewCustomerAddressRecord[1].ToString();
@@ -1387,7 +1387,7 @@ namespace IxviVan
 			lblCustomerCityStateZipCodeCountry.Text = this.arrNewCustomerAddressRecord[4].ToString();
 			lblCustomerPhoneNumberFaxNumber.Text = this.arrNewCustomerAddressRecord[5].ToString();
 			lblCustomerATTNLine.Text = this.arrNewCustomerAddressRecord[6].ToString();
-			xrCellCustomerTaxNumber.Text = this.arrNewCustomerAddressRecord[7].ToString();
+			xrCellCustomerTaxNumber.Text = this.arrNewCustomerAddressRecord[8].ToString();
 		}
 
 		private void GroupFooterCreditMultiple_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)

@@ -308,7 +308,7 @@ namespace IxviVan {
 			// populate label
 			this.lblCustomerATTNLine.Text = arrNewCustomerAddressRecord[6].ToString();
       // populate label
-			this.xrCellCustomerTaxNumber.Text = arrNewCustomerAddressRecord[7].ToString();
+			this.xrCellCustomerTaxNumber.Text = arrNewCustomerAddressRecord[8].ToString();
 
 			// if the customer has a shipping address in the database
 			if (this.GetCurrentColumnValue("CustomerShippingAddress").ToString() != "USE MAILING ADDRESS") {

@@ -184,16 +184,15 @@ namespace IxviVan
 
             // Assign customer address components to report fields
             lblCustomerCompanyName.Text = arrNewCustomerAddressRecord[0];
-            // The customer record must hold at least 8 entries: name, three address lines, city
-            // line, phone, ATTN, then the tax number at index 7. A shorter array throws
-            // IndexOutOfRangeException.
+            // The customer record must hold at least 9 entries: the address lines, then the tax
+            // number at index 8. A shorter array throws IndexOutOfRangeException.
             lblCustomerAddress1.Text = arrNewCustomerAddressRecord[1];
             lblCustomerAddress2.Text = arrNewCustomerAddressRecord[2];
             lblCustomerAddress3.Text = arrNewCustomerAddressRecord[3];
             lblCustomerCityStateZipCodeCountry.Text = arrNewCustomerAddressRecord[4];
             lblCustomerPhoneNumberFaxNumber.Text = arrNewCustomerAddressRecord[5];
             lblCustomerATTNLine.Text = arrNewCustomerAddressRecord[6];
-            xrCellCustomerTaxNumber.Text = arrNewCustomerAddressRecord[7];
+            xrCellCustomerTaxNumber.Text = arrNewCustomerAddressRecord[8];
 
 
             // The literal "USE MAILING ADDRESS" is the marker for an order with no separate

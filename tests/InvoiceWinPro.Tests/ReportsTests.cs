@@ -57,7 +57,7 @@ namespace InvoiceWinPro.Tests {
 
             DataSetCustomers customers = new DataSetCustomers();
             Add(customers.Customers, "CustomerNumber", "C00001", "CustomerCompanyName", "Acme Tools", "LastName", "Smith", "FirstName", "Ann",
-                "Address1", "5 Oak Rd", "City", "Dover", "EmailAddress", "b@acme.test", "ReferrerNumber", "R0001", "AccountBalance", 12.5m);
+                "Address1", "5 Oak Rd", "City", "Dover", "EmailAddress", "b@acme.test", "ReferrerNumber", "R0001", "AccountBalance", 12.5m, "TaxNumber", "TX-111");
             Add(customers.Customers, "CustomerNumber", "C00002", "LastName", "Jones", "FirstName", "Bob",
                 "Address1", "9 Elm St", "City", "Salem", "EmailAddress", "a@jones.test", "AccountBalance", 3m);
             new CustomerData().SaveDataCustomer(ref customers);
@@ -407,6 +407,20 @@ namespace InvoiceWinPro.Tests {
 
             string[] lines = Printed(folder, "XtraInventoryOnHandList");
             Assert.Contains("Hammer  5", Line(lines, "SKU1"));
+        }
+
+        [Fact]
+        public void CustomersTaxNumberPrintsOnItsInvoicesCreditsAndPurchaseOrders() {
+            string folder = Seed();
+            DataSetCreditItems creditItems = new DataSetCreditItems();
+            Add(creditItems.CreditItems, "CreditNumber", "K00001", "ItemNumber", 1, "SKUNumber", "SKU1", "QuantityPurchased", 1m, "SubTotal", 10m);
+            new CreditData().SaveDataCreditItem(ref creditItems);
+            Print("PrintInvoices", "", "C00001", "I00001");
+            Print("PrintCredits", "", "C00001", "K00001");
+            Print("PrintPurchaseOrders", "", "C00001", "P00001");
+
+            foreach (string report in new[] { "XtraInvoice", "XtraCredit", "XtraPurchaseOrder" })
+                Assert.Contains(Printed(folder, report), l => l.Contains("TX-111"));
         }
 
         [Fact]
