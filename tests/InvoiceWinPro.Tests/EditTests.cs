@@ -142,6 +142,22 @@ namespace InvoiceWinPro.Tests {
             }
         }
 
+        [Fact]
+        public void TaxRatesOfCustomersWhosePSTIsFiguredOnGSTAreKeptAsCustomersAreAddedAndChanged() {
+            MainInvoice main = Start();
+            foreach (string name in new[] { "Smith", "Jones" }) {
+                UpdCustomer customer = Open(main, new UpdCustomer("Insert", "", "", Co));
+                Set(customer, "editLastName", name);
+                Leave(customer, "editLastName");
+                Set(customer, "editCustomerIsTaxable", true);
+                Set(customer, "editFigurePSTOnGST", true);
+                Set(customer, "editStateTaxRate", 0.05m);
+                Click(customer, "btnSave");
+            }
+            Click(Open(main, new UpdCustomer("Change", "S00001", "", Co)), "btnSave");
+            Assert.Equal(new object[] { 0.05m, 0.05m }, Table("SELECT StateTaxRate FROM Customers").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
         /// <summary>Adds an item in the UpdInvoiceItem window that the invoice's Add button opens.</summary>
         static UpdInvoiceItem AddItem(Form main, UpdInvoice invoice, string sku, object quantity) {
             Click(invoice, "btnAdd");

@@ -76,7 +76,10 @@ namespace DevExpress.XtraEditors
 		// Mono binds a control only once its window exists, and the MDI children of a window that is
 		// never shown get none; the editor then reads and writes its bound field itself.
 
-		bool pushed, reading;
+		bool pushed;
+		// While any editor shows its row, values that handlers set in code go to no row: the binding
+		// manager's push writes nothing back, and each editor then shows its own field.
+		static bool reading;
 		readonly List<BindingManagerBase> hooked = new List<BindingManagerBase>();
 		readonly List<IBindingList> hookedLists = new List<IBindingList>();
 
@@ -174,11 +177,12 @@ namespace DevExpress.XtraEditors
 				object v = pd.GetValue(Manager(b).Current);
 				if (pi.PropertyType == typeof(string)) v = v == null || v is DBNull ? "" : v.ToString();
 				else if (pi.PropertyType == typeof(bool)) v = v is bool && (bool)v;
+				bool wasReading = reading;
 				reading = true;
 				// As the binding's own push: with formatting enabled, a handler's exception is held back, not thrown.
 				try { pi.SetValue(this, v, null); }
 				catch (TargetInvocationException) when (b.FormattingEnabled) { }
-				finally { reading = false; }
+				finally { reading = wasReading; }
 			}
 		}
 
