@@ -155,8 +155,12 @@ namespace EvmeVo
 				// A rep number that is not in the lookup (a logged-on user who is no sales rep)
 				// carries no commission.
 				drSelectedRow = (DataRowView)editSalesRepNumber.Properties.GetDataSourceRowByKeyValue(editSalesRepNumber.EditValue);
-				bolSalesRepCommission = drSelectedRow != null && System.Convert.ToBoolean(drSelectedRow["AllowCommission"].ToString());
-				if (drSelectedRow == null) return;
+				if (drSelectedRow == null)
+				{
+					bolSalesRepCommission = false;
+					return;
+				}
+				bolSalesRepCommission = System.Convert.ToBoolean(drSelectedRow["AllowCommission"].ToString());
 				strSalesRepCommissionType = drSelectedRow["CommissionType"].ToString();
 				decSalesRepCommissionRate = System.Convert.ToDecimal(drSelectedRow["CommissionRate"].ToString());
 			}
