@@ -108,7 +108,8 @@ namespace InvoiceWinPro
 					else
 					{
 						MessageBox.Show("Sorry, you must have a valid Logon in order to use this Application.", "Sorry", MessageBoxButtons.OK, MessageBoxIcon.Stop);
-						Application.Exit();						
+						Application.Exit();
+						return;
 					}
 				}
 			}
