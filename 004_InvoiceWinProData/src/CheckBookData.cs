@@ -215,6 +215,11 @@ namespace InvoiceWinProData
 			        {
                         // Find returns null when no row matches the key.
                         DataRow rowo = dataSetCheckBooks.CheckBooks.Rows.Find(findItem);
+                        if (rowo == null)
+                        {
+                            MessageBox.Show("Item #: " + strItemNumber + " was not found.");
+                            return;
+                        }
                         // BeginEdit and EndEdit group both column changes into a single edit, so
                         // the row is marked modified once.
                         rowo.BeginEdit();                        
@@ -264,6 +269,11 @@ namespace InvoiceWinProData
                     try 
 			        {
                         DataRow rowo = dataSetCheckBooks.CheckBooks.Rows.Find(findItem);
+                        if (rowo == null)
+                        {
+                            MessageBox.Show("Item #: " + strItemNumber + " was not found.");
+                            return;
+                        }
                         // The row is edited as one unit, and SaveData writes it through the
                         // adapter's update command.
                         rowo.BeginEdit();                        
