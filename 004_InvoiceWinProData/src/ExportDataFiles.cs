@@ -140,13 +140,17 @@ namespace InvoiceWinProData
             {
                 writer.WriteString("\"");
 
-                // - xsl:value-of start
-                writer.WriteStartElement("xsl:value-of");
+                // - xsl:call-template start
+                writer.WriteStartElement("xsl:call-template");
+                writer.WriteAttributeString("name", "escape");
+                writer.WriteStartElement("xsl:with-param");
+                writer.WriteAttributeString("name", "text");
                 // The bare column name is used as an XPath step. This relies on XmlDataDocument
                 // mapping each column to a child element of the same name under each Values row.
                 writer.WriteAttributeString("select", sFileds[i]);
+                writer.WriteEndElement();
 
-                // - xsl:value-of end
+                // - xsl:call-template end
                 writer.WriteEndElement();
 
                 writer.WriteString("\"");
@@ -164,6 +168,35 @@ namespace InvoiceWinProData
             writer.WriteEndElement();
 
             // - xsl:template end
+            writer.WriteEndElement();
+
+            // - named template that doubles every double quote in a field value
+            writer.WriteStartElement("xsl:template");
+            writer.WriteAttributeString("name", "escape");
+            writer.WriteStartElement("xsl:param");
+            writer.WriteAttributeString("name", "text");
+            writer.WriteEndElement();
+            writer.WriteStartElement("xsl:choose");
+            writer.WriteStartElement("xsl:when");
+            writer.WriteAttributeString("test", "contains($text, '\"')");
+            writer.WriteStartElement("xsl:value-of");
+            writer.WriteAttributeString("select", "substring-before($text, '\"')");
+            writer.WriteEndElement();
+            writer.WriteElementString("xsl:text", "\"\"");
+            writer.WriteStartElement("xsl:call-template");
+            writer.WriteAttributeString("name", "escape");
+            writer.WriteStartElement("xsl:with-param");
+            writer.WriteAttributeString("name", "text");
+            writer.WriteAttributeString("select", "substring-after($text, '\"')");
+            writer.WriteEndElement();
+            writer.WriteEndElement();
+            writer.WriteEndElement();
+            writer.WriteStartElement("xsl:otherwise");
+            writer.WriteStartElement("xsl:value-of");
+            writer.WriteAttributeString("select", "$text");
+            writer.WriteEndElement();
+            writer.WriteEndElement();
+            writer.WriteEndElement();
             writer.WriteEndElement();
 
             // - xsl:stylesheet end
