@@ -117,6 +117,10 @@ namespace InvoiceWinProData
 				rk.SetValue("LogonRequired", "False");	//ADD AS OF VERSION 1.04
 
 			}
+			if(rk.GetValue("DeviceIDA") == null)
+				rk.SetValue("DeviceIDA", "None");	//ADD AS OF VERSION 1.04
+			if(rk.GetValue("LogonRequired") == null)
+				rk.SetValue("LogonRequired", "False");	//ADD AS OF VERSION 1.04
 			//Now Read the values into the array.
 			strConnectionString = rk.GetValue("ConnectionString").ToString();
 			strDecryptedConnectionString = DecryptText(strConnectionString);
@@ -243,10 +247,11 @@ namespace InvoiceWinProData
 			this.GetSoftwareSettings(out arrSettings);
 			//Data file
 			string strDataFile = arrSettings[7];
+			object oAccess = null;
 			try
 			{
 				object[] oArr; //This is a collection of object.
-				object oAccess = Activator.CreateInstance(Type.GetTypeFromProgID("JRO.JetEngine"));
+				oAccess = Activator.CreateInstance(Type.GetTypeFromProgID("JRO.JetEngine"));
 				object[] oArr2 = new object[2];
 				oArr2[0] = oleDbConnection1.ConnectionString;
 				oArr2[1] = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=C:\\tempdb.mdb;Jet OLEDB:Engine Type=5";
@@ -261,6 +266,15 @@ namespace InvoiceWinProData
 			catch(DataException DataErr)
 			{
 				System.Windows.Forms.MessageBox.Show(DataErr.Message);
+			}
+			catch(System.Exception err)
+			{
+				System.Windows.Forms.MessageBox.Show(err.Message);
+			}
+			finally
+			{
+				if(oAccess != null)
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(oAccess);
 			}
 		}
 
