@@ -271,7 +271,7 @@ namespace InvoiceWinProData
 
 			// Skips the archive itself when it sits inside the folder being zipped. The comparison
 			// ignores case.
-			if (fileName.ToUpper() == (originalPath + zipFileName).ToUpper())
+			if (fileName.ToUpper() == (originalPath + zipFileName).ToUpper() || Path.GetFullPath(fileName).ToUpper() == Path.GetFullPath(zipFileName).ToUpper())
 				return;
 
 			FileStream fs		= File.OpenRead(fileName);
