@@ -867,6 +867,7 @@ namespace EvmeVo
 		//**************************************************************//
 		private void btnChange_Click(object sender, System.EventArgs e)
 		{
+			if (!btnChange.Enabled) return;
 			intRowNumber = this.gridViewBrwBusinessExpenses.FocusedRowHandle;
 			strRequest = "Change";
 			UpdBusinessExpenseDataBase();
@@ -943,11 +944,14 @@ namespace EvmeVo
 			{
 				foreach (int rowHandle in this.gridViewBrwBusinessExpenses.GetSelectedRows())
 				{
+					if (this.gridViewBrwBusinessExpenses.IsGroupRow(rowHandle))
+						continue;
 					// The array holds SelectedRowsCount entries, one for each selected handle, so
 					// intCount stays within bounds.
 					strItemNumberMultiple[intCount] = this.gridViewBrwBusinessExpenses.GetRowCellValue(rowHandle, this.gridViewBrwBusinessExpenses.Columns["ItemNumber"]).ToString();
 					intCount++;
 				}
+				Array.Resize(ref strItemNumberMultiple, intCount);
 
 				InvoiceWinProData.BusinessExpenseData oBusinessExpenseData = new InvoiceWinProData.BusinessExpenseData();
 				oBusinessExpenseData.DeleteMultipleBusinessItems(strItemNumberMultiple, strCompanyName);

@@ -289,6 +289,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
 		public int SelectedRowsCount { get { return selected.Count; } }
 		public int[] GetSelectedRows() { return new List<int>(selected).ToArray(); }
+		/// <summary>Group rows have negative handles other than the invalid one.</summary>
+		public bool IsGroupRow(int rowHandle) { return rowHandle < 0 && rowHandle != GridControl.InvalidRowHandle; }
 
 		/// <summary>The selection as the grid shows it (a click, shift or control click).</summary>
 		internal void SetSelection(IEnumerable<int> handles)
