@@ -961,6 +961,7 @@ namespace EvmeVo
 
 		private void btnChange_Click(object sender, System.EventArgs e)
 		{
+			if(!btnChange.Enabled) return;
 			intRowNumber = (int)gridViewBrwCheckBooks.FocusedRowHandle;
 			strRequest = "Change";
 			UpdCheckBookDataBase();
@@ -1030,12 +1031,15 @@ namespace EvmeVo
 
 				foreach(int row in selectedRows)
 				{
+					if(gridViewBrwCheckBooks.IsGroupRow(row))
+						continue;
 					// ItemNumber values are collected by row handle from the selection, so the
 					// deleted items match what the user sees even when the grid is sorted or
 					// filtered.
 					itemNumbers[index] = gridViewBrwCheckBooks.GetRowCellValue(row, gridViewBrwCheckBooks.Columns["ItemNumber"]).ToString();
 					index=index+1;
 				}
+				Array.Resize(ref itemNumbers, index);
 
 				InvoiceWinProData.CheckBookData wCheckBook = new InvoiceWinProData.CheckBookData();
 				wCheckBook.DeleteMultipleCheckBookItems(itemNumbers,strCompanyName);
