@@ -293,11 +293,13 @@ namespace EvmeVo
 			strInvoiceNumber = "";
 			strRequest = "Insert";
 			UpdCustomerFinanceDataBase();
+			strInvoiceNumber = gridViewBrwCustomerFinance.GetRowCellDisplayText( gridViewBrwCustomerFinance.FocusedRowHandle, colInvoiceNumber );
 			SetHighlightedRow();
 		}
 
 		private void btnChange_Click( object sender, EventArgs e )
 		{
+			if( !btnChange.Enabled ) return;
 			intRowNumber = gridViewBrwCustomerFinance.FocusedRowHandle;
 			strRequest = "Change";
 			UpdCustomerFinanceDataBase();
