@@ -366,11 +366,11 @@ namespace EvmeVo
             try
             {
                 // The number is parsed from the cell's display text. If that fails, for example
-                // with no focused row, intItemNumber keeps its previous value, which Change,
-                // Delete and the editor then use.
+                // with no focused row, intItemNumber is reset to 0 so that no earlier record is
+                // used by Change, Delete or the editor.
                 intItemNumber = Convert.ToInt32(gridViewBrwScannedDocuments.GetRowCellDisplayText(gridViewBrwScannedDocuments.FocusedRowHandle, colItemNumber));
             }
-            catch { } // Row Deleted
+            catch { intItemNumber = 0; } // Row Deleted
         }
         /// <summary>
         /// Invoke Update Form for New Entry
@@ -389,6 +389,7 @@ namespace EvmeVo
         /// </summary>
         private void btnChange_Click(object sender, System.EventArgs e)
         {
+            if (!btnChange.Enabled) return;
             intRowNumber = gridViewBrwScannedDocuments.FocusedRowHandle;
             strRequest = "Change";
             UpdScannedDocumentDataBase();
