@@ -479,6 +479,7 @@ public class BrwVendorInventory : DevExpress.XtraEditors.XtraForm
 //******************************************
 	private void btnChange_Click(object sender, System.EventArgs e)
 	{
+		if (!btnChange.Enabled) return;
 		intRowNumber = gridViewBrwVendorInventory.FocusedRowHandle;
 		strRequest = "Change";
 		UpdInventoryDataBase();
