@@ -291,6 +291,8 @@ namespace EvmeVo
 
 		private void btnStart_Click(object sender, EventArgs e)
 		{
+			if (editStartDate.EditValue == null || editEndDate.EditValue == null)
+				return;
 			// EditValue holds whatever was last set: the short date string from the constructor,
 			// or a DateTime once the user picks a date. Either way the chart receives the text of
 			// ToString(), so its format follows the current culture.

@@ -192,6 +192,8 @@ namespace EvmeVo
 
 		private void btnStart_Click(object sender, EventArgs e)
 		{
+			if (editStartDate.EditValue == null || editEndDate.EditValue == null)
+				return;
 			strStartDate = editStartDate.EditValue.ToString();
 			strEndDate = editEndDate.EditValue.ToString();
 
