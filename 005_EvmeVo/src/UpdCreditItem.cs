@@ -204,10 +204,13 @@ namespace EvmeVo
                 decPrice5 = Convert.ToDecimal(drvInventory["Price5"].ToString());
                 decPrice6 = Convert.ToDecimal(drvInventory["Price6"].ToString());
                 editItemPrice.Properties.Items.Clear();
-                // The six price levels are offered in order, and the first is selected. Selecting
-                // it changes the price, which overwrites any saved price with Price1.
+                // The six price levels are offered in order. A new item selects the first, while
+                // an existing item keeps its saved price.
                 editItemPrice.Properties.Items.AddRange(new object[] { decPrice1.ToString("n2"), decPrice2.ToString("n2"), decPrice3.ToString("n2"), decPrice4.ToString("n2"), decPrice5.ToString("n2"), decPrice6.ToString("n2") });
-                editItemPrice.SelectedIndex = 0;
+                if (strRequest != "Change")
+                {
+                    editItemPrice.SelectedIndex = 0;
+                }
             }
         }
 
@@ -284,9 +287,13 @@ namespace EvmeVo
                 if (Convert.ToDecimal(editItemDiscount.EditValue.ToString()) != 0 && Convert.ToDecimal(editSubTotal.EditValue.ToString()) != 0)
                 {
                     // Example: discount 5.00 on subtotal 50.00 gives 0.10, passed on as 10
-                    // percent. decCreditDiscount is a field and keeps its last ratio when this
+                    // percent. decCreditDiscount is a field and is reset to zero when this
                     // branch is skipped.
                     decCreditDiscount = Convert.ToDecimal(editItemDiscount.EditValue.ToString()) / Convert.ToDecimal(editSubTotal.EditValue.ToString());
+                }
+                else
+                {
+                    decCreditDiscount = 0;
                 }
 
                 if (decCreditDiscount == 0)
