@@ -132,6 +132,7 @@ namespace EvmeVo
 		private string strCustomerNumber = "";
 		private string strSalesRepNumber = "";
 		private string strReferrerNumber = "";
+		private string strReservedCustomerNumber = "";
 
 		#endregion
 
@@ -1949,6 +1950,7 @@ namespace EvmeVo
 
 				clsCustomerData.GetCustomerNumber(strRequest, 0, strCustomerLetter, strCompanyName, out strCustomerNumber);
 
+				strReservedCustomerNumber = strCustomerLetter + strCustomerNumber;
 				editCustomerNumber.EditValue = (strCustomerLetter + strCustomerNumber);
 			}
 		}
@@ -1957,15 +1959,15 @@ namespace EvmeVo
 		{
 			// Only an insert can have reserved a number. On a change the existing customer's
 			// number must stay untouched.
-			if (strRequest == "Insert" && editCustomerNumber.Text != "")
+			if (strRequest == "Insert" && strReservedCustomerNumber != "")
 			{
 				// Switching the request to "Delete" tells GetCustomerNumber to hand back the
 				// number reserved by CreateCustomerNumber rather than issue a new one.
 				strRequest = "Delete";
-				// This assumes the number is one letter followed by exactly five digits. A shorter
-				// number makes Substring throw, and non-digits make Convert.ToInt32 throw.
-				string strCustomerNumber = editCustomerNumber.EditValue.ToString().Substring(1, 5);
-				string strCustomerLetter = editCustomerNumber.EditValue.ToString().Substring(0, 1);
+				// The number reserved by CreateCustomerNumber is one letter followed by five
+				// digits, whatever the user has since typed into the field.
+				string strCustomerNumber = strReservedCustomerNumber.Substring(1, 5);
+				string strCustomerLetter = strReservedCustomerNumber.Substring(0, 1);
 				int intCustomerNumber = Convert.ToInt32(strCustomerNumber);
 
 				InvoiceWinProData.CustomerData clsCustomerData = new InvoiceWinProData.CustomerData();
@@ -2008,9 +2010,9 @@ namespace EvmeVo
 			if (bolSilentSalesRepUpdate)
 			{
                 dataSetToDoList.ToDoList.Columns["CompanyName"].DefaultValue = strCompanyName;
-                dataSetToDoList.ToDoList.Columns["ToDoTitle"].DefaultValue = "Update Sales Representative - " + editSalesRepNumber.EditValue.ToString();
+                dataSetToDoList.ToDoList.Columns["ToDoTitle"].DefaultValue = "Update Sales Representative - " + strSalesRepNumber;
                 dataSetToDoList.ToDoList.Columns["ProcedureName"].DefaultValue = "UpdSalesRepresentative";
-                dataSetToDoList.ToDoList.Columns["LookUpValue"].DefaultValue = editSalesRepNumber.EditValue.ToString();
+                dataSetToDoList.ToDoList.Columns["LookUpValue"].DefaultValue = strSalesRepNumber;
 
 				// AddNew creates the row from the column defaults set just above, and
 				// EndCurrentEdit commits it before the save.
