@@ -515,7 +515,7 @@ namespace EvmeVo
 
 		private void editLastName_Leave(object sender, System.EventArgs e)
 		{
-			if (editCustomerNumber.Text=="")
+			if (editCustomerNumber.Text=="" && editLastName.Text != "")
 			{
 				object objCustomerNumber;
 				
@@ -526,7 +526,8 @@ namespace EvmeVo
 		
 				CustomerData CustomerData = new CustomerData();
 				CustomerData.GetCustomerNumber(strRequest, 0, objCustomerNumber.ToString(), strCompanyName, out strCustomerNumber);
-				editCustomerNumber.Text = objCustomerNumber + strCustomerNumber;
+				strCustomerNumber = objCustomerNumber + strCustomerNumber;
+				editCustomerNumber.Text = strCustomerNumber;
 				// The field is now non-empty, so AddNewCustomer offers to add the generated
 				// number.
 				AddNewCustomer();

@@ -856,19 +856,19 @@ namespace EvmeVo
 			string
 				strReferenceNumber = null;
 
-			if(editCustomerNumber.Text == "")
+			if(editCustomerNumber.Text == "" && editCustomerLastName.Text != "")
 			{
 				// The new customer number is the upper-cased first letter of the last name
 				// followed by the next series number. For example, a last name of Smith and series
-				// 42 give S42. An empty last name makes Substring throw.
+				// 42 give S42.
 				strReferenceNumber = editCustomerLastName.EditValue.ToString().Substring(0, 1).ToString().ToUpper() + strCustomerNumber;
 
 				CustomerData cd = new CustomerData();
 				cd.GetCustomerNumber(strRequest, 0, strReferenceNumber, strCompanyName, out strCustomerNumber);
 
-				// The editor gets letter plus number, while strCustomerNumber keeps only the
-				// series part returned.
-				editCustomerNumber.Text = strReferenceNumber + strCustomerNumber;
+				// The editor and strCustomerNumber both get letter plus number.
+				strCustomerNumber = strReferenceNumber + strCustomerNumber;
+				editCustomerNumber.Text = strCustomerNumber;
 
 				AddNewCustomer();
 			}
