@@ -468,9 +468,9 @@ namespace EvmeVo
             {
                 // Add a Note to the To-Do list
                 dataSetToDoList.ToDoList.Columns["CompanyName"].DefaultValue = strCompanyName;
-                dataSetToDoList.ToDoList.Columns["ToDoTitle"].DefaultValue = "Update Sales Representative - " + editSalesRepNumber.EditValue.ToString();
+                dataSetToDoList.ToDoList.Columns["ToDoTitle"].DefaultValue = "Update Sales Representative - " + strSalesRepNumber;
                 dataSetToDoList.ToDoList.Columns["ProcedureName"].DefaultValue = "UpdSalesRepresentative";
-                dataSetToDoList.ToDoList.Columns["LookUpValue"].DefaultValue = editSalesRepNumber.EditValue.ToString();
+                dataSetToDoList.ToDoList.Columns["LookUpValue"].DefaultValue = strSalesRepNumber;
 
                 this.BindingContext[dataSetToDoList, "ToDoList"].AddNew();
                 this.BindingContext[dataSetToDoList, "ToDoList"].EndCurrentEdit();
@@ -612,7 +612,7 @@ namespace EvmeVo
 
             // This condition uses strCancelInsert, so a copy, whose strRequest becomes "Change",
             // still releases its number on cancel.
-            if (strCancelInsert == "Insert" || strRequest == "Copy")
+            if (strCancelInsert == "Insert" || strCancelInsert == "Copy")
             {
                 // Assumes the invoice number is numeric; Convert.ToInt32 throws otherwise.
                 intDeleteInvoiceItemNumber = Convert.ToInt32(strInvoiceNumber);
@@ -623,6 +623,13 @@ namespace EvmeVo
                     // Items are returned before they are deleted; this order is kept.
                     invd.ReturnInvoiceItems(strInvoiceNumber, strCompanyName);
                     invd.DeleteInvoiceItems(strInvoiceNumber, strCompanyName);
+                }
+
+                // A copy's invoice row was saved when it was made, so it goes with its number.
+                if (strCancelInsert == "Copy")
+                {
+                    dataSetInvoices.Invoices[0].Delete();
+                    invd.SaveDataInvoice(ref dataSetInvoices);
                 }
 
                 // Cancel Invoice Number
