@@ -113,9 +113,8 @@ namespace EvmeVo
 			Int32 rows = gridView.FocusedRowHandle;
 
 			// FocusedRowHandle is a visible row index here, so the last row (DataRowCount - 1) has
-			// nothing below it; a negative handle (group row or no focus) also passes this test,
-			// so GetDataRow would return null below.
-			if (rows >= gridView.DataRowCount - 1)
+			// nothing below it; a negative handle (group row or no focus) is also rejected here.
+			if (rows < 0 || rows >= gridView.DataRowCount - 1)
 			{
 				return;
 			}
