@@ -1013,9 +1013,13 @@ namespace EvmeVo
 				// Change the request
 				strRequest = "Delete";
 
+				if(editSalesRepNumber.EditValue.ToString().Length < 6 || !Int32.TryParse(editSalesRepNumber.EditValue.ToString().Substring(1,5), out intNumber))
+				{
+					return;
+				}
+
 				strNumber = editSalesRepNumber.EditValue.ToString().Substring(1,5);
 				strAbbrev = editSalesRepNumber.EditValue.ToString().Substring(0,1);
-				intNumber = Convert.ToInt32(strNumber);
 
 				
 				SalesRepData objSalesRepData = new SalesRepData();
