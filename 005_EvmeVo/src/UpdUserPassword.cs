@@ -248,6 +248,11 @@ namespace EvmeVo
                     this.BindingContext[dataSetUsers, "Logon"].EndCurrentEdit();
                     UserData.SaveDataUsers(ref dataSetUsers);
                 }
+                else
+                {
+                    MessageBox.Show("New Passwords Do Not Match!", "Invalid Password");
+                    this.ActiveControl = editNewPassword;
+                }
             }
             else
             {
