@@ -551,9 +551,9 @@ namespace EvmeVo
 			if (bolSilentSalesRepUpdate == true)
 			{
 				dataSetToDoList.ToDoList.Columns["CompanyName"].DefaultValue = strCompanyName;
-				dataSetToDoList.ToDoList.Columns["ToDoTitle"].DefaultValue = "Update Sales Representative - " + editSalesRepNumber.EditValue.ToString();
+				dataSetToDoList.ToDoList.Columns["ToDoTitle"].DefaultValue = "Update Sales Representative - " + strSalesRepNumber;
 				dataSetToDoList.ToDoList.Columns["ProcedureName"].DefaultValue = "UpdSalesRepresentative";
-				dataSetToDoList.ToDoList.Columns["LookUpValue"].DefaultValue = editSalesRepNumber.EditValue.ToString();
+				dataSetToDoList.ToDoList.Columns["LookUpValue"].DefaultValue = strSalesRepNumber;
 
 				BindingContext[dataSetToDoList, "ToDoList"].AddNew();
 				BindingContext[dataSetToDoList, "ToDoList"].EndCurrentEdit();

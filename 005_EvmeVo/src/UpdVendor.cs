@@ -1769,11 +1769,11 @@ namespace EvmeVo
 			if (bolSilentSalesRepUpdate == true)
 			{
 				dataSetToDoList.ToDoList.Columns["CompanyName"].DefaultValue = strCompanyName;
-				// ToString on EditValue requires the lookup to hold a value. After the No path it
-				// holds the number that was just added.
-				dataSetToDoList.ToDoList.Columns["ToDoTitle"].DefaultValue = "Update Sales Representative - " + editSalesRepNumber.EditValue.ToString();
+				// The number is taken from strSalesRepNumber, which holds the sales rep number
+				// that was just added, even if the lookup has since been cleared.
+				dataSetToDoList.ToDoList.Columns["ToDoTitle"].DefaultValue = "Update Sales Representative - " + strSalesRepNumber;
 				dataSetToDoList.ToDoList.Columns["ProcedureName"].DefaultValue = "UpdSalesRepresentative";
-				dataSetToDoList.ToDoList.Columns["LookUpValue"].DefaultValue = editSalesRepNumber.EditValue.ToString();
+				dataSetToDoList.ToDoList.Columns["LookUpValue"].DefaultValue = strSalesRepNumber;
 				// Here AddNew comes before EndCurrentEdit, the same order used for shippers and
 				// sales reps, so the defaulted row is committed before saving.
 				this.BindingContext[dataSetToDoList, "ToDoList"].AddNew();
