@@ -531,7 +531,7 @@ namespace EvmeVo
         {
             // Payment method must be set before saving. A null EditValue throws here, before
             // anything is written.
-            if (this.editPaymentMethod.EditValue.ToString() == "Check")
+            if (this.editPaymentMethod.EditValue.ToString() == "Check" && this.strRequest == "Insert")
             {
                 UpdateCheckBook();
             }
