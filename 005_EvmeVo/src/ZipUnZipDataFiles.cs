@@ -239,6 +239,8 @@ namespace EvmeVo
 		{
 			ZipDataFiles zipDataFiles = new ZipDataFiles();
 			zipDataFiles.UpdateProgressBar +=new EventHandler(UpdProgressBar_UpdateProgressBar);
+			if (editDataFilesPath.EditValue == null)
+				return;
 			// Restores Invoices.mdb from the chosen archive into Data\, after which the main
 			// screen is told to reload the default company.
 			zipDataFiles.UnZipFile(editDataFilesPath.EditValue.ToString(),
