@@ -1004,7 +1004,7 @@ namespace IxviVan
 
      private void PrintSalesRepresentativesByLastName()
      {
-          XtraSalesRepresentativesBySalesRepNumber objPrintReport = new XtraSalesRepresentativesBySalesRepNumber(strCompanyName);
+          XtraSalesRepresentativesBySalesRepNumber objPrintReport = new XtraSalesRepresentativesBySalesRepNumber(strCompanyName, true);
           objPrintReport.Print();
      }
 
