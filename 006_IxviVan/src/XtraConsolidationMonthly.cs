@@ -259,7 +259,7 @@ namespace IxviVan
         {
 			//The following IF ELSE block changes the tax labels based on the tax type from the 
 			//the dataset (companies).
-            string strTaxType = dataSetCompanies.Companies[0].TaxSystem as string;
+            string strTaxType = dataSetCompanies.Companies.Rows.Count > 0 ? dataSetCompanies.Companies[0].TaxSystem as string : null;
             // An unlisted or empty tax system matches no case, so all labels keep the text and
             // visibility set in the designer. Each case applies the same change to the three label
             // sets (plain, M and R) so every section shows the same tax columns.
