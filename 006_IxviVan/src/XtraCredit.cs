@@ -870,7 +870,7 @@ namespace IxviVan
 			this.xrTotalLineItems.Size = new System.Drawing.Size(142, 19);
 			xrSummary5.FormatString = "{0:#,#}";
 			xrSummary5.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
-			xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.xrTotalLineItems.Summary = xrSummary5;
 			this.xrTotalLineItems.Text = "xrTotalLineItems";
 			this.xrTotalLineItems.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -887,7 +887,7 @@ namespace IxviVan
 			this.xrTotalItems.ParentStyleUsing.UseFont = false;
 			this.xrTotalItems.Size = new System.Drawing.Size(142, 20);
 			xrSummary6.FormatString = "{0:#,#}";
-			xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+			xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
 			this.xrTotalItems.Summary = xrSummary6;
 			this.xrTotalItems.Text = "xrTotalItems";
 			this.xrTotalItems.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
