@@ -306,7 +306,8 @@ namespace IxviVan {
                                                                                               this.xrCustomerNumber,
                                                                                               this.xrFullName});
 			this.GroupHeader1.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
-                                                                                                  new DevExpress.XtraReports.UI.GroupField("LastName", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
+                                                                                                  new DevExpress.XtraReports.UI.GroupField("LastName", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending),
+                                                                                                  new DevExpress.XtraReports.UI.GroupField("CustomerNumber", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
 			this.GroupHeader1.Height = 20;
 			this.GroupHeader1.Name = "GroupHeader1";
 			// 
