@@ -62,7 +62,7 @@ namespace IxviVan
         private void XtraCustomerListingByLastName_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
             // Replaces the designer title at print time so that it names the company.
-            lblCustomerListingByLastName.Text =  "Customer List By Last Name (" + strCompanyName + ")";
+            lblCustomerListingByLastName.Text =  "Customer Tax # Listing (" + strCompanyName + ")";
             // Uses the current culture's short date format.
             xrDisplayDate.Text = DateTime.Today.ToShortDateString();
         }
