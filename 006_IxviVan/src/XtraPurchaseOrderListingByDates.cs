@@ -602,7 +602,7 @@ namespace IxviVan
 			this.xrCellTotalDiscount.Size = new System.Drawing.Size(94, 19);
 			xrSummary5.FormatString = "{0:0.00}";
 			xrSummary5.IgnoreNullValues = true;
-			xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.xrCellTotalDiscount.Summary = xrSummary5;
 			this.xrCellTotalDiscount.Text = "xrCellTotalDiscount";
 			this.xrCellTotalDiscount.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -617,7 +617,7 @@ namespace IxviVan
 			this.xrCellTotalCost.Size = new System.Drawing.Size(95, 19);
 			xrSummary6.FormatString = "{0:0.00}";
 			xrSummary6.IgnoreNullValues = true;
-			xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.xrCellTotalCost.Summary = xrSummary6;
 			this.xrCellTotalCost.Text = "xrCellTotalCost";
 			this.xrCellTotalCost.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -632,7 +632,7 @@ namespace IxviVan
 			this.xrCellTotalShippingCharge.Size = new System.Drawing.Size(93, 19);
 			xrSummary7.FormatString = "{0:0.00}";
 			xrSummary7.IgnoreNullValues = true;
-			xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.xrCellTotalShippingCharge.Summary = xrSummary7;
 			this.xrCellTotalShippingCharge.Text = "xrCellTotalShippingCharge";
 			this.xrCellTotalShippingCharge.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -647,7 +647,7 @@ namespace IxviVan
 			this.xrCellTotalStateTax.Size = new System.Drawing.Size(94, 19);
 			xrSummary8.FormatString = "{0:0.0000}";
 			xrSummary8.IgnoreNullValues = true;
-			xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.xrCellTotalStateTax.Summary = xrSummary8;
 			this.xrCellTotalStateTax.Text = "xrCellTotalStateTax";
 			this.xrCellTotalStateTax.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -662,7 +662,7 @@ namespace IxviVan
 			this.xrCellTotalCountyTax.Size = new System.Drawing.Size(92, 19);
 			xrSummary9.FormatString = "{0:0.0000}";
 			xrSummary9.IgnoreNullValues = true;
-			xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.xrCellTotalCountyTax.Summary = xrSummary9;
 			this.xrCellTotalCountyTax.Text = "xrCellTotalCountyTax";
 			this.xrCellTotalCountyTax.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -677,7 +677,7 @@ namespace IxviVan
 			this.xrCellTotalCityTax.Size = new System.Drawing.Size(92, 19);
 			xrSummary10.FormatString = "{0:0.0000}";
 			xrSummary10.IgnoreNullValues = true;
-			xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.xrCellTotalCityTax.Summary = xrSummary10;
 			this.xrCellTotalCityTax.Text = "xrCellTotalCityTax";
 			this.xrCellTotalCityTax.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
@@ -692,7 +692,7 @@ namespace IxviVan
 			this.xrCellTotalAmountDue.Size = new System.Drawing.Size(100, 19);
 			xrSummary11.FormatString = "{0:0.00}";
 			xrSummary11.IgnoreNullValues = true;
-			xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+			xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.xrCellTotalAmountDue.Summary = xrSummary11;
 			this.xrCellTotalAmountDue.Text = "xrCellTotalAmountDue";
 			this.xrCellTotalAmountDue.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
