@@ -694,7 +694,7 @@ namespace IxviVan {
             this.xrLabel1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrLabel1.Size = new System.Drawing.Size(49, 23);
             xrSummary7.FormatString = "{0:#,#}";
-            xrSummary7.Func = DevExpress.XtraReports.UI.SummaryFunc.RecordNumber;
+            xrSummary7.Func = DevExpress.XtraReports.UI.SummaryFunc.DCount;
             xrSummary7.IgnoreNullValues = true;
             xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xrLabel1.Summary = xrSummary7;

@@ -366,7 +366,7 @@ namespace DevExpress.XtraReports.UI
 		public IEnumerator GetEnumerator() { return items.GetEnumerator(); }
 	}
 
-	public enum SummaryFunc { Sum, Count, RecordNumber }
+	public enum SummaryFunc { Sum, Count, RecordNumber, DCount }
 
 	public enum SummaryRunning { None, Group, Report, Page }
 
@@ -398,7 +398,7 @@ namespace DevExpress.XtraReports.UI
 			return report == null ? null : report.SummaryResult(this);
 		}
 
-		/// <summary>Sum, count or record number of the values.</summary>
+		/// <summary>Sum, count, distinct count or record number of the values.</summary>
 		internal object Compute(List<object> values, int records)
 		{
 			List<object> kept = new List<object>();
@@ -415,6 +415,8 @@ namespace DevExpress.XtraReports.UI
 					return kept.Count;
 				case SummaryFunc.RecordNumber:
 					return records;
+				case SummaryFunc.DCount:
+					return new HashSet<object>(kept).Count;
 			}
 			decimal total = 0;
 			foreach (object v in kept)
