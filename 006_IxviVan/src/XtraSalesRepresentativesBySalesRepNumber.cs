@@ -16,8 +16,8 @@ namespace IxviVan
 		private DevExpress.XtraReports.UI.PageHeaderBand PageHeader;
 		private DevExpress.XtraReports.UI.PageFooterBand PageFooter;
 		/// <summary>
-		/// Rows print in this group header, one per SalesRepNumber in ascending order; the Detail
-		/// band has zero height and adds nothing.
+		/// Rows print in this group header, one per SalesRepNumber in ascending order (after the
+		/// last name in the last name list); the Detail band has zero height and adds nothing.
 		/// </summary>
 		private DevExpress.XtraReports.UI.GroupHeaderBand GroupHeader1;
 		private DevExpress.XtraReports.UI.XRLabel lblRunDate;
@@ -43,6 +43,7 @@ namespace IxviVan
 		private DataSetReports dataSetReports;
 		private DataSetSalesRepresentatives dataSetSalesRepresentatives;
 		private string strCompanyName = "";
+		private string strSortedBy = "Sales Rep #";
 
 		/// <summary>
 		/// Required designer variable.
@@ -59,6 +60,18 @@ namespace IxviVan
 			// Must follow InitializeComponent, which creates both data sets filled here, and the
 			// company name assignment, since both fills use it.
 			LoadDataSet();
+		}
+
+		/// <summary>
+		/// The same list in last name order; reps who share a last name follow in sales rep # order.
+		/// </summary>
+		public XtraSalesRepresentativesBySalesRepNumber(string strCompanyNameType, bool bolByLastName) : this(strCompanyNameType)
+		{
+			if (bolByLastName)
+			{
+				this.GroupHeader1.GroupFields.Insert(0, new DevExpress.XtraReports.UI.GroupField("LastName", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending));
+				strSortedBy = "Last Name";
+			}
 		}
 
 		/// <summary>
@@ -94,7 +107,7 @@ namespace IxviVan
 		/// </summary>
 		private void XtraSalesRepresentativeListingByLastName_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
-			lblSalesRepresentativesListingByLastName.Text = "Sales Representatives List By Last Name (" + strCompanyName + ")";
+			lblSalesRepresentativesListingByLastName.Text = "Sales Representatives List By " + strSortedBy + " (" + strCompanyName + ")";
 			this.xrDisplayDate.Text = DateTime.Today.ToShortDateString();
 		}
 
