@@ -728,7 +728,7 @@ namespace IxviVan
             this.xrLabel1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.xrLabel1.Size = new System.Drawing.Size(49, 23);
             xrDiscountTotalAmount_Summary.FormatString = "{0:#,#}";
-            xrDiscountTotalAmount_Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
+            xrDiscountTotalAmount_Summary.Func = DevExpress.XtraReports.UI.SummaryFunc.DCount;
             xrDiscountTotalAmount_Summary.IgnoreNullValues = true;
             xrDiscountTotalAmount_Summary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.xrLabel1.Summary = xrDiscountTotalAmount_Summary;

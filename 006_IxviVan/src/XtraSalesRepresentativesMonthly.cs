@@ -762,7 +762,7 @@ namespace IxviVan
 			this.xrLabel1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
 			this.xrLabel1.Size = new System.Drawing.Size(49, 23);
 			XRSummary7.FormatString = "{0:#,#}";
-			XRSummary7.Func = DevExpress.XtraReports.UI.SummaryFunc.Count;
+			XRSummary7.Func = DevExpress.XtraReports.UI.SummaryFunc.DCount;
 			XRSummary7.IgnoreNullValues = true;
 			XRSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
 			this.xrLabel1.Summary = XRSummary7;
