@@ -106,8 +106,8 @@ namespace IxviVan
         private GroupHeaderBand GroupHeader1;
         private InvoiceWinProData.DataSetReports dataSetReports;
         /// <summary>
-        /// Detail has height 0. Rows print through GroupHeader1, which groups on LastName in
-        /// ascending order.
+        /// Detail has height 0. Rows print through GroupHeader1, which groups on LastName, then
+        /// VendorNumber, in ascending order.
         /// </summary>
         private void InitializeComponent()
         {
@@ -419,7 +419,8 @@ namespace IxviVan
             this.xrEmailAddress,            
             this.xrFullName});
             this.GroupHeader1.GroupFields.AddRange(new DevExpress.XtraReports.UI.GroupField[] {
-            new DevExpress.XtraReports.UI.GroupField("LastName", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
+            new DevExpress.XtraReports.UI.GroupField("LastName", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending),
+            new DevExpress.XtraReports.UI.GroupField("VendorNumber", DevExpress.XtraReports.UI.XRColumnSortOrder.Ascending)});
             this.GroupHeader1.Height = 20;
             this.GroupHeader1.Name = "GroupHeader1";
             // 
