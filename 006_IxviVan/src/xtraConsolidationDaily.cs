@@ -1815,7 +1815,7 @@ namespace IxviVan
 		private void XtraConsolidationAnnualReport_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
     {
       // show company tax system
-      switch(dataSetCompanies.Companies[0].TaxSystem)
+      switch(dataSetCompanies.Companies.Rows.Count > 0 ? dataSetCompanies.Companies[0].TaxSystem : "")
       {
         // Any tax system not listed here keeps the designer's City, County and State labels.
         // Single-tax systems hide the city and county values and rename state tax. Each case
