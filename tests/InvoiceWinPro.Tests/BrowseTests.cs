@@ -280,5 +280,68 @@ namespace InvoiceWinPro.Tests {
 
             Assert.Equal(2, view.DataRowCount);
         }
+
+        /// <summary>Deleting a payment after an Add was cancelled takes the payment off its invoice.</summary>
+        [Fact]
+        public void PaymentDeletedAfterACancelledAddIsTakenOffItsInvoice() {
+            MainInvoice main = Start();
+            SaveCustomer("S00001", "Smith");
+            DataSetInvoices invoices = new DataSetInvoices();
+            DataRow invoice = NewRow(invoices.Invoices);
+            invoice["InvoiceNumber"] = "I00001";
+            invoice["CustomerNumber"] = "S00001";
+            invoice["TotalAmountDue"] = 120m;
+            invoice["AmountPaid"] = 20m;
+            invoice["AmountOwed"] = 100m;
+            invoices.Invoices.Rows.Add(invoice);
+            new InvoiceData().SaveDataInvoice(ref invoices);
+            DataSetCustomerFinance finance = new DataSetCustomerFinance();
+            foreach (string method in new[] { "Initial", "Cash" }) {
+                DataRow row = NewRow(finance.CustomerFinance);
+                row["CustomerNumber"] = "S00001";
+                row["InvoiceNumber"] = "I00001";
+                row["PaymentMethod"] = method;
+                row["InvoiceTotal"] = method == "Initial" ? 120m : 0m;
+                row["AmountPaid"] = method == "Initial" ? 0m : 20m;
+                finance.CustomerFinance.Rows.Add(row);
+            }
+            new CustomerData().SaveDataCustomerFinance(ref finance);
+
+            Menu(main, "barButtonItemTablesCustomers");
+            Click(Child(main, "BrwCustomers"), "btnFinance");
+            Form browse = Child(main, "BrwCustomerFinance");
+            View(browse).FocusedRowHandle = RowOf(View(browse), "Cash");
+            Click(browse, "btnAdd");
+            Click(Child(main, "UpdCustomerFinance"), "btnCancel");
+            Dialogs.Answer(DialogResult.Yes);
+            Click(browse, "btnDelete");
+
+            string[] paid;
+            new InvoiceData().GetInvoiceData("I00001", "S00001", Company, out paid);
+            Assert.Equal(0m, Convert.ToDecimal(paid[0]));
+        }
+
+        /// <summary>Start on the restore window before a file is chosen restores nothing.</summary>
+        [Fact]
+        public void RestoreStartedBeforeAFileIsChosenDoesNothing() {
+            MainInvoice main = Start();
+            Menu(main, "barButtonItemFileMaintenanceRestoreDataFiles");
+            Click(Child(main, "ZipUnZipDataFiles"), "btnStart");
+
+            Assert.Equal(0, Convert.ToInt32(((DevExpress.XtraEditors.BaseEdit)Get(Child(main, "ZipUnZipDataFiles"), "progressBarControl")).EditValue));
+        }
+
+        /// <summary>Start on the chart dates window with the start date cleared opens no chart and keeps the window.</summary>
+        [Fact]
+        public void ChartDatesWindowWaitsForAClearedDate() {
+            MainInvoice main = Start();
+            Menu(main, "barSubItemChartsGrossSalesByDate");
+            Form dates = Child(main, "SelectChartDates");
+            ((DevExpress.XtraEditors.BaseEdit)Get(dates, "editStartDate")).EditValue = null;
+            Click(dates, "btnStart");
+
+            Assert.DoesNotContain(main.MdiChildren, f => f.GetType().Name == "ChartGrossSalesByDate");
+            Assert.Contains(dates, main.MdiChildren);
+        }
     }
 }

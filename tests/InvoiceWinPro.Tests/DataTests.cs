@@ -144,6 +144,22 @@ namespace InvoiceWinPro.Tests {
         }
 
         [Fact]
+        public void SettingsOfAnOlderVersionTakeTheNewDefaultsAtStart() {
+            Fresh.Folder();
+            string[] settings;
+            new MainData().GetSoftwareSettings(out settings);
+            // A registry written before version 1.04 has neither of the keys it added.
+            Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\InvoiceWinPro\SoftwareSettings\");
+            key.DeleteValue("DeviceIDA");
+            key.DeleteValue("LogonRequired");
+
+            Started();
+
+            new MainData().GetSoftwareSettings(out settings);
+            Assert.Equal(new[] { "None", "False" }, new[] { settings[11], settings[12] });
+        }
+
+        [Fact]
         public void NumbersAreHandedOutInOrder() {
             Fresh.Folder();
             Dialogs.Answer(DialogResult.OK);
@@ -256,6 +272,22 @@ namespace InvoiceWinPro.Tests {
         }
 
         [Fact]
+        public void ExportedFieldKeepsItsDoubleQuotes() {
+            string folder = Fresh.Folder();
+            Dialogs.Answer(DialogResult.OK);
+            DataSetCheckBooks checkBooks = new DataSetCheckBooks();
+            DataRow row = NewRow(checkBooks.CheckBooks, new DateTime(2026, 2, 3));
+            row["CompanyName"] = Company;
+            row["Description"] = "12\" rulers";
+            checkBooks.CheckBooks.Rows.Add(row);
+            new CheckBookData().SaveData(ref checkBooks);
+
+            new ExportDataFiles("CheckBook", Company);
+
+            Assert.Contains(",\"12\"\" rulers\",", File.ReadAllText(Path.Combine(folder, "ExportFiles", "CheckBook.txt")));
+        }
+
+        [Fact]
         public void BackupZipRestoresTheData() {
             string folder = Fresh.Folder();
             Dialogs.Answer(DialogResult.OK);
@@ -270,6 +302,26 @@ namespace InvoiceWinPro.Tests {
             new CustomerData().FillDataSetCustomers(ref customers, "Browse", null, Company);
             Assert.Equal(new[] { "Smith" }, customers.Customers.Rows.Cast<DataRow>().Select(r => (string)r["LastName"]));
             Assert.True(File.Exists(Path.Combine(folder, "backup.zip")));
+        }
+
+        [Fact]
+        public void CheckGoneWithARestoredBackupIsNotVoided() {
+            Fresh.Folder();
+            MainInvoice main = Started();
+            new ZipDataFiles().ZipBuilder("backup.zip", @"Data\", true, 9);
+            DataSetCheckBooks checkBooks = new DataSetCheckBooks();
+            DataRow row = NewRow(checkBooks.CheckBooks, DateTime.Today);
+            row["CompanyName"] = Co;
+            checkBooks.CheckBooks.Rows.Add(row);
+            new CheckBookData().SaveData(ref checkBooks);
+            Click(main, "barButtonItemTablesCheckBook");
+
+            // The backup from before the check is restored while the check book window still shows it.
+            new ZipDataFiles().UnZipFile("backup.zip", "Invoices.mdb", @"Data\", true, false);
+            Dialogs.Answer(DialogResult.Yes);
+            Click(Child<BrwCheckBooks>(main), "btnVoid");
+
+            Assert.EndsWith("was not found.", Dialogs.Shown.Last());
         }
 
         [Fact]

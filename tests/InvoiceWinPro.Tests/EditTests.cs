@@ -121,6 +121,59 @@ namespace InvoiceWinPro.Tests {
             Assert.Equal(new object[] { "J00001", "Jones", "Dayton" }, rows.Rows.Cast<DataRow>().Single().ItemArray);
         }
 
+        [Fact]
+        public void NewCustomerOrRepCancelledClosesWithATypedNumberAndGivesBackAMadeOne() {
+            MainInvoice main = Start();
+            BrwCustomers browse = Menu<BrwCustomers>(main, "barButtonItemTablesCustomers");
+            foreach (string[] step in new[] { new[] { "", "btnCancel" }, new[] { "S1", "btnCancel" }, new[] { "", "btnSave" } }) {
+                Click(browse, "btnAdd");
+                UpdCustomer customer = Child<UpdCustomer>(main);
+                Set(customer, "editCustomerNumber", step[0]);
+                Set(customer, "editLastName", "Smith");
+                Leave(customer, "editLastName");
+                Click(customer, step[1]);
+                Assert.DoesNotContain(customer, main.MdiChildren);
+            }
+            Assert.Equal(new object[] { "S00001" }, Table("SELECT CustomerNumber FROM Customers").Rows.Cast<DataRow>().Select(r => r[0]));
+            UpdSalesRepresentative rep = Open(main, new UpdSalesRepresentative("Insert", "", Co));
+            Set(rep, "editSalesRepNumber", "R1");
+            Click(rep, "btnCancel");
+            Assert.DoesNotContain(rep, main.MdiChildren);
+        }
+
+        [Fact]
+        public void CustomerMadeFromTheLastNameTypedOnAnInvoiceOrPurchaseOrderIsSavedUnderTheNumberShown() {
+            MainInvoice main = Start();
+            UpdInvoice invoice = Menu<UpdInvoice>(main, "barButtonItemTablesNewInvoice");
+            Leave(invoice, "editLastName");
+            Set(invoice, "editLastName", "Smith");
+            Dialogs.Answer(DialogResult.No);
+            Leave(invoice, "editLastName");
+            Assert.Equal("S00001", Get<BaseEdit>(invoice, "editCustomerNumber").EditValue);
+            UpdPurchaseOrder order = Menu<UpdPurchaseOrder>(main, "barButtonItemTablesNewPurchaseOrder");
+            Leave(order, "editCustomerLastName");
+            Set(order, "editCustomerLastName", "Jones");
+            Dialogs.Answer(DialogResult.OK);
+            Leave(order, "editCustomerLastName");
+            Assert.Equal("J00001", Get<BaseEdit>(order, "editCustomerNumber").EditValue);
+            Assert.Equal(new object[] { "J00001", "S00001" }, Table("SELECT CustomerNumber FROM Customers ORDER BY CustomerNumber").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
+        [Fact]
+        public void SalesRepAddedForLaterFromAVendorIsRemindedAfterItsFieldIsCleared() {
+            MainInvoice main = Start();
+            UpdVendor vendor = Open(main, new UpdVendor("Insert", "", "", Co));
+            Set(vendor, "editVendorNumber", "V1");
+            Dialogs.Answer(DialogResult.No);
+            Get<LookUpEdit>(vendor, "editSalesRepNumber").EnterText("R9");
+            Set(vendor, "editSalesRepNumber", null);
+            Click(vendor, "btnSave");
+            string[] titles;
+            new ToDoData().GetToDoTitleData(Co, out titles);
+            Assert.Equal(new[] { "Update Sales Representative - R9" }, titles);
+            Assert.Equal(1, Table("SELECT * FROM Vendors").Rows.Count);
+        }
+
         /// <summary>A taxable customer (S00001, 5% state and 1% city tax) and two items, added in their windows.</summary>
         static void CustomerAndItems(Form main) {
             UpdCustomer customer = Open(main, new UpdCustomer("Insert", "", "", Co));
@@ -324,6 +377,23 @@ namespace InvoiceWinPro.Tests {
         }
 
         [Fact]
+        public void CreditItemChangedKeepsItsSavedPrice() {
+            MainInvoice main = Start();
+            CustomerAndItems(main);
+            UpdCredit credit = Menu<UpdCredit>(main, "barButtonItemTablesNewCredit");
+            Set(credit, "editCustomerNumber", "S00001");
+            Click(credit, "btnAdd");
+            UpdCreditItem item = Child<UpdCreditItem>(main);
+            Set(item, "editSKUNumber", "SKU1");
+            Set(item, "editItemPrice", 9m);
+            Set(item, "editItemAmount", 3m);
+            Click(item, "btnSave");
+            Click(credit, "btnChange");
+            Click(Child<UpdCreditItem>(main), "btnSave");
+            Assert.Equal(new object[] { 9m, 27m }, Table("SELECT ItemPrice, SubTotal FROM CreditItems").Rows.Cast<DataRow>().Single().ItemArray.Select(Cell));
+        }
+
+        [Fact]
         public void PaymentByCheckIsRecordedAndLowersTheBalance() {
             MainInvoice main = Start();
             CustomerAndItems(main);
@@ -475,6 +545,31 @@ namespace InvoiceWinPro.Tests {
             Assert.DoesNotContain(payment, main.MdiChildren);
             Assert.Equal(new object[] { "00000002", 30m }, Table("SELECT PurchaseOrderNumber, AmountPaid FROM VendorFinance").Rows.Cast<DataRow>().Single().ItemArray);
             Assert.Equal(new object[] { 100m, 70m }, Table("SELECT AmountOwed FROM PurchaseOrders ORDER BY PurchaseOrderNumber").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
+        [Fact]
+        public void CheckPaymentChangedKeepsOneCheckInTheCheckBook() {
+            MainInvoice main = VendorWithTwoOrders();
+            Click(Menu<BrwVendors>(main, "barButtonItemTablesVendors"), "btnFinance");
+            BrwVendorFinance browse = Child<BrwVendorFinance>(main);
+            Click(browse, "btnAdd");
+            UpdVendorFinance payment = Child<UpdVendorFinance>(main);
+            Set(payment, "editPurchaseOrderNumber", "00000002");
+            Set(payment, "editPaymentMethod", "Check");
+            Set(payment, "editCheckNumber", "101");
+            Set(payment, "editAmountPaid", 30m);
+            Click(payment, "btnSave");
+            Click(browse, "btnChange");
+            Click(Child<UpdVendorFinance>(main), "btnSave");
+            Assert.Equal(30m, Cell(Table("SELECT CheckAmount FROM CheckBooks").Rows.Cast<DataRow>().Single()[0]));
+        }
+
+        [Fact]
+        public void DownOnAPurchaseOrderWithoutItemsMovesNothing() {
+            MainInvoice main = Start();
+            UpdPurchaseOrder order = Menu<UpdPurchaseOrder>(main, "barButtonItemTablesNewPurchaseOrder");
+            Click(order, "btnDown");
+            Assert.Contains(order, main.MdiChildren);
         }
 
         [Fact]

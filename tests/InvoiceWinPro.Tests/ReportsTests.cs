@@ -307,6 +307,45 @@ namespace InvoiceWinPro.Tests {
         }
 
         [Fact]
+        public void CommissionReportsCountARepWhoSoldOnTwoDaysOnce() {
+            Seed();
+            DataSetInvoices invoices = new DataSetInvoices();
+            Add(invoices.Invoices, "InvoiceNumber", "I00003", "CustomerNumber", "C00002", "InvoiceDate", Feb10, "TotalAmountDue", 5m, "AmountOwed", 5m, "SalesRepNumber", "SR001");
+            new InvoiceData().SaveDataInvoice(ref invoices);
+            MainInvoice main = TheProgram.Open();
+            foreach (string period in new[] { "Daily", "Monthly", "Annual" }) {
+                Menu(main, "SalesRepSalesRepresentativeCommissions" + period);
+                Dates(main, "01/01/2026", "02/28/2026");
+
+                Assert.Matches(@"^Total Sales Reps (Report Totals )?2 Total Cr", After(Printed(".", "XtraSalesRepresentatives" + period), "Total Sales Reps"));
+            }
+        }
+
+        [Fact]
+        public void ConsolidationsOfARangeWithoutSalesPrintEmpty() {
+            string folder = Seed();
+            Print("PrintConsolidationDaily", "06/01/2026", "06/30/2026");
+            Print("PrintConsolidationMonthly", "06/01/2026", "06/30/2026");
+
+            Assert.Contains(Printed(folder, "XtraConsolidationDaily"), l => l.StartsWith("--- Page 1 of 1"));
+            Assert.Contains(Printed(folder, "XtraConsolidationMonthly"), l => l.StartsWith("--- Page 1 of 1"));
+        }
+
+        [Fact]
+        public void PurchaseOrderListingOfTwoPagesTotalsEveryOrder() {
+            string folder = Seed();
+            DataSetPurchaseOrders orders = new DataSetPurchaseOrders();
+            for (int i = 3; i <= 42; i++)
+                Add(orders.PurchaseOrders, "PurchaseOrderNumber", "P000" + i, "VendorNumber", "V00002", "PurchaseOrderDate", Feb10, "TotalAmountDue", 1m, "AmountOwed", 1m);
+            new PurchaseOrderData().SaveDataPurchaseOrder(ref orders);
+            Print("PrintPurchaseOrderListingByDates", "01/01/2026", "02/28/2026");
+
+            string[] lines = Printed(folder, "XtraPurchaseOrderListingByDates");
+            Assert.Contains(lines, l => l.StartsWith("--- Page 2"));
+            Assert.EndsWith(" 190.00", Line(lines, "Totals:"));
+        }
+
+        [Fact]
         public void OutOfStockListHoldsTheItemWithNoneOnHand() {
             MainInvoice main = Start();
             Menu(main, "ReportsInventoryInventoryOutOfStockList");
@@ -475,6 +514,55 @@ namespace InvoiceWinPro.Tests {
 
             List<string> lines = Printed(folder, "XtraSalesRepresentativesBySalesRepNumber").ToList();
             Assert.True(lines.FindIndex(l => l.Contains("SR001")) < lines.FindIndex(l => l.Contains("SR002")));
+        }
+
+        [Fact]
+        public void SalesRepresentativesByLastNameAndTaxNumberListingPrintTheirOwnOrderAndTitle() {
+            string folder = Seed();
+            Print("PrintSalesRepresentativesByLastName", "", "");
+            List<string> lines = Printed(folder, "XtraSalesRepresentativesBySalesRepNumber").ToList();
+            Assert.True(lines.FindIndex(l => l.Contains("Adams")) < lines.FindIndex(l => l.Contains("Young")));
+            Assert.Contains(lines, l => l.Contains("Sales Representatives List By Last Name (" + Company + ")"));
+
+            Print("PrintSalesRepresentativesBySalesRepNumber", "", "");
+            Assert.Contains(Printed(folder, "XtraSalesRepresentativesBySalesRepNumber"), l => l.Contains("List By Sales Rep # (" + Company + ")"));
+            Print("PrintCustomerTaxNumberListing", "", "");
+            Assert.Contains(Printed(folder, "XtraCustomerTaxNumberListing"), l => l.Contains("Customer Tax # Listing (" + Company + ")"));
+        }
+
+        [Fact]
+        public void ListingsByLastNamePrintEveryoneWhoSharesALastName() {
+            string folder = Seed();
+            DataSetCustomers customers = new DataSetCustomers();
+            Add(customers.Customers, "CustomerNumber", "C00003", "LastName", "Smith", "FirstName", "Cy");
+            new CustomerData().SaveDataCustomer(ref customers);
+            Print("PrintCustomerListingByLastName", "", "");
+            Print("PrintVendorListingByContactName", "", "");
+
+            string[] listed = Printed(folder, "XtraCustomerListingBySalesRepNumber");
+            Assert.Contains(listed, l => l.Contains("C00001") && l.Contains("Smith, Ann"));
+            Assert.Contains(listed, l => l.Contains("C00003") && l.Contains("Smith, Cy"));
+            listed = Printed(folder, "XtraVendorListingByContactName");
+            Assert.Contains(listed, l => l.Contains("V00001"));
+            Assert.Contains(listed, l => l.Contains("V00002"));
+        }
+
+        [Fact]
+        public void CreditsPrintedTogetherEachCountTheirOwnItems() {
+            string folder = Seed();
+            DataSetReports reports = new DataSetReports();
+            new ReportData().FillReportDataSet(ref reports, Company);
+            reports.Reports[0]["DisplayTotalItemsCredits"] = true;
+            reports.Reports[0]["DisplayTotalLineItemsCredits"] = true;
+            new ReportData().SaveData(ref reports);
+            DataSetCreditItems creditItems = new DataSetCreditItems();
+            Add(creditItems.CreditItems, "CreditNumber", "K00001", "ItemNumber", 1, "SKUNumber", "SKU1", "QuantityPurchased", 3m, "SubTotal", 10m);
+            Add(creditItems.CreditItems, "CreditNumber", "K00001", "ItemNumber", 2, "SKUNumber", "SKU2", "QuantityPurchased", 4m, "SubTotal", 10m);
+            Add(creditItems.CreditItems, "CreditNumber", "K00002", "ItemNumber", 1, "SKUNumber", "SKU1", "QuantityPurchased", 5m, "SubTotal", 5m);
+            new CreditData().SaveDataCreditItem(ref creditItems);
+            Print("PrintCredits", "", "C00001", "K00001", "K00002");
+
+            Assert.StartsWith("Total Line Items: 1 Total Items: 5 ", After(Printed(folder, "XtraCredit"), "K00002", "Total Line Items:"));
         }
 
         [Fact]

@@ -288,6 +288,25 @@ namespace InvoiceWinPro.Tests {
         }
 
         [Fact]
+        public void CopiedInvoiceCancelledLeavesNoCopyAndGivesBackItsItemsAndNumber() {
+            MainInvoice main = StartWithItems();
+            NewInvoice(main, "", "SKU1");
+            Click(main, "barButtonItemTablesInvoices");
+            Click(Child<EvmeVo.BrwInvoices>(main), "btnCopy");
+            Click(Child<EvmeVo.UpdInvoice>(main), "btnCancel");
+            NewInvoice(main, "", "SKU2");
+            DataSetInvoices invoices = new DataSetInvoices();
+            new InvoiceData().FillDataSetInvoices(ref invoices, "Browse", "", Company);
+            Assert.Equal(new[] { "00000001", "00000002" }, invoices.Invoices.Rows.Cast<DataSetInvoices.InvoicesRow>().Select(row => row.InvoiceNumber).ToArray());
+            DataSetInvoiceItems items = new DataSetInvoiceItems();
+            new InvoiceData().FillDataSetInvoiceItems(ref items, "Browse", 0, "00000002", Company);
+            Assert.Equal("SKU2", items.InvoiceItems.Rows.Cast<DataRow>().Single()["SKUNumber"]);
+            DataSetInventory inventory = new DataSetInventory();
+            new InventoryData().FillDataSet(ref inventory, "Browse", "", Company);
+            Assert.Equal(new[] { 18m, 18m, 20m }, inventory.Inventory.Rows.Cast<DataRow>().OrderBy(row => row["SKUNumber"]).Select(row => Convert.ToDecimal(row["AmountOnHand"])).ToArray());
+        }
+
+        [Fact]
         public void PaymentAddedFromAnInvoicesFinancePaysThatInvoice() {
             MainInvoice main = StartWithItems();
             NewInvoice(main, "", "SKU1");
