@@ -8,7 +8,7 @@ namespace IxviVan
 	/// <summary>
 	/// The taxes collected on the invoices of a date range, a period a line, with the taxed and
 	/// untaxed sales, and the totals of the range (the tax sections of XtraConsolidationAnnual,
-	/// xtraConsolidationDaily and XtraConsolidationMonthly). The tax captions follow the company's
+	/// XtraConsolidationDaily and XtraConsolidationMonthly). The tax captions follow the company's
 	/// tax system. The day rows are written to Consolidations by the fill and deleted after printing.
 	/// </summary>
 	public class XtraCompanyTaxes : XtraListing
