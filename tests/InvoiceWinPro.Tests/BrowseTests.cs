@@ -10,7 +10,7 @@ using Xunit;
 using static InvoiceWinPro.Tests.TheProgram;
 
 namespace InvoiceWinPro.Tests {
-    /// <summary>005's browse and select windows, opened from the main window's menus as the program opens them.</summary>
+    /// <summary>EvmeVo's browse and select windows, opened from the main window's menus as the program opens them.</summary>
     public class BrowseTests {
         const string Company = "Test Company";
         const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;

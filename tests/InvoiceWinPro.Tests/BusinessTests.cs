@@ -10,7 +10,7 @@ using Xunit;
 using static InvoiceWinPro.Tests.TheProgram;
 
 namespace InvoiceWinPro.Tests {
-    /// <summary>002: line totals and taxes, payments, the invoice made from a purchase order, recurring billing.</summary>
+    /// <summary>InvoiceWinProBusiness: line totals and taxes, payments, the invoice made from a purchase order, recurring billing.</summary>
     public class BusinessTests {
         static void Company(string taxSystem) {
             var companies = new DataSetCompanies();

@@ -13,7 +13,7 @@ using Xunit;
 using static InvoiceWinPro.Tests.TheProgram;
 
 namespace InvoiceWinPro.Tests {
-    /// <summary>003: each chart window as the Charts menu opens it through SelectChartDates.</summary>
+    /// <summary>InvoiceWinProCharts: each chart window as the Charts menu opens it through SelectChartDates.</summary>
     public class ChartTests : IDisposable {
         public void Dispose() {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList()) form.Dispose();

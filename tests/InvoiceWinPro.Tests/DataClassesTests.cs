@@ -6,7 +6,7 @@ using InvoiceWinProData;
 using Xunit;
 
 namespace InvoiceWinPro.Tests {
-    /// <summary>The jobs of the twelve *Data classes that 004 lacked and of the completed DataSetSalesRepCusInvPOs, on a fresh data file.</summary>
+    /// <summary>The jobs of the twelve *Data classes that InvoiceWinProData lacked and of the completed DataSetSalesRepCusInvPOs, on a fresh data file.</summary>
     public class DataClassesTests {
         const string Company = "Test Company";
         const string Other = "Other Company";

@@ -11,7 +11,7 @@ using Xunit;
 using static InvoiceWinPro.Tests.TheProgram;
 
 namespace InvoiceWinPro.Tests {
-    /// <summary>The jobs of 004's data classes on a fresh data file, then the slips mended in them.</summary>
+    /// <summary>The jobs of InvoiceWinProData's classes on a fresh data file, then the faults they rest on.</summary>
     public class DataTests {
         const string Company = "Test Company";
 

@@ -10,7 +10,7 @@ using Xunit;
 using static InvoiceWinPro.Tests.TheProgram;
 
 namespace InvoiceWinPro.Tests {
-    /// <summary>The edit windows (005 Upd*), opened from the main window's menus and the browse windows, as the program opens them.</summary>
+    /// <summary>The edit windows (EvmeVo Upd*), opened from the main window's menus and the browse windows, as the program opens them.</summary>
     public class EditTests {
         const string Co = "ACME";
         const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;

@@ -13,7 +13,7 @@ using Xunit;
 using static InvoiceWinPro.Tests.TheProgram;
 
 namespace InvoiceWinPro.Tests {
-    /// <summary>001: the main window behind the licence, as the program joins it: LoadDataSet, then its menu items.</summary>
+    /// <summary>InvoiceWinPro: the main window behind the licence, as the program joins it: LoadDataSet, then its menu items.</summary>
     public class MainTests : IDisposable {
 
         public void Dispose() {

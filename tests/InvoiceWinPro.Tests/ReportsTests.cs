@@ -40,7 +40,7 @@ namespace InvoiceWinPro.Tests {
 
         /// <summary>A fresh data file with the company's settings, two customers, a referrer, two vendors, two
         /// inventory items, two invoices, three credits, two purchase orders, three expenses, two sales
-        /// representatives and an RMA, saved through 004's classes.</summary>
+        /// representatives and an RMA, saved through InvoiceWinProData's classes.</summary>
         static string Seed() {
             string folder = Fresh.Folder();
             Dialogs.Answer(DialogResult.OK);
@@ -201,7 +201,7 @@ namespace InvoiceWinPro.Tests {
             Assert.DoesNotContain(lines, l => l.Contains("C00002"));
         }
 
-        /// <summary>Issue 21 point 1: the customer header, repeated on each page, breaks no page again. Issue 25 point 1: the balance runs on across the pages.</summary>
+        /// <summary>The customer header, repeated on each page, breaks no page again, and the balance runs on across the pages.</summary>
         [Fact]
         public void CustomerBillingOfTwelveLinesRunsOnPagesEachWithTheCustomerHeader() {
             Seed();
@@ -223,7 +223,7 @@ namespace InvoiceWinPro.Tests {
             Assert.EndsWith("Current Balance: -12.00", After(lines, "Finance Charge:"));
         }
 
-        /// <summary>Issue 25 point 3: a purchase order saved without a customer prints after one with a customer, its customer block empty.</summary>
+        /// <summary>A purchase order saved without a customer prints after one with a customer, its customer block empty.</summary>
         [Fact]
         public void PurchaseOrderWithoutACustomerPrintsFromPrintMultiple() {
             MainInvoice main = Start();
@@ -235,7 +235,7 @@ namespace InvoiceWinPro.Tests {
             Assert.Contains("Total Due: $50.00", After(lines, "P00002", "Total Due:"));
         }
 
-        /// <summary>Issue 25 point 4: an invoice, a quote and an invoice printed together each read their own title and total caption.</summary>
+        /// <summary>An invoice, a quote and an invoice printed together each read their own title and total caption.</summary>
         [Fact]
         public void InvoicesAndQuotePrintedTogetherEachReadTheirOwnTitleAndTotalCaption() {
             Seed();
@@ -254,7 +254,7 @@ namespace InvoiceWinPro.Tests {
             Assert.Contains("Total Due:", After(lines, "I00004", "Amount Paid:"));
         }
 
-        /// <summary>Issue 21 point 3: a value printed a pixel left of the one above it still follows its own caption.</summary>
+        /// <summary>A value printed a pixel left of the one above it still follows its own caption.</summary>
         [Fact]
         public void PurchaseOrderAndInvoicePrintedFromTheirBrowseWindowsPairDiscountAndShippingWithTheirCaptions() {
             Seed();

@@ -10,7 +10,7 @@ using Xunit;
 using static InvoiceWinPro.Tests.TheProgram;
 
 namespace InvoiceWinPro.Tests {
-    /// <summary>The grids, editors and menus of 005's windows, worked as the main window opens them.</summary>
+    /// <summary>The grids, editors and menus of EvmeVo's windows, worked as the main window opens them.</summary>
     public class WindowsTests {
         const string Company = Co;
 
