@@ -171,7 +171,7 @@ namespace InvoiceWinPro.Tests {
             Assert.DoesNotContain("35.00", lines[zenith + 1]);
         }
 
-        /// <summary>Point 1: a band's controls are bound before any of their BeforePrint handlers reads them.</summary>
+        /// <summary>A band's controls are bound before any of their BeforePrint handlers reads them.</summary>
         [Fact]
         public void PackingListsPrintEachItemWithItsBinLocation() {
             FreshCompany();
@@ -185,8 +185,8 @@ namespace InvoiceWinPro.Tests {
             Assert.Contains(lines, l => l.StartsWith("SKU3") && l.Contains("Bin C3"));
         }
 
-        /// <summary>Point 5: a column of the invoice's own Invoices row follows the relation from the item printing;
-        /// point 1: the title that the logo's BeforePrint sets.</summary>
+        /// <summary>A column of the invoice's own Invoices row follows the relation from the item printing;
+        /// so does the title that the logo's BeforePrint sets.</summary>
         [Fact]
         public void InvoicesPrintedTogetherEachShowTheirOwnSubTotalAndTitle() {
             FreshCompany();
@@ -203,7 +203,7 @@ namespace InvoiceWinPro.Tests {
             Assert.DoesNotContain(lines, l => l.Contains("Quote"));
         }
 
-        /// <summary>Point 3: the credit's header, items and totals come from its CustomerFinance, CreditItems and
+        /// <summary>The credit's header, items and totals come from its CustomerFinance, CreditItems and
         /// Credits rows, and the footer marks it printed.</summary>
         [Fact]
         public void CreditWithTwoItemsPrintsHeaderItemsAndTotalsAndIsMarkedPrinted() {
@@ -229,7 +229,7 @@ namespace InvoiceWinPro.Tests {
             Assert.True(credits.Credits[0].CreditIsPrinted);
         }
 
-        /// <summary>Point 4: the order's item labels follow the relation from the report's CustomerFinance row,
+        /// <summary>The order's item labels follow the relation from the report's CustomerFinance row,
         /// and PurchaseOrders holds the sub-total.</summary>
         [Fact]
         public void PurchaseOrderWithTwoItemsPrintsEachOnceWithTheSubTotal() {
@@ -252,7 +252,7 @@ namespace InvoiceWinPro.Tests {
             Assert.Contains(lines, l => l.Contains("Sub-Total:") && l.Contains("70.00"));
         }
 
-        /// <summary>Point 2: the label band, its height unset, is DevExpress's 100 high, so ten labels fill a column.</summary>
+        /// <summary>The label band, its height unset, is DevExpress's 100 high, so ten labels fill a column.</summary>
         [Fact]
         public void TwoVendorsAddressLabelsFitOnOnePage() {
             FreshCompany();
