@@ -51,9 +51,9 @@ namespace EvmeVo {
 		/// InitializeComponent runs after the fields are stored, but data is only loaded in Load,
 		/// so callers may change nothing after showing.
 		/// </summary>
-		public UpdCheckBook(String strRequestType, String stritemNumberType, String strCompanyNameType) {
+		public UpdCheckBook(String strRequestType, String strItemNumberType, String strCompanyNameType) {
 			strCompanyName  = strCompanyNameType;
-			strItemNumber   = stritemNumberType;
+			strItemNumber   = strItemNumberType;
 			strRequest      = strRequestType;
 			InitializeComponent();
 		}

@@ -603,10 +603,10 @@ namespace EvmeVo
 
 			// Only the OrderFieldName values of the two neighbouring rows are swapped, and focus
 			// follows to the neighbour's handle. On the last row the button does nothing.
-			object o = row1[OrderFieldName];
-			object O = row2[OrderFieldName];
-			row1[OrderFieldName] = O;
-			row2[OrderFieldName] = o;
+			object currentOrder = row1[OrderFieldName];
+			object nextOrder = row2[OrderFieldName];
+			row1[OrderFieldName] = nextOrder;
+			row2[OrderFieldName] = currentOrder;
 
 			View.FocusedRowHandle = handle + 1;
 		}
@@ -623,10 +623,10 @@ namespace EvmeVo
 			DataRow row1 = View.GetDataRow(handle);
 			DataRow row2 = View.GetDataRow(handle-1);
 
-			object o = row1[OrderFieldName];
-			object O = row2[OrderFieldName];
-			row1[OrderFieldName] = O;
-			row2[OrderFieldName] = o;
+			object currentOrder = row1[OrderFieldName];
+			object nextOrder = row2[OrderFieldName];
+			row1[OrderFieldName] = nextOrder;
+			row2[OrderFieldName] = currentOrder;
 
 			View.FocusedRowHandle = handle - 1;
 		}

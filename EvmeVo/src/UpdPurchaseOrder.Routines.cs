@@ -116,7 +116,7 @@ namespace EvmeVo
 			this.Cursor = System.Windows.Forms.Cursors.Default;
 		}
 
-		private void DeleteInvoiceItem()
+		private void DeletePurchaseOrderItem()
 		{
 			// This procedure will delete the currently selected PurchaseOrderItem
 
@@ -709,14 +709,14 @@ namespace EvmeVo
 		{
 			// The below row number is for the item right before the item to be deleted. 
 			// This only applies to the highlighted row. The real item number is taken 
-			// care of in the DeleteInvoiceItem procedure
+			// care of in the DeletePurchaseOrderItem procedure
 
 			intRowNumber = gridViewPurchaseOrderItems.FocusedRowHandle - 1;
 
 			// The item number is re-read from the focused row just before deleting, so it matches
 			// the row shown and not a stale value.
 			intItemNumber = Convert.ToInt32(gridViewPurchaseOrderItems.GetRowCellDisplayText(gridViewPurchaseOrderItems.FocusedRowHandle, colItemNumber));
-			DeleteInvoiceItem();
+			DeletePurchaseOrderItem();
 			SetHighlightedRow();
 		}
 

@@ -81,11 +81,11 @@ namespace EvmeVo
         /// handler that fires during initialization already sees the request type, order number,
         /// vendor, sales rep and company name.
         /// </summary>
-        public UpdPurchaseOrder(string strRequestType, string strPurchaseOrderNumberType, string strVendorNumberTyype, string strSalesRepNumberType, string strCompanyNameType)
+        public UpdPurchaseOrder(string strRequestType, string strPurchaseOrderNumberType, string strVendorNumberType, string strSalesRepNumberType, string strCompanyNameType)
         {
             this.strRequest = strRequestType;
             this.strPurchaseOrderNumber = strPurchaseOrderNumberType;
-            this.strVendorNumber = strVendorNumberTyype;
+            this.strVendorNumber = strVendorNumberType;
             this.strSalesRepNumber = strSalesRepNumberType;
             this.strCompanyName = strCompanyNameType;
             this.InitializeComponent();

@@ -471,10 +471,10 @@ namespace EvmeVo
         {
             if (strRequest == "Insert")
             {
-                InvoiceWinProData.InventoryData objIventoryData = new InvoiceWinProData.InventoryData();
+                InvoiceWinProData.InventoryData objInventoryData = new InvoiceWinProData.InventoryData();
                 // Passing 0 with "Insert" reserves the next number, which is returned through
                 // strRMANumber.
-                objIventoryData.GetRMANumber(strRequest, 0, strCompanyName, out strRMANumber);
+                objInventoryData.GetRMANumber(strRequest, 0, strCompanyName, out strRMANumber);
             }
         }
 
@@ -495,9 +495,9 @@ namespace EvmeVo
         {
             // Throws if strRMANumber does not hold an integer.
             int RMANum = Convert.ToInt32(strRMANumber);
-            InvoiceWinProData.InventoryData objIventoryData = new InvoiceWinProData.InventoryData();
+            InvoiceWinProData.InventoryData objInventoryData = new InvoiceWinProData.InventoryData();
             // The out argument overwrites strRMANumber with whatever the release call returns.
-            objIventoryData.GetRMANumber("Delete", RMANum, strCompanyName, out strRMANumber);
+            objInventoryData.GetRMANumber("Delete", RMANum, strCompanyName, out strRMANumber);
         }
         private void UpdateRMAData()
         {

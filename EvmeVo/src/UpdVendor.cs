@@ -1560,9 +1560,9 @@ namespace EvmeVo
 			SelectTaxSystem();
 	
 			// Create Instance of Data Class
-			VendorData CLREDS = new VendorData();
+			VendorData objVendorData = new VendorData();
 			// Fill DataSet for Vendor Data
-			CLREDS.FillDataSetVendors(ref dataSetVendors, strRequest, strVendorNumber, strCompanyName);
+			objVendorData.FillDataSetVendors(ref dataSetVendors, strRequest, strVendorNumber, strCompanyName);
 			
 			if (strRequest == "Insert")
 			{
@@ -1630,7 +1630,7 @@ namespace EvmeVo
 
 				// In edit mode the title uses the vendor's full name and number. It is fetched
 				// separately from the filled dataset.
-				CLREDS.GetVendorFullName(strVendorNumber, strCompanyName, out strVendorFullName);
+				objVendorData.GetVendorFullName(strVendorNumber, strCompanyName, out strVendorFullName);
 				this.Text = "Change " + strVendorFullName + " (" + strVendorNumber + ")'s Information";
 			}
 
@@ -1642,10 +1642,10 @@ namespace EvmeVo
 		private void SelectTaxSystem()
 		{
 			// Create Instance of Data Class
-			CompanyData CLRCOS = new CompanyData();
+			CompanyData objCompanyData = new CompanyData();
 
 			// Fill DataSet for Company Data
-			CLRCOS.FillDataSet(ref dataSetCompanies, "Change", strCompanyName);
+			objCompanyData.FillDataSet(ref dataSetCompanies, "Change", strCompanyName);
 
 			// With no company row, or a tax system not listed below, the US-style designer labels
 			// stay and all fields remain visible.
@@ -1730,10 +1730,10 @@ namespace EvmeVo
 		}
 		private void GetSalesRepNames()
 		{		
-			SalesRepData CLRSRS = new SalesRepData();
+			SalesRepData objSalesRepData = new SalesRepData();
 
 			// Fill Drop Down Menu for Sales Representative
-			CLRSRS.FillDataSetSalesReps(ref dataSetSalesRepresentatives, "Browse", null, strCompanyName);
+			objSalesRepData.FillDataSetSalesReps(ref dataSetSalesRepresentatives, "Browse", null, strCompanyName);
 		}
 		private void GetDefaultShippingMethod()
 		{
@@ -1741,10 +1741,10 @@ namespace EvmeVo
 			// string here.
 			string strRequest = "";
 
-			ShipperData CLRSHS = new ShipperData();
+			ShipperData objShipperData = new ShipperData();
 			
 			// Fill DataSet for Shippers
-			CLRSHS.FillDataSetShippers(ref dataSetShippers, "Browse", strRequest);
+			objShipperData.FillDataSetShippers(ref dataSetShippers, "Browse", strRequest);
 		}
 
 		/// <summary>
@@ -1757,10 +1757,10 @@ namespace EvmeVo
 			this.BindingContext[dataSetVendors, "Vendors"].EndCurrentEdit();
 
 			// Create Instance of Data Class
-			VendorData CLREDS = new VendorData();
+			VendorData objVendorData = new VendorData();
 
 			// Save DataSet for Vendor Data
-			CLREDS.SaveDataVendor(ref dataSetVendors);
+			objVendorData.SaveDataVendor(ref dataSetVendors);
 		}
 		private void CheckDropDownUpdate()
 		{
@@ -1778,8 +1778,8 @@ namespace EvmeVo
 				// sales reps, so the defaulted row is committed before saving.
 				this.BindingContext[dataSetToDoList, "ToDoList"].AddNew();
 				this.BindingContext[dataSetToDoList, "ToDoList"].EndCurrentEdit();
-				ToDoData CLRTDS = new ToDoData();
-				CLRTDS.SaveData(ref dataSetToDoList); 
+				ToDoData objToDoData = new ToDoData();
+				objToDoData.SaveData(ref dataSetToDoList); 
 			}
 		}
 		/// <summary>
@@ -1839,8 +1839,8 @@ namespace EvmeVo
 				// defaults. Any Shippers column without a default is left at its schema default.
 				this.BindingContext[dataSetShippers, "Shippers"].AddNew();
 				this.BindingContext[dataSetShippers, "Shippers"].EndCurrentEdit();
-				ShipperData CLRSHS = new ShipperData();
-				CLRSHS.SaveDataShippers(ref dataSetShippers);
+				ShipperData objShipperData = new ShipperData();
+				objShipperData.SaveDataShippers(ref dataSetShippers);
 				// The editor is pointed at the column default, not at the saved row. This depends
 				// on that default still holding the typed name set in the ProcessNewValue handler.
 				editDefaultShippingMethod.EditValue = dataSetShippers.Shippers.Columns["ShippersName"].DefaultValue;
@@ -1862,15 +1862,15 @@ namespace EvmeVo
 					this.Cursor = Cursors.WaitCursor;
 
 					// Start Add New Sales Representative
-					UpdSalesRepresentative SRDS = null;
+					UpdSalesRepresentative fUpdSalesRepresentative = null;
 					// The representative form opens in "Change" mode because the row was already
 					// saved by UpdateSalesRepDropDown just above. Its Saved event reloads this
 					// form's lookup.
-					SRDS = new UpdSalesRepresentative("Change", strSalesRepNumber, strCompanyName);
-					SRDS.MdiParent = this.MdiParent;
-					SRDS.Saved += new System.EventHandler(this.UpdSalesRepresentative_Saved);
-					SRDS.Show();
-					SRDS.Focus();
+					fUpdSalesRepresentative = new UpdSalesRepresentative("Change", strSalesRepNumber, strCompanyName);
+					fUpdSalesRepresentative.MdiParent = this.MdiParent;
+					fUpdSalesRepresentative.Saved += new System.EventHandler(this.UpdSalesRepresentative_Saved);
+					fUpdSalesRepresentative.Show();
+					fUpdSalesRepresentative.Focus();
 					// Change cursor back to the default.
 					this.Cursor = Cursors.Default;
 				}
@@ -1900,8 +1900,8 @@ namespace EvmeVo
 			this.BindingContext[dataSetSalesRepresentatives, "SalesRepresentatives"].EndCurrentEdit();
 
 			// Create Instance of Data Class
-			SalesRepData CLRSRS = new SalesRepData();
-			CLRSRS.SaveDataSalesRep(ref dataSetSalesRepresentatives);
+			SalesRepData objSalesRepData = new SalesRepData();
+			objSalesRepData.SaveDataSalesRep(ref dataSetSalesRepresentatives);
 			// The editor value comes from the column default, which is the number that was just
 			// added.
 			editSalesRepNumber.EditValue = dataSetSalesRepresentatives.SalesRepresentatives.Columns["SalesRepNumber"].DefaultValue;

@@ -375,9 +375,9 @@ namespace InvoiceWinProData
             String strMessage = "Are You sure you want to DELETE Item from the Customers Finance database?";
             String strMsgBoxTitle = "Delete Customer Finance Item";
             MessageBoxButtons enmMessageBoxButtons = MessageBoxButtons.YesNo;
-            DialogResult drDialogResul = MessageBox.Show(strMessage, strMsgBoxTitle, enmMessageBoxButtons, MessageBoxIcon.Exclamation);
+            DialogResult drDialogResult = MessageBox.Show(strMessage, strMsgBoxTitle, enmMessageBoxButtons, MessageBoxIcon.Exclamation);
 
-            if (drDialogResul == DialogResult.Yes)
+            if (drDialogResult == DialogResult.Yes)
             {
                 try
                 {

@@ -119,10 +119,10 @@ namespace InvoiceWinProData
 					oleDbCommand.Parameters.RemoveAt("CompanyName");
 					oleDbCommand.Parameters.RemoveAt("VendorNumber");
 					// Delete All Vendor PurchaseOrders
-					PurchaseOrderData objPurcheseOrderData = new PurchaseOrderData();
+					PurchaseOrderData objPurchaseOrderData = new PurchaseOrderData();
 					// Purchase orders are matched by vendor number and company, the same keys as
 					// the vendor delete above.
-					objPurcheseOrderData.DeleteMultipleVendorPurchaseOrders(strVendorNumber, strCompanyName);
+					objPurchaseOrderData.DeleteMultipleVendorPurchaseOrders(strVendorNumber, strCompanyName);
 					// Delete All Vendor Finances
 					DeleteAllVendorFinances(strVendorNumber, strCompanyName);
 				}

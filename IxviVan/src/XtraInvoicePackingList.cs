@@ -85,7 +85,7 @@ namespace IxviVan
 		private bool bolBlankLine;
 		private bool bolDisplayTotalItemsInvoices;
 		private bool bolDisplayTotalLineItemsInvoices;
-		private bool bolDisplyPhotosOnPickList;
+		private bool bolDisplayPhotosOnPickList;
 		private System.ComponentModel.IContainer components;
 
 
@@ -126,7 +126,7 @@ namespace IxviVan
 			bolBlankLine = Convert.ToBoolean(dataSetReports.Reports[0].AddBlankLineToInvoices);
 			bolDisplayTotalItemsInvoices = Convert.ToBoolean(dataSetReports.Reports[0].DisplayTotalItemsInvoices);
 			bolDisplayTotalLineItemsInvoices = Convert.ToBoolean(dataSetReports.Reports[0].DisplayTotalLineItemsInvoices);
-			bolDisplyPhotosOnPickList = Convert.ToBoolean(dataSetReports.Reports[0].PrintPhotosOnPickList);
+			bolDisplayPhotosOnPickList = Convert.ToBoolean(dataSetReports.Reports[0].PrintPhotosOnPickList);
 
 			// Detail2 is the blank separator line, hidden in the layout and shown only when the
 			// setting asks for it.
@@ -1018,7 +1018,7 @@ namespace IxviVan
 				{
 					// Even with a stored photo, the band prints only when the photos-on-pick-list
 					// setting is on.
-					if(bolDisplyPhotosOnPickList == false)
+					if(bolDisplayPhotosOnPickList == false)
 					{
 						this.Detail1.Visible = false;	
 					}

@@ -327,8 +327,8 @@ namespace IxviVan
             // Detail_BeforePrint.
             objData.FillDataSetSelectedVendors(ref this.dataSetVendors, this.arrVendorNumber, this.strCompanyName);
 
-            ReportData objRepotData = new ReportData();
-            objRepotData.FillReportDataSet(ref this.dataSetReports, this.strCompanyName);
+            ReportData objReportData = new ReportData();
+            objReportData.FillReportDataSet(ref this.dataSetReports, this.strCompanyName);
             // Reports needs at least one row, or indexing [0] throws.
             this.PrinterName = this.dataSetReports.Reports[0].ReportPrinter;
         }
