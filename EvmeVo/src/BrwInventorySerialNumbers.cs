@@ -271,7 +271,7 @@ namespace EvmeVo
 			this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Serial Numbers";
-			this.Load += new System.EventHandler(this.BrwSerialNumbers_Load);
+			this.Load += new System.EventHandler(this.BrwInventorySerialNumbers_Load);
 			((System.ComponentModel.ISupportInitialize)(this.gridControlBrwSerialNumbers)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.dataSetInventorySerialNumbers)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.gridViewBrwSerialNumbers)).EndInit();
@@ -410,7 +410,7 @@ namespace EvmeVo
 
 		}
 	
-		private void BrwSerialNumbers_Load(object sender, System.EventArgs e)
+		private void BrwInventorySerialNumbers_Load(object sender, System.EventArgs e)
 		{
 			LoadDataSet();
 

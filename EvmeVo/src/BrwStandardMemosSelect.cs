@@ -175,7 +175,7 @@ namespace EvmeVo
 			this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Select Standard Memos";
-			this.Load += new System.EventHandler(this.BrwCustomersSelect_Load);
+			this.Load += new System.EventHandler(this.BrwStandardMemosSelect_Load);
 			((System.ComponentModel.ISupportInitialize)(this.gridControlBrwStandardMemosSelect)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.dataSetStandardMemos)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.gridViewBrwStandardMemosSelect)).EndInit();
@@ -248,7 +248,7 @@ namespace EvmeVo
 			}
 			this.Close();
 		}
-		private void BrwCustomersSelect_Load(object sender, System.EventArgs e)
+		private void BrwStandardMemosSelect_Load(object sender, System.EventArgs e)
 		{
 			LoadDataSet();
 		}

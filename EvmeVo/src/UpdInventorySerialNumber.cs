@@ -266,7 +266,7 @@ namespace EvmeVo
 			this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "UpdSerialNumber";
-			this.Load += new System.EventHandler(this.UpdSerialNumber_Load);
+			this.Load += new System.EventHandler(this.UpdInventorySerialNumber_Load);
 			((System.ComponentModel.ISupportInitialize)(this.grpbxSerialNumber)).EndInit();
 			this.grpbxSerialNumber.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.editCustomerNumber.Properties)).EndInit();
@@ -327,7 +327,7 @@ namespace EvmeVo
         }
 
 
-        private void UpdSerialNumber_Load(object sender, System.EventArgs e)
+        private void UpdInventorySerialNumber_Load(object sender, System.EventArgs e)
 		{
             GetSerialNumberData();
 		}

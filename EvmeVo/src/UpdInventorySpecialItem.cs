@@ -356,7 +356,7 @@ public class UpdInventorySpecialItem : DevExpress.XtraEditors.XtraForm
         this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
         this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         this.Text = "UpdSpecialItem";
-        this.Load += new System.EventHandler(this.UpdSpecialItem_Load);
+        this.Load += new System.EventHandler(this.UpdInventorySpecialItem_Load);
         ((System.ComponentModel.ISupportInitialize)(editItemQuantityUsed.Properties)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(dataSetInventorySpecialItems)).EndInit();
         ((System.ComponentModel.ISupportInitialize)(editItemCost.Properties)).EndInit();
@@ -626,7 +626,7 @@ public class UpdInventorySpecialItem : DevExpress.XtraEditors.XtraForm
     // Events Procedures for form requests
     //
     //*************************************************************************
-    private void UpdSpecialItem_Load(object sender, EventArgs e)
+    private void UpdInventorySpecialItem_Load(object sender, EventArgs e)
     {
         GetSpecialItemData();
 

@@ -183,7 +183,7 @@ namespace EvmeVo {
 		}
 
 
-		private void UpdScannedDocuments_Load(object sender, System.EventArgs e) {
+		private void UpdScannedDocument_Load(object sender, System.EventArgs e) {
 			GetScanData();
 		}
 
@@ -406,7 +406,7 @@ namespace EvmeVo {
 			this.helpProvider.SetShowHelp(this, true);
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "UpdScannedDocument";
-			this.Load += new System.EventHandler(this.UpdScannedDocuments_Load);
+			this.Load += new System.EventHandler(this.UpdScannedDocument_Load);
 			((System.ComponentModel.ISupportInitialize)(this.dataSetScans)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.editDateAdded.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.editTitle.Properties)).EndInit();

@@ -264,7 +264,7 @@ namespace EvmeVo
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "UpdShippingCost";
-            this.Load += new System.EventHandler(this.UpdShipper_Load);
+            this.Load += new System.EventHandler(this.UpdShippingCost_Load);
             ((System.ComponentModel.ISupportInitialize)(this.grpbxShipping)).EndInit();
             this.grpbxShipping.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.editShippingCostTo.Properties)).EndInit();
@@ -332,12 +332,12 @@ namespace EvmeVo
         #endregion Methods
 
         #region UI Event Handlers
-        #region UpdShipper_Load
-        private void UpdShipper_Load(object sender, System.EventArgs e)
+        #region UpdShippingCost_Load
+        private void UpdShippingCost_Load(object sender, System.EventArgs e)
         {
             this.GetShippingCostData();
         }
-        #endregion UpdShipper_Load
+        #endregion UpdShippingCost_Load
 
         #region btnSave_Click
         private void btnSave_Click(object sender, System.EventArgs e)

@@ -277,7 +277,7 @@ namespace InvoiceWinProCharts
             this.Close();
         }
 
-        private void ChartGrossSalesByDate_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void ChartInventorySalesCostsByDate_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             if (dataSetConsolidationTotals.Consolidations.Rows.Count > 0) 
             {
@@ -559,7 +559,7 @@ namespace InvoiceWinProCharts
             this.helpProvider.SetShowHelp(this, true);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Inventory Sales/Costs by Date";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ChartGrossSalesByDate_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ChartInventorySalesCostsByDate_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.dataSetConsolidationTotals)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(xyDiagram)).EndInit();

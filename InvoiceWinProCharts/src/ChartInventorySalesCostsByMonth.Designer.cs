@@ -320,7 +320,7 @@ namespace InvoiceWinProCharts
             this.helpProvider.SetShowHelp(this, true);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Inventory Sales/Costs by Month";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ChartGrossSalesByMonth_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ChartInventorySalesCostsByMonth_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.dataSetConsolidationTotals)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(xyDiagram1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(series1)).EndInit();

@@ -293,7 +293,7 @@ namespace InvoiceWinProCharts
         }
         #endregion
         #region Events
-        private void ChartGrossSalesByMonth_FormClosing(object sender, FormClosingEventArgs e)
+        private void ChartInventorySalesCostsByMonth_FormClosing(object sender, FormClosingEventArgs e)
         {
             // This repeats the row check from LoadDataSet, so DeleteDates only runs when strDateID
             // was taken from a loaded row. The current directory is restored even when nothing is

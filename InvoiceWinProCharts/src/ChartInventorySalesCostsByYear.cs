@@ -537,7 +537,7 @@ namespace InvoiceWinProCharts
 			this.helpProvider.SetShowHelp(this, true);
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Inventory Sales/Costs by Year";
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ChartGrossSalesByYear_FormClosing);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ChartInventorySalesCostsByYear_FormClosing);
 			((System.ComponentModel.ISupportInitialize)(this.dataSetConsolidationTotals)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(xyDiagram)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(Series1)).EndInit();
@@ -610,7 +610,7 @@ namespace InvoiceWinProCharts
 			Close();
 		}
     
-		private void ChartGrossSalesByYear_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+		private void ChartInventorySalesCostsByYear_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
 			// Only delete when rows were loaded, since strDateID is otherwise empty.
 			if (dataSetConsolidationTotals.Consolidations.Rows.Count > 0)

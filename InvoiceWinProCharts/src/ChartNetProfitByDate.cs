@@ -335,7 +335,7 @@ namespace InvoiceWinProCharts
             this.helpProvider.SetShowHelp(this, true);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Net Profit by Date";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ChartGrossSalesByDate_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ChartNetProfitByDate_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.dataSetConsolidationTotals)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(xyDiagram1)).EndInit();
@@ -648,7 +648,7 @@ namespace InvoiceWinProCharts
 		/// This runs on every close path, both the Close button and the window's close box, so the
 		/// consolidation dates are removed however the form is closed.
 		/// </summary>
-		private void ChartGrossSalesByDate_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+		private void ChartNetProfitByDate_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
 			// With no rows strDateID was never set, so the delete is skipped rather than called
 			// with an empty ID.

@@ -344,7 +344,7 @@ namespace InvoiceWinProCharts
 			this.Close();
 		}
 
-		private void ChartGrossSalesByMonth_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+		private void ChartNetProfitByMonth_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
 			// Consolidation data is removed only if the load returned rows, using the DateID saved
 			// at that time.
@@ -643,7 +643,7 @@ namespace InvoiceWinProCharts
 			this.helpProvider.SetShowHelp(this, true);
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Net Profit by Month";
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ChartGrossSalesByMonth_FormClosing);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ChartNetProfitByMonth_FormClosing);
 			((System.ComponentModel.ISupportInitialize)(this.dataSetConsolidationTotals)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(xyDiagram1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(series1)).EndInit();

@@ -320,7 +320,7 @@ private void ExportChart() {
   }
 
 
-  private void ChartGrossSalesByYear_FormClosing(object sender,System.Windows.Forms.FormClosingEventArgs e) {
+  private void ChartNetProfitByYear_FormClosing(object sender,System.Windows.Forms.FormClosingEventArgs e) {
 
     // This test matches the one in LoadDataSet, so DeleteDates only runs with a DateID taken from
     // a loaded row.
@@ -618,7 +618,7 @@ private void ExportChart() {
     this.helpProvider.SetShowHelp(this, true);
     this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
     this.Text = "Net Profit by Year";
-    this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ChartGrossSalesByYear_FormClosing);
+    this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ChartNetProfitByYear_FormClosing);
     ((System.ComponentModel.ISupportInitialize)(this.dataSetConsolidationTotals)).EndInit();
     ((System.ComponentModel.ISupportInitialize)(xYDiagram)).EndInit();
     ((System.ComponentModel.ISupportInitialize)(series)).EndInit();

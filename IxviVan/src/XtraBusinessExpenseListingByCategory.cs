@@ -101,7 +101,7 @@ namespace IxviVan
             }         
         }
 
-        private void XtraBusinessExpenseListing_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+        private void XtraBusinessExpenseListingByCategory_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
             // Dates are parsed here, at print time, so a bad date string fails when printing, not
             // when the report is built.
@@ -662,7 +662,7 @@ namespace IxviVan
             this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
             this.PageHeight = 850;
             this.PageWidth = 1100;
-            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraBusinessExpenseListing_BeforePrint);
+            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraBusinessExpenseListingByCategory_BeforePrint);
             ((System.ComponentModel.ISupportInitialize)(this.dataSetBusinessExpenses)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xrTableCreditListingHeader)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xrTable2)).EndInit();

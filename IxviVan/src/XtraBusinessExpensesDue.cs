@@ -86,7 +86,7 @@ namespace IxviVan
 		/// Both date strings must parse with Convert.ToDateTime under the current culture, or
 		/// printing throws FormatException.
 		/// </summary>
-		private void XtraBusinessExpenseListing_BeforePrint(object sender, PrintEventArgs e)
+		private void XtraBusinessExpensesDue_BeforePrint(object sender, PrintEventArgs e)
 		{
 			// Set the Starting Date Title
 			xrStartDate.Text = Convert.ToDateTime(strStartDate).ToShortDateString();
@@ -559,7 +559,7 @@ namespace IxviVan
 			this.DataSource = this.dataSetBusinessExpenses;
 			this.Font = new System.Drawing.Font("Tahoma", 9.75F);
 			this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
-			this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraBusinessExpenseListing_BeforePrint);
+			this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraBusinessExpensesDue_BeforePrint);
 			((System.ComponentModel.ISupportInitialize)(this.dataSetBusinessExpenses)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.xrTableCreditListingHeader)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.xrTable2)).EndInit();

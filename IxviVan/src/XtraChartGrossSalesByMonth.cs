@@ -256,8 +256,8 @@ namespace IxviVan
             this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
             this.PageHeight = 850;
             this.PageWidth = 1100;
-            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraChartGrossSalesByDate_BeforePrint);
-            this.AfterPrint += new System.EventHandler(this.XtraChartGrossSalesByDate_AfterPrint);
+            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraChartGrossSalesByMonth_BeforePrint);
+            this.AfterPrint += new System.EventHandler(this.XtraChartGrossSalesByMonth_AfterPrint);
             ((System.ComponentModel.ISupportInitialize)(this.dataSetConsolidationTotals)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(xyDiagram1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(series1)).EndInit();
@@ -307,7 +307,7 @@ namespace IxviVan
         /// The dates are parsed with the current culture, and text that is not a date throws
         /// FormatException here.
         /// </summary>
-        private void XtraChartGrossSalesByDate_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+        private void XtraChartGrossSalesByMonth_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
             this.xrStartDate.Text = Convert.ToDateTime(strStartDate).ToShortDateString();
             this.xrEndingDate.Text = Convert.ToDateTime(strEndDate).ToShortDateString();
@@ -327,7 +327,7 @@ namespace IxviVan
             this.xrCompanyName.Text = "Company: " + strCompanyName;
         }
 
-        private void XtraChartGrossSalesByDate_AfterPrint(object sender, EventArgs e)
+        private void XtraChartGrossSalesByMonth_AfterPrint(object sender, EventArgs e)
         {
             // Deletes only when LoadDataSet found rows, the only case in which strDateID was set.
             if (dataSetConsolidationTotals.Consolidations.Rows.Count > 0)

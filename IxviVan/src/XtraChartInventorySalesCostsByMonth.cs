@@ -63,7 +63,7 @@ namespace IxviVan {
             }
         }
 
-        private void XtraChartGrossSalesByDate_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+        private void XtraChartInventorySalesCostsByMonth_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
             // Both date strings must parse as dates here, because Convert.ToDateTime throws a
             // FormatException otherwise.
@@ -81,7 +81,7 @@ namespace IxviVan {
             this.xrCompanyName.Text = "Company: " + strCompanyName;
         }
 
-        private void XtraChartGrossSalesByDate_AfterPrint(object sender, EventArgs e)
+        private void XtraChartInventorySalesCostsByMonth_AfterPrint(object sender, EventArgs e)
         {
             //delete data after printed
             if (dataSetConsolidationTotals.Consolidations.Rows.Count > 0)
@@ -325,8 +325,8 @@ namespace IxviVan {
             this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
             this.PageHeight = 850;
             this.PageWidth = 1100;
-            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraChartGrossSalesByDate_BeforePrint);
-            this.AfterPrint += new System.EventHandler(this.XtraChartGrossSalesByDate_AfterPrint);
+            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraChartInventorySalesCostsByMonth_BeforePrint);
+            this.AfterPrint += new System.EventHandler(this.XtraChartInventorySalesCostsByMonth_AfterPrint);
             ((System.ComponentModel.ISupportInitialize)(this.dataSetConsolidationTotals)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(xyDiagram1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(series1)).EndInit();

@@ -82,7 +82,7 @@ namespace IxviVan
 		/// The date strings must parse with Convert.ToDateTime under the current culture, or a
 		/// FormatException is thrown while printing.
 		/// </summary>
-		private void XtraChartGrossSalesByDate_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+		private void XtraChartNetProfitByDate_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
 			//display text
 			xrStartDate.Text = Convert.ToDateTime(strStartDate).ToShortDateString();
@@ -104,7 +104,7 @@ namespace IxviVan
 
 		}
 
-		private void XtraChartGrossSalesByDate_AfterPrint(object sender, System.EventArgs e)
+		private void XtraChartNetProfitByDate_AfterPrint(object sender, System.EventArgs e)
 		{		
 			// The delete runs only when rows were loaded, since strDateID is set only in that
 			// case.
@@ -327,8 +327,8 @@ namespace IxviVan
 			this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
 			this.PageHeight = 850;
 			this.PageWidth = 1100;
-			this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraChartGrossSalesByDate_BeforePrint);
-			this.AfterPrint += new System.EventHandler(this.XtraChartGrossSalesByDate_AfterPrint);
+			this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraChartNetProfitByDate_BeforePrint);
+			this.AfterPrint += new System.EventHandler(this.XtraChartNetProfitByDate_AfterPrint);
 			((System.ComponentModel.ISupportInitialize)(this.dataSetConsolidationTotals)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(xyDiagram1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(series1)).EndInit();

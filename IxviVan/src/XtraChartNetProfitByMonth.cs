@@ -66,7 +66,7 @@ namespace IxviVan
 			}
 		}
 
-		private void XtraChartGrossSalesByDate_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+		private void XtraChartNetProfitByMonth_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
 			xrStartDate.Text = Convert.ToDateTime(strStartDate).ToShortDateString();
 			xrEndingDate.Text = Convert.ToDateTime(strEndDate).ToShortDateString();
@@ -87,7 +87,7 @@ namespace IxviVan
 		
 		}
 
-		private void XtraChartGrossSalesByDate_AfterPrint(object sender, System.EventArgs e)
+		private void XtraChartNetProfitByMonth_AfterPrint(object sender, System.EventArgs e)
 		{
 			// This matches the row check in LoadDataSet, so strDateID is only used after it was
 			// set.
@@ -323,8 +323,8 @@ namespace IxviVan
 			this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
 			this.PageHeight = 850;
 			this.PageWidth = 1100;
-			this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraChartGrossSalesByDate_BeforePrint);
-			this.AfterPrint += new System.EventHandler(this.XtraChartGrossSalesByDate_AfterPrint);
+			this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraChartNetProfitByMonth_BeforePrint);
+			this.AfterPrint += new System.EventHandler(this.XtraChartNetProfitByMonth_AfterPrint);
 			((System.ComponentModel.ISupportInitialize)(this.dataSetConsolidationTotals)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.xrChart1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(xyDiagram1)).EndInit();

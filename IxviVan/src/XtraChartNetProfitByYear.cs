@@ -264,8 +264,8 @@ namespace IxviVan {
 			this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
 			this.PageHeight = 850;
 			this.PageWidth = 1100;
-			this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraChartNetProfitByDate_BeforePrint);
-			this.AfterPrint += new System.EventHandler(this.XtraChartNetProfitByDate_AfterPrint);
+			this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraChartNetProfitByYear_BeforePrint);
+			this.AfterPrint += new System.EventHandler(this.XtraChartNetProfitByYear_AfterPrint);
 			((System.ComponentModel.ISupportInitialize)(this.dataSetConsolidationTotals)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(xyDiagram1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(series1)).EndInit();
@@ -292,7 +292,7 @@ namespace IxviVan {
 			}
 		}
 
-		private void XtraChartNetProfitByDate_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
+		private void XtraChartNetProfitByYear_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
 			xrStartDate.Text = Convert.ToDateTime(strStartDate).ToShortDateString();
 			xrEndingDate.Text = Convert.ToDateTime(strEndDate).ToShortDateString();
 			
@@ -313,7 +313,7 @@ namespace IxviVan {
 		/// Runs after printing so the chart has read the totals before they are removed. It is
 		/// skipped when nothing was loaded, since strDateID is only set then.
 		/// </summary>
-		private void XtraChartNetProfitByDate_AfterPrint(object sender, System.EventArgs e) {
+		private void XtraChartNetProfitByYear_AfterPrint(object sender, System.EventArgs e) {
 			if (dataSetConsolidationTotals.Consolidations.Rows.Count > 0) {
 				// delete the records from the database
 				ConsolidationData objCD = new ConsolidationData();

@@ -1799,8 +1799,8 @@ namespace IxviVan
       this.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
       this.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-      this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraConsolidationAnnualReport_BeforePrint);
-      this.AfterPrint += new System.EventHandler(this.XtraConsolidationAnnualReport_AfterPrint);
+      this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraConsolidationDaily_BeforePrint);
+      this.AfterPrint += new System.EventHandler(this.XtraConsolidationDaily_AfterPrint);
       ((System.ComponentModel.ISupportInitialize)(this.dataSetConsolidationTotals)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.xrTable2)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.xrTableCreditListingHeader)).EndInit();
@@ -1812,7 +1812,7 @@ namespace IxviVan
     }
 		#endregion
 
-		private void XtraConsolidationAnnualReport_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+		private void XtraConsolidationDaily_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
     {
       // show company tax system
       switch(dataSetCompanies.Companies.Rows.Count > 0 ? dataSetCompanies.Companies[0].TaxSystem : "")
@@ -1891,7 +1891,7 @@ namespace IxviVan
       this.xrCompanyName.Text = "Company: " + strCompanyName;
     }
 
-		private void XtraConsolidationAnnualReport_AfterPrint(object sender, System.EventArgs e)
+		private void XtraConsolidationDaily_AfterPrint(object sender, System.EventArgs e)
 		{
 
 			// With no rows, strDateID is still empty, so the delete is never called.

@@ -2307,8 +2307,8 @@ namespace IxviVan
             this.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
             this.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraConsolidationAnnualReport_BeforePrint);
-            this.AfterPrint += new System.EventHandler(this.XtraConsolidationAnnualReport_AfterPrint);
+            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraConsolidationMonthly_BeforePrint);
+            this.AfterPrint += new System.EventHandler(this.XtraConsolidationMonthly_AfterPrint);
             ((System.ComponentModel.ISupportInitialize)(this.dataSetConsolidationTotals)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xrTable2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSetReports)).EndInit();

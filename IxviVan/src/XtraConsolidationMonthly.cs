@@ -254,7 +254,7 @@ namespace IxviVan
 		//The folling are the event handlers for the report events
         //************************************************************************************
         #region Before Print Event
-        private void XtraConsolidationAnnualReport_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+        private void XtraConsolidationMonthly_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 
         {
 			//The following IF ELSE block changes the tax labels based on the tax type from the 
@@ -397,7 +397,7 @@ namespace IxviVan
         /// they are removed. The row-count check skips the delete call when nothing was loaded,
         /// which also means an empty DateID is never passed.
         /// </summary>
-        private void XtraConsolidationAnnualReport_AfterPrint(object sender, System.EventArgs e)
+        private void XtraConsolidationMonthly_AfterPrint(object sender, System.EventArgs e)
 
         {
             //make sure that we don't delete from an empty dataset (can't do that)

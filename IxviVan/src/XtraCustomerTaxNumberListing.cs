@@ -59,7 +59,7 @@ namespace IxviVan
             xrFullName.Text = GetCurrentColumnValue("LastName").ToString() + ", " + GetCurrentColumnValue("FirstName").ToString();
         }
 
-        private void XtraCustomerListingByLastName_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+        private void XtraCustomerTaxNumberListing_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
             // Replaces the designer title at print time so that it names the company.
             lblCustomerListingByLastName.Text =  "Customer Tax # Listing (" + strCompanyName + ")";
@@ -463,7 +463,7 @@ namespace IxviVan
             this.DataSource = this.dataSetCustomers;
             this.Font = new System.Drawing.Font("Tahoma", 9.75F);
             this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
-            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraCustomerListingByLastName_BeforePrint);
+            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraCustomerTaxNumberListing_BeforePrint);
             ((System.ComponentModel.ISupportInitialize)(this.xrTableCustomerListHeader)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xrTable3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSetCustomers)).EndInit();

@@ -888,7 +888,7 @@ namespace IxviVan
             this.PageHeight = 850;
             this.PageWidth = 1100;
             this.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraPrintInvoiceListingByDate_BeforePrint);
+            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraInvoiceListingByCustomers_BeforePrint);
             ((System.ComponentModel.ISupportInitialize)(this.dataSetInvoices)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xrTableInvoiceListingHeader)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xrTable2)).EndInit();
@@ -938,7 +938,7 @@ namespace IxviVan
 
 		#region Events
 
-		private void XtraPrintInvoiceListingByDate_BeforePrint(object sender,
+		private void XtraInvoiceListingByCustomers_BeforePrint(object sender,
 			System.Drawing.Printing.PrintEventArgs e)
 		{
 			// Customize the Controls based on Dataset Values

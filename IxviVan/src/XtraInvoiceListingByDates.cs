@@ -205,7 +205,7 @@ namespace IxviVan
 		/// Runs once before the report prints. It needs at least one row in Companies. An unlisted
 		/// tax system keeps the designer headings "State Tax", "County Tax" and "City Tax".
 		/// </summary>
-		private void XtraPrintInvoiceListingByDate_BeforePrint(object sender, PrintEventArgs e)
+		private void XtraInvoiceListingByDates_BeforePrint(object sender, PrintEventArgs e)
 		{
 			//
 			// Initialize local variables
@@ -1101,7 +1101,7 @@ namespace IxviVan
 			this.PageHeight = 850;
 			this.PageWidth = 1100;
 			this.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-			this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraPrintInvoiceListingByDate_BeforePrint);
+			this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraInvoiceListingByDates_BeforePrint);
 			((System.ComponentModel.ISupportInitialize)(this.dataSetInvoices)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.xrTableInvoiceListingHeader)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.xrTable2)).EndInit();

@@ -61,7 +61,7 @@ namespace IxviVan
         /// updating that line too. It runs after the constructor has loaded the data, which is why
         /// the company row is available here.
         /// </summary>
-        private void XtraPrintInvoiceListingByDate_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+        private void XtraInvoiceQuotesByDates_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
             // This reads the first company row and assumes one was loaded. Any tax system not
             // listed here keeps the designer headings State, County and City Tax, with all three
@@ -906,7 +906,7 @@ namespace IxviVan
             this.PageHeight = 850;
             this.PageWidth = 1100;
             this.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraPrintInvoiceListingByDate_BeforePrint);
+            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraInvoiceQuotesByDates_BeforePrint);
             ((System.ComponentModel.ISupportInitialize)(this.dataSetInvoices)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xrTableInvoiceListingHeader)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xrTable2)).EndInit();

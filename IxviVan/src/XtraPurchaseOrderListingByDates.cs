@@ -723,7 +723,7 @@ namespace IxviVan
 			this.PageHeight = 850;
 			this.PageWidth = 1100;
 			this.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-			this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraPrintPurchaseOrderListingByDate_BeforePrint);
+			this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraPurchaseOrderListingByDates_BeforePrint);
 			((System.ComponentModel.ISupportInitialize)(this.dataSetPurchaseOrders)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.xrTableInvoiceListingHeader)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.xrTable2)).EndInit();
@@ -793,7 +793,7 @@ namespace IxviVan
 		/// Runs before each print or preview. The headings depend on data that LoadDataSet has
 		/// already filled.
 		/// </summary>
-		private void XtraPrintPurchaseOrderListingByDate_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+		private void XtraPurchaseOrderListingByDates_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
 			// Expects a Companies row loaded in the constructor. The match is exact and
 			// case-sensitive. Any other value, including the default branch, keeps the State,

@@ -106,7 +106,7 @@ namespace IxviVan
 		/// <summary>
 		/// This runs before rendering so the heading and tax-column changes appear on every page.
 		/// </summary>
-		private void XtraPrintPurchaseOrderListingByDate_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+		private void XtraPurchaseOrderListingByVendors_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
             // The first Companies row decides the tax headings. Unknown TaxSystem values fall
             // through and keep the designer's State, County and City headings, just like "Standard
@@ -829,7 +829,7 @@ namespace IxviVan
             this.PageHeight = 850;
             this.PageWidth = 1100;
             this.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraPrintPurchaseOrderListingByDate_BeforePrint);
+            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraPurchaseOrderListingByVendors_BeforePrint);
             ((System.ComponentModel.ISupportInitialize)(this.dataSetPurchaseOrders)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xrTableInvoiceListingHeader)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xrTable2)).EndInit();

@@ -95,7 +95,7 @@ namespace IxviVan
 		/// Dates arrive as strings and are parsed when printing; an unparsable start or end date
 		/// throws here rather than in the constructor.
 		/// </summary>
-		private void XtraPrintPurchaseOrderListingByDate_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+		private void XtraPurchaseOrderReconciledStatus_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
 			// Format Starting Date
 			xrStartDate.Text = Convert.ToDateTime(strStartDate).ToShortDateString();
@@ -441,7 +441,7 @@ namespace IxviVan
 			this.PageHeight = 850;
 			this.PageWidth = 1100;
 			this.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-			this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraPrintPurchaseOrderListingByDate_BeforePrint);
+			this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraPurchaseOrderReconciledStatus_BeforePrint);
 			((System.ComponentModel.ISupportInitialize)(this.dataSetPurchaseOrders)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.xrTableInvoiceListingHeader)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.xrTable2)).EndInit();

@@ -40,7 +40,7 @@ namespace IxviVan
         #endregion Constructor(s)
 
         #region Class Methods
-        private void XtraRMAListingByCompanyName_BeforePrint(object sender,
+        private void XtraRMAListing_BeforePrint(object sender,
                                                        System.Drawing.Printing.PrintEventArgs e)
         {
             xrDisplayDate.Text = System.DateTime.Today.ToShortDateString();
@@ -429,7 +429,7 @@ namespace IxviVan
             this.DataSource = this.dataSetRMAs;
             this.Font = new System.Drawing.Font("Tahoma", 9.75F);
             this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
-            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraRMAListingByCompanyName_BeforePrint);
+            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraRMAListing_BeforePrint);
             ((System.ComponentModel.ISupportInitialize)(this.xrTableCustomerListHeader)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xrTable3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSetReports)).EndInit();

@@ -386,7 +386,7 @@ namespace IxviVan
 			this.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
 			this.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-			this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraInventoryListingByVendors_BeforePrint);
+			this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraReferrerListingByLastName_BeforePrint);
 			((System.ComponentModel.ISupportInitialize)(this.dataSetReferrers)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.xrTableReferrer)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.xrTable2)).EndInit();
@@ -412,7 +412,7 @@ namespace IxviVan
 			referrerData.FillDataSetReferrers(ref this.dataSetReferrers, "Browse", "", strCompanyName);
 		}
 
-		private void XtraInventoryListingByVendors_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+		private void XtraReferrerListingByLastName_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
 			// Set at print time, so the header shows the day of printing rather than the day the
 			// report was built.

@@ -76,7 +76,7 @@ namespace IxviVan
         /// <summary>
         /// Runs at print time, so the run date is the day of printing, not of construction.
         /// </summary>
-        private void XtraInventoryListingByVendors_BeforePrint(object sender, PrintEventArgs e)
+        private void XtraReferrerListingByReferrerNumber_BeforePrint(object sender, PrintEventArgs e)
         {
             xrDisplayDate.Text = DateTime.Today.ToShortDateString();
             xrCompanyName.Text = "Company: " + strCompanyName;
@@ -414,7 +414,7 @@ namespace IxviVan
             Font = new Font("Tahoma", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((Byte)(0)));
             Margins = new Margins(50, 50, 50, 50);
             TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            BeforePrint += new PrintEventHandler(XtraInventoryListingByVendors_BeforePrint);
+            BeforePrint += new PrintEventHandler(XtraReferrerListingByReferrerNumber_BeforePrint);
             ((ISupportInitialize)(dataSetReferrers)).EndInit();
             ((ISupportInitialize)(xrTableReferrer)).EndInit();
             ((ISupportInitialize)(xrTable2)).EndInit();

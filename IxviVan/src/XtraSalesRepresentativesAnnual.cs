@@ -147,7 +147,7 @@ namespace IxviVan {
             PrinterName = dataSetReports.Reports[0].ReportPrinter;
         }
 
-        private void XtraConsolidationAnnualReport_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
+        private void XtraSalesRepresentativesAnnual_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
             
             xrStartDate.Text = Convert.ToDateTime(strStartDate).ToShortDateString();
             xrEndingDate.Text = Convert.ToDateTime(strEndDate).ToShortDateString();
@@ -169,7 +169,7 @@ namespace IxviVan {
         /// the whole print. The row-count guard matters because strDateID is only set when the fill
         /// returned rows.
         /// </summary>
-        private void XtraConsolidationAnnualReport_AfterPrint(object sender, System.EventArgs e) {
+        private void XtraSalesRepresentativesAnnual_AfterPrint(object sender, System.EventArgs e) {
             //delete the consolidation
             if (dataSetConsolidationTotals.Consolidations.Rows.Count > 0) {
                 ConsolidationData clConsolidationData = new ConsolidationData();
@@ -1056,8 +1056,8 @@ namespace IxviVan {
             this.Font = new System.Drawing.Font("Tahoma", 9.75F);
             this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
             this.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraConsolidationAnnualReport_BeforePrint);
-            this.AfterPrint += new System.EventHandler(this.XtraConsolidationAnnualReport_AfterPrint);
+            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraSalesRepresentativesAnnual_BeforePrint);
+            this.AfterPrint += new System.EventHandler(this.XtraSalesRepresentativesAnnual_AfterPrint);
             ((System.ComponentModel.ISupportInitialize)(this.dataSetConsolidationTotals)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xrTable2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSetReports)).EndInit();

@@ -105,7 +105,7 @@ namespace IxviVan
 		/// <summary>
 		/// Runs at print time, so the title gets the company name and the date is the day printed.
 		/// </summary>
-		private void XtraSalesRepresentativeListingByLastName_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+		private void XtraSalesRepresentativesBySalesRepNumber_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
 			lblSalesRepresentativesListingByLastName.Text = "Sales Representatives List By " + strSortedBy + " (" + strCompanyName + ")";
 			this.xrDisplayDate.Text = DateTime.Today.ToShortDateString();
@@ -468,7 +468,7 @@ namespace IxviVan
 			this.DataSource = this.dataSetSalesRepresentatives;
 			this.Font = new System.Drawing.Font("Tahoma", 9.75F);
 			this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
-			this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraSalesRepresentativeListingByLastName_BeforePrint);
+			this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraSalesRepresentativesBySalesRepNumber_BeforePrint);
 			((System.ComponentModel.ISupportInitialize)(this.xrTableCustomerListHeader)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.xrTable3)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.dataSetSalesRepresentatives)).EndInit();

@@ -145,8 +145,8 @@ namespace IxviVan
 
         #region XtraReport Event Methods
 
-        #region XtraConsolidationAnnualReport_BeforePrint
-        private void XtraConsolidationAnnualReport_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+        #region XtraSalesRepresentativesDaily_BeforePrint
+        private void XtraSalesRepresentativesDaily_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
             //*********************************************
             // This event is fired before the report prints.
@@ -170,10 +170,10 @@ namespace IxviVan
             xrDisplayDate.Text = System.DateTime.Today.ToShortDateString();
             xrCompanyName.Text = "Company: " + strCompanyName;
         }
-        #endregion XtraConsolidationAnnualReport_BeforePrint
+        #endregion XtraSalesRepresentativesDaily_BeforePrint
 
-        #region XtraConsolidationAnnualReport_AfterPrint
-        private void XtraConsolidationAnnualReport_AfterPrint(object sender, System.EventArgs e)
+        #region XtraSalesRepresentativesDaily_AfterPrint
+        private void XtraSalesRepresentativesDaily_AfterPrint(object sender, System.EventArgs e)
         {
             //******************************************
             // This event is fired after report prints.
@@ -186,7 +186,7 @@ namespace IxviVan
                 consolidatedata.DeleteDates(strDateID, strCompanyName);
             }
         }
-        #endregion XtraConsolidationAnnualReport_AfterPrint
+        #endregion XtraSalesRepresentativesDaily_AfterPrint
 
         #region GroupHeader2_BeforePrint
         private void GroupHeader2_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
@@ -1042,8 +1042,8 @@ namespace IxviVan
             this.Font = new System.Drawing.Font("Tahoma", 9.75F);
             this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
             this.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraConsolidationAnnualReport_BeforePrint);
-            this.AfterPrint += new System.EventHandler(this.XtraConsolidationAnnualReport_AfterPrint);
+            this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraSalesRepresentativesDaily_BeforePrint);
+            this.AfterPrint += new System.EventHandler(this.XtraSalesRepresentativesDaily_AfterPrint);
             ((System.ComponentModel.ISupportInitialize)(this.dataSetConsolidationTotals)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xrTable2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSetReports)).EndInit();

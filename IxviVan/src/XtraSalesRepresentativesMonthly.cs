@@ -130,7 +130,7 @@ namespace IxviVan
 		    this.PrinterName = dataSetReports.Reports[0].ReportPrinter;
 		}
 
-		private void XtraConsolidationAnnualReport_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
+		private void XtraSalesRepresentativesMonthly_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
 		{
             //look for the month and the year and set the labels
             xrStartDate.Text = Convert.ToDateTime(strStartDate).ToShortDateString();
@@ -158,7 +158,7 @@ namespace IxviVan
         /// This runs once after the report prints and removes the consolidation rows for this
         /// DateID and company, so the report cannot be reprinted from the same data.
         /// </summary>
-        private void XtraConsolidationAnnualReport_AfterPrint(object sender, System.EventArgs e)
+        private void XtraSalesRepresentativesMonthly_AfterPrint(object sender, System.EventArgs e)
         {
             //after the report is printed the data in date and consolidation is deleted.
             if (dataSetConsolidationTotals.Consolidations.Count > 0)
@@ -1068,8 +1068,8 @@ namespace IxviVan
 			this.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.Margins = new System.Drawing.Printing.Margins(50, 50, 50, 50);
 			this.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
-			this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraConsolidationAnnualReport_BeforePrint);
-			this.AfterPrint += new System.EventHandler(this.XtraConsolidationAnnualReport_AfterPrint);
+			this.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.XtraSalesRepresentativesMonthly_BeforePrint);
+			this.AfterPrint += new System.EventHandler(this.XtraSalesRepresentativesMonthly_AfterPrint);
 			((System.ComponentModel.ISupportInitialize)(this.dataSetConsolidationTotals)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.xrTable2)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.dataSetReports)).EndInit();
