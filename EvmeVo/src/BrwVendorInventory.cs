@@ -447,8 +447,8 @@ public class BrwVendorInventory : DevExpress.XtraEditors.XtraForm
 		strSKUNumber = gridViewBrwVendorInventory.GetRowCellDisplayText(
 				gridViewBrwVendorInventory.FocusedRowHandle, colSKUNumber);
 
-		// The part number taken here also filters the next LoadDataSet, because it is passed to
-		// FillDataSetVendorInventory.
+		// The part number taken here is passed to FillDataSetVendorInventory by the next
+		// LoadDataSet, whose "Browse" fill does not filter by it.
 		strPartNumber = gridViewBrwVendorInventory.GetRowCellDisplayText(
 				gridViewBrwVendorInventory.FocusedRowHandle, colEANNumber);
 

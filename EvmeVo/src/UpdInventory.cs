@@ -1568,11 +1568,9 @@ namespace EvmeVo
 
 		private void GetInventoryCategoryNames()
 		{
-			string strok = null;
-
 			// Fill the data set.
 			InventoryCategoryData objInventoryCategoryData = new InventoryCategoryData();
-			objInventoryCategoryData.FillDataSet(ref dataSetInventoryCategories, "Browse", strok, strCompanyName);
+			objInventoryCategoryData.FillDataSet(ref dataSetInventoryCategories, "Browse", null, strCompanyName);
 		}
 
 		private void GetSubCategoryNames()

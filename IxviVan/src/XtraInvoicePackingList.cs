@@ -1140,7 +1140,7 @@ namespace IxviVan
 					// Only bricks made by this same label count, so each page is counted once.
 					if (brk != null && brk.Data.Control == (XRLabel) sender)
 					{				
-						if(((System.Object)brk.Data.Tag).ToString() == strNewID)
+						if(brk.Data.Tag.ToString() == strNewID)
 						{
 							nTotalPagesIndv++;							
 						}					
