@@ -2064,9 +2064,10 @@ namespace EvmeVo
 			intItemNumber = (System.Convert.ToInt32(gridViewCreditItems.GetRowCellValue(gridViewCreditItems.FocusedRowHandle, colItemNumber)));
 			strSKUNumber = gridViewCreditItems.GetRowCellDisplayText(gridViewCreditItems.FocusedRowHandle, colSKUNumber);
 			decQuantityPurchased = (System.Convert.ToDecimal(gridViewCreditItems.GetRowCellValue(gridViewCreditItems.FocusedRowHandle, colQuantityPurchased)));
-			// Overwrites the form-level credit number with the focused row's CreditNumber display
-			// text; later saves, deletes and prints use whatever this leaves behind.
-			strCreditNumber = gridViewCreditItems.GetRowCellDisplayText(gridViewCreditItems.FocusedRowHandle, gridCreditNumber);
+			// The form-level credit number is taken from the focused row's CreditNumber only while a
+			// row is focused; with no row (the last item deleted) the credit keeps its number.
+			if (gridViewCreditItems.FocusedRowHandle >= 0)
+				strCreditNumber = gridViewCreditItems.GetRowCellDisplayText(gridViewCreditItems.FocusedRowHandle, gridCreditNumber);
         }
 		
 		// ################### btnAdd Events ###################
@@ -2249,16 +2250,16 @@ namespace EvmeVo
 			DevExpress.XtraGrid.Views.Grid.GridView focusedView = gridViewCreditItems;
 			focusedView.GridControl.Focus();
 			int i = focusedView.FocusedRowHandle;
-			// The last row cannot move down. Swapping the SKU values of neighbouring rows changes
-			// the order shown, not the rows themselves.
+			// The last row cannot move down. The neighbouring rows trade all their values, so each
+			// item keeps its own SKU, description and price in its new place.
 			if (i >= focusedView.DataRowCount - 1)
 				return;
 			DataRow rowFrom = focusedView.GetDataRow(i);
 			DataRow rowTo = focusedView.GetDataRow(i + 1);
-			object currentOrder = rowFrom[OrderFieldName];
-			object nextOrder = rowTo[OrderFieldName];
-			rowFrom[OrderFieldName] = nextOrder;
-			rowTo[OrderFieldName] = currentOrder;
+			object[] currentOrder = rowFrom.ItemArray;
+			object[] nextOrder = rowTo.ItemArray;
+			rowFrom.ItemArray = nextOrder;
+			rowTo.ItemArray = currentOrder;
 			focusedView.FocusedRowHandle = i + 1;
 		}
 
@@ -2269,15 +2270,15 @@ namespace EvmeVo
 			DevExpress.XtraGrid.Views.Grid.GridView focusedView = gridViewCreditItems;
 			focusedView.GridControl.Focus();
 			int i = focusedView.FocusedRowHandle;
-			// The first row cannot move up; only the SKU values of the two rows are swapped.
+			// The first row cannot move up; the two rows trade all their values.
 			if (i <= 0)
 				return;
 			DataRow rowFrom = focusedView.GetDataRow(i);
 			DataRow rowTo = focusedView.GetDataRow(i - 1);
-			object currentOrder = rowFrom[OrderFieldName];
-			object prevOrder = rowTo[OrderFieldName];
-			rowFrom[OrderFieldName] = prevOrder;
-			rowTo[OrderFieldName] = currentOrder;
+			object[] currentOrder = rowFrom.ItemArray;
+			object[] prevOrder = rowTo.ItemArray;
+			rowFrom.ItemArray = prevOrder;
+			rowTo.ItemArray = currentOrder;
 			focusedView.FocusedRowHandle = i - 1;
 		}
 	}

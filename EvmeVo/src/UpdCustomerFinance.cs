@@ -151,7 +151,7 @@ namespace EvmeVo
             if (this.editPaymentMethod.Text != "On Account")
             {
                 InvoiceBusiness objInvoiceBusiness = new InvoiceBusiness();
-                objInvoiceBusiness.FigureInvoicePayment(strRequest, decAmountPaid, strInvoiceNumber, strCustomerNumber, strCompanyName);
+                objInvoiceBusiness.FigureInvoicePayment(strRequest, decAmountPaid - decOldAmountPaid, strInvoiceNumber, strCustomerNumber, strCompanyName);
             }
 
             //

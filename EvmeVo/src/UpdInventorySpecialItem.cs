@@ -402,8 +402,8 @@ public class UpdInventorySpecialItem : DevExpress.XtraEditors.XtraForm
         else
         {
             // The bound editor already holds the saved quantity here because the fill above loaded
-            // the row. This value is what FigureSpecialItemTotals puts back into stock when the
-            // quantity changes.
+            // the row. This value was taken from stock when the item was saved, so the save puts it
+            // back before taking the new quantity, and FigureSpecialItemTotals counts it as on hand.
             decOldItemAmount = Convert.ToDecimal(editItemQuantityUsed.EditValue.ToString());
             this.Text = "SpecialItem #: " + strItemSKUNumber + " Change Item Information";
         }
@@ -439,8 +439,8 @@ public class UpdInventorySpecialItem : DevExpress.XtraEditors.XtraForm
     }
 
     /// <summary>
-    /// The quantity is deducted from stock on every save, Insert or Change alike. The special-item
-    /// row is saved only after that deduction.
+    /// The quantity is deducted from stock on every save; in Change mode the saved quantity is put
+    /// back first. The special-item row is saved only after that deduction.
     /// </summary>
     private void UpdateSpecialItemData()
     {
@@ -560,36 +560,38 @@ public class UpdInventorySpecialItem : DevExpress.XtraEditors.XtraForm
     
     private void UpdateInventoryAmountOnHand()
     {
-        // The full quantity from the editor is removed from stock, with "Delete" as the operation.
+        // In Change mode the saved quantity is put back first; then the full quantity from the
+        // editor is removed from stock, with "Delete" as the operation.
         decimal decItemAmountDecrease = Convert.ToDecimal(editItemQuantityUsed.EditValue.ToString());
         InventoryData invData = new InventoryData();
 
+        if (strRequest == "Change")
+        {
+            invData.UpdateInventoryAmountOnHand(decOldItemAmount, strItemSKUNumber, strCompanyName, "Add");
+        }
         invData.UpdateInventoryAmountOnHand(decItemAmountDecrease, editItemSKUNumber.EditValue.ToString(),
             strCompanyName, "Delete");
     }   // End UpdateInventoryAmountOnHand
 
     /// <summary>
     /// Recomputes the cost on every quantity edit. Example: quantity 3 at a cost of 12.50 shows
-    /// 37.50. A quantity above the on-hand count from the selected row shows a message and resets
-    /// the entry to 0.
+    /// 37.50. A quantity above the on-hand count from the selected row (in Change mode, plus the
+    /// saved quantity of the same part) shows a message and resets the entry to 0.
     /// </summary>
     private void FigureSpecialItemTotals()
     {
         if (editItemSKUNumber.Text != "" && editItemQuantityUsed.Text != "")
         {
             decimal decItemAmountUsed = Convert.ToDecimal(editItemQuantityUsed.EditValue.ToString());
-            if (strRequest == "Change")
+            // decAmountOnHand was read when the part was selected. In Change mode the saved
+            // quantity of that part was already taken from it, so it counts as available too.
+            decimal decItemAmountAvailable = decAmountOnHand;
+            if (strRequest == "Change" && editItemSKUNumber.EditValue.ToString() == strItemSKUNumber)
             {
-                InventoryData invData = new InventoryData();
-
-                // In Change mode each edit adds the previously saved quantity back to stock before
-                // the on-hand check. This runs on every edit, so it can repeat within one session.
-                invData.UpdateInventoryAmountOnHand(decOldItemAmount, strItemSKUNumber, strCompanyName, "Add");
+                decItemAmountAvailable += decOldItemAmount;
             }
 
-            // decAmountOnHand was read when the part was selected. It does not include the amount
-            // just added back, so the check compares against the on-hand count loaded earlier.
-            if (decItemAmountUsed > decAmountOnHand)
+            if (decItemAmountUsed > decItemAmountAvailable)
             {
                 MessageBox.Show("You cannot build a Special Item using more items than you have on hand. \n Please enter a different quantity.",
                     "Special Item Error");

@@ -601,12 +601,12 @@ namespace EvmeVo
 			DataRow row1 = View.GetDataRow(handle);
 			DataRow row2 = View.GetDataRow(handle+1);
 
-			// Only the OrderFieldName values of the two neighbouring rows are swapped, and focus
-			// follows to the neighbour's handle. On the last row the button does nothing.
-			object currentOrder = row1[OrderFieldName];
-			object nextOrder = row2[OrderFieldName];
-			row1[OrderFieldName] = nextOrder;
-			row2[OrderFieldName] = currentOrder;
+			// The two neighbouring rows trade all their values, so each item keeps its own SKU, and
+			// focus follows to the neighbour's handle. On the last row the button does nothing.
+			object[] currentOrder = row1.ItemArray;
+			object[] nextOrder = row2.ItemArray;
+			row1.ItemArray = nextOrder;
+			row2.ItemArray = currentOrder;
 
 			View.FocusedRowHandle = handle + 1;
 		}
@@ -623,10 +623,10 @@ namespace EvmeVo
 			DataRow row1 = View.GetDataRow(handle);
 			DataRow row2 = View.GetDataRow(handle-1);
 
-			object currentOrder = row1[OrderFieldName];
-			object nextOrder = row2[OrderFieldName];
-			row1[OrderFieldName] = nextOrder;
-			row2[OrderFieldName] = currentOrder;
+			object[] currentOrder = row1.ItemArray;
+			object[] nextOrder = row2.ItemArray;
+			row1.ItemArray = nextOrder;
+			row2.ItemArray = currentOrder;
 
 			View.FocusedRowHandle = handle - 1;
 		}

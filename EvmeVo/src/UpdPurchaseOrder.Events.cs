@@ -126,12 +126,12 @@ namespace EvmeVo
 			thisRow = gridView.GetDataRow(rows);
 			belowRow = gridView.GetDataRow(rows + 1);
 
-			// Only the order values are swapped, not the rows themselves; the grid re-sorts on
-			// OrderFieldName, so the two items trade places while keeping all other data.
-			temp = thisRow[OrderFieldName];
+			// The two rows trade all their values, so the two items trade places and each keeps its
+			// own part number and data.
+			temp = thisRow.ItemArray;
 
-			thisRow[OrderFieldName] = belowRow[OrderFieldName];
-			belowRow[OrderFieldName] = temp;
+			thisRow.ItemArray = belowRow.ItemArray;
+			belowRow.ItemArray = (object[])temp;
 			
 			// Focus follows the moved item so repeated clicks keep moving the same line item down.
 			gridView.FocusedRowHandle = rows + 1;
@@ -161,12 +161,12 @@ namespace EvmeVo
 			thisRow = gridView.GetDataRow(rows);
 			aboveRow = gridView.GetDataRow(rows - 1);
 
-			// Same swap as btnDown_Click, mirrored: the order values trade places and the item
+			// Same swap as btnDown_Click, mirrored: the two rows trade their values and the item
 			// moves up one.
-			temp = thisRow[OrderFieldName];
+			temp = thisRow.ItemArray;
 
-			thisRow[OrderFieldName] = aboveRow[OrderFieldName];
-			aboveRow[OrderFieldName] = temp;
+			thisRow.ItemArray = aboveRow.ItemArray;
+			aboveRow.ItemArray = (object[])temp;
 			
 			gridView.FocusedRowHandle = rows - 1;
 		}

@@ -11,8 +11,7 @@ namespace EvmeVo
     public partial class UpdPurchaseOrder : XtraForm
     {
         /// <summary>
-        /// Column name the item grid is keyed and ordered on; it has to match the field name of
-        /// colPartNumber's data column.
+        /// The item column that colPartNumber shows.
         /// </summary>
         private const string OrderFieldName = "PartNumber";
         private EventHandler savedHandler;

@@ -546,7 +546,7 @@ namespace EvmeVo
             decAmountPaid = Convert.ToDecimal(this.editAmountPaid.EditValue.ToString());
 
             PurchaseOrderBusiness objPurchaseOrderBusiness = new PurchaseOrderBusiness();
-            objPurchaseOrderBusiness.FigurePurchaseOrderPayment(this.strRequest, decAmountPaid, this.strPurchaseOrderNumber, this.strVendorNumber, this.strCompanyName);
+            objPurchaseOrderBusiness.FigurePurchaseOrderPayment(this.strRequest, decAmountPaid - decOldAmountPaid, this.strPurchaseOrderNumber, this.strVendorNumber, this.strCompanyName);
 
             // Pushes pending editor values into the bound row so the save includes them.
             this.BindingContext[this.dataSetVendorFinance, "VendorFinance"].EndCurrentEdit();

@@ -238,7 +238,8 @@ namespace InvoiceWinProBusiness
  
 		 /// <summary>
 		 /// Updates the amount paid and balance due for one invoice. The request must be "Insert",
-		 /// "Change" or "Delete". Any other text leaves cash payments at 0 and takes the add path.
+		 /// "Change" or "Delete"; for "Change" the amount is the payment's new amount less its old
+		 /// one. Any other text leaves cash payments at 0 and takes the add path.
 		 /// </summary>
 		 public void FigureInvoicePayment(string strRequest, decimal decOldAmountPaid, string strInvoiceNumber, string strCustomerNumber, string strCompanyName)
 		 {
@@ -265,7 +266,7 @@ namespace InvoiceWinProBusiness
 			 else if  (strRequest =="Change")
 			 {
 				 decOutstandingInvoiceTotal = System.Convert.ToDecimal(strInvoiceDataRecord[1]) + System.Convert.ToDecimal(strInvoiceDataRecord[0]);
-				 decCashPayments = 0;
+				 decCashPayments = System.Convert.ToDecimal(strInvoiceDataRecord[0]);
 			 }
 		   else if  (strRequest =="Delete")
 		   {
@@ -274,12 +275,12 @@ namespace InvoiceWinProBusiness
 		   }
 
 			 // Data record slot 0 is cash payments, slot 1 is outstanding total, and slot 2 is the
-			 // stored balance due.
+			 // invoice's total due before any payment.
 			 decNewBalanceDue = System.Convert.ToDecimal((strInvoiceDataRecord[2]));
 
-			 // Take a balance of 500, cash payments of 100 and an old amount of 50. Insert gives
-			 // paid 150 and balance 350. Change ignores the stored cash payments, giving paid 50
-			 // and balance 450. Delete gives paid 50 and balance 450.
+			 // Take a total due of 500, cash payments of 100 and an old amount of 50. Insert gives
+			 // paid 150 and balance 350. Change takes the amount as the payment's change (new
+			 // less old), so the same 50 also gives 150 and 350. Delete gives paid 50 and balance 450.
 			 if  (strRequest =="Delete")
 			 {
 				 decNewAmountPaid = decCashPayments - decOldAmountPaid;

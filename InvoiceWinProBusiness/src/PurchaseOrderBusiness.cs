@@ -304,10 +304,10 @@ namespace InvoiceWinProBusiness
 			}
 			else if (strRequest == "Change")
 			{
-				// For "Change", and for any other request, the paid base is zero, so only
-				// decOldAmountPaid moves the balance.
+				// For "Change" the amount is the payment's new amount less its old one, added to
+				// the payments already made; for any other request the paid base is zero.
 				decCurrentTotalDueBaseCurrency = Convert.ToDecimal(strVendorRecord[1]) + Convert.ToDecimal(strVendorRecord[0]);
-				decCurrentPaidBaseCurrency = 0;
+				decCurrentPaidBaseCurrency = Convert.ToDecimal(strVendorRecord[0]);
 			}
 			
 			decCurrentPaid = Convert.ToDecimal(strVendorRecord[2]);
@@ -321,7 +321,8 @@ namespace InvoiceWinProBusiness
 			}
 			else
 			{
-				// With the same numbers, "Insert" gives 65 and 35, while "Change" gives 25 and 75.
+				// With the same numbers, "Insert" gives 65 and 35, and so does "Change" of a payment
+				// that grew by 25.
 				decNewCurrentTotalDueBaseCurrency = decCurrentPaidBaseCurrency + decOldAmountPaid;
 				decCurrentPaid = decCurrentPaid - decNewCurrentTotalDueBaseCurrency;
 			}

@@ -564,10 +564,10 @@ namespace InvoiceWinProData
 				{
 					// Fill the dataset with the appropriate date range, company name and exclude empty records
 					oleDbSelectCommand2.CommandText = "SELECT * FROM Consolidations WHERE (CompanyName = ?) AND (DateID = ?) AND (EmptyRecord = ?)";
-					// The EmptyRecord parameter is appended on each non-chart call to this shared
-					// command. OLE DB binds by position, so a second call sends an extra fourth
-					// value.
-					oleDbSelectCommand2.Parameters.Add(new OleDbParameter("EmptyRecord", System.Data.OleDb.OleDbType.Boolean, 0, "EmptyRecord")); 
+					// The EmptyRecord parameter is added to this shared command only once, so a
+					// later call still sends three values.
+					if(!oleDbSelectCommand2.Parameters.Contains("EmptyRecord"))
+						oleDbSelectCommand2.Parameters.Add(new OleDbParameter("EmptyRecord", System.Data.OleDb.OleDbType.Boolean, 0, "EmptyRecord")); 
 					oleDbSelectCommand2.Parameters["CompanyName"].Value = strCompanyName;
 					oleDbSelectCommand2.Parameters["DateID"].Value = strDateID;
 					oleDbSelectCommand2.Parameters["EmptyRecord"].Value = false;
@@ -766,7 +766,8 @@ namespace InvoiceWinProData
 
 					// Fill the dataset with the appropriate date range, company name and exclude empty records
 					oleDbSelectCommand2.CommandText = "SELECT * FROM Consolidations WHERE (CompanyName = ?) AND (DateID = ?) AND (EmptyRecord = ?)";
-					oleDbSelectCommand2.Parameters.Add(new OleDbParameter("EmptyRecord", System.Data.OleDb.OleDbType.Boolean, 0, "EmptyRecord")); 
+					if(!oleDbSelectCommand2.Parameters.Contains("EmptyRecord"))
+						oleDbSelectCommand2.Parameters.Add(new OleDbParameter("EmptyRecord", System.Data.OleDb.OleDbType.Boolean, 0, "EmptyRecord")); 
 					oleDbSelectCommand2.Parameters["CompanyName"].Value = strCompanyName;
 					oleDbSelectCommand2.Parameters["DateID"].Value = strDateID;
 					oleDbSelectCommand2.Parameters["EmptyRecord"].Value = false;
@@ -941,7 +942,8 @@ namespace InvoiceWinProData
 
 				// Fill the dataset with the appropriate date range, company name and exclude empty records
 				oleDbSelectCommand2.CommandText = "SELECT * FROM Consolidations WHERE (CompanyName = ?) AND (DateID = ?) AND (EmptyRecord = ?)";
-				oleDbSelectCommand2.Parameters.Add(new OleDbParameter("EmptyRecord", System.Data.OleDb.OleDbType.Boolean, 0, "EmptyRecord")); 
+				if(!oleDbSelectCommand2.Parameters.Contains("EmptyRecord"))
+					oleDbSelectCommand2.Parameters.Add(new OleDbParameter("EmptyRecord", System.Data.OleDb.OleDbType.Boolean, 0, "EmptyRecord")); 
 				oleDbSelectCommand2.Parameters["CompanyName"].Value = strCompanyName;
 				oleDbSelectCommand2.Parameters["DateID"].Value = strDateID;
 				oleDbSelectCommand2.Parameters["EmptyRecord"].Value = false;

@@ -124,8 +124,9 @@ namespace InvoiceWinProData
                 else
                 {
                     // This changes the text of the adapter's own select command and adds a
-                    // CustomerNumber parameter to it; both stay on oleDbSelectCommand2 after the
-                    // method returns.
+                    // CustomerNumber parameter to it; both are put back after the fill, so a
+                    // later Insert or Browse loads every customer again.
+                    string strSelect = oleDbSelectCommand2.CommandText;
                     oleDbSelectCommand2.CommandText = "SELECT * FROM Customers " +
                                                 "WHERE (CompanyName = ?) AND (CustomerNumber = ?)";
 
@@ -136,6 +137,8 @@ namespace InvoiceWinProData
                     oleDbSelectCommand2.Parameters["CustomerNumber"].Value = strCustomerNumber;
                     dataSetCustomers.Clear();
                     oleDbDataAdapterCustomers.Fill(dataSetCustomers);
+                    oleDbSelectCommand2.CommandText = strSelect;
+                    oleDbSelectCommand2.Parameters.RemoveAt("CustomerNumber");
                 }
             }
             catch (DataException dbex)
@@ -160,6 +163,7 @@ namespace InvoiceWinProData
             dataSetCustomers.Clear();
             try
             {
+                string strSelect = oleDbSelectCommand2.CommandText;
                 oleDbSelectCommand2.CommandText = "SELECT * FROM Customers " +
                                                 "WHERE (CompanyName = ?) AND (CustomerNumber = ?)";
 
@@ -171,6 +175,8 @@ namespace InvoiceWinProData
                     oleDbSelectCommand2.Parameters["CustomerNumber"].Value = arrCustomerNumber[intx];
                     oleDbDataAdapterCustomers.Fill(dataSetCustomers);
                 }
+                oleDbSelectCommand2.CommandText = strSelect;
+                oleDbSelectCommand2.Parameters.RemoveAt("CustomerNumber");
             }
             catch (DataException dbex)
             {
@@ -531,7 +537,8 @@ namespace InvoiceWinProData
                 else
                 {
                     // As with the customer select, the changed text and the added CreditCardNumber
-                    // parameter stay on oleDbSelectCommand1 afterwards.
+                    // parameter are put back after the fill.
+                    string strSelect = oleDbSelectCommand1.CommandText;
                     oleDbSelectCommand1.CommandText = "SELECT * FROM CustomerCreditCards " +
                                                 "WHERE (CompanyName = ?) AND (CustomerNumber = ?) AND (CreditCardNumber = ?)";
 
@@ -542,6 +549,8 @@ namespace InvoiceWinProData
 
                     dataSetCustomerCreditCards.Clear();
                     oleDbDataAdapterCreditCards.Fill(dataSetCustomerCreditCards);
+                    oleDbSelectCommand1.CommandText = strSelect;
+                    oleDbSelectCommand1.Parameters.RemoveAt("CreditCardNumber");
                 }
             }
             catch (DataException dbex)
@@ -635,6 +644,7 @@ namespace InvoiceWinProData
                 }
                 else
                 {
+                    string strSelect = oleDbSelectCommand3.CommandText;
                     oleDbSelectCommand3.CommandText = "SELECT * FROM CustomerShippingAddresses " +
                                                     "WHERE (CompanyName = ?) AND (CustomerNumber = ?) AND " +
                                                     "(CustomerShippingAddressId = ?)";
@@ -648,6 +658,8 @@ namespace InvoiceWinProData
 
                     dataSetCustomerShippingAddresses.Clear();
                     oleDbDataAdapterCustomerShippingAddresses.Fill(dataSetCustomerShippingAddresses);
+                    oleDbSelectCommand3.CommandText = strSelect;
+                    oleDbSelectCommand3.Parameters.RemoveAt("CustomerShippingAddressId");
                 }
             }
             catch (DataException dbex)

@@ -132,7 +132,8 @@ namespace InvoiceWinProData
 			try
 			{
 				// Insert and Browse use the adapter's existing command text with only the company
-				// bound. Any other request narrows the query to one invoice.
+				// bound. Any other request narrows the query to one invoice and then puts the text
+				// and parameters back.
 				if((strRequest == "Insert") || (strRequest == "Browse"))
 				{
 					oleDbSelectCommand2.Parameters["CompanyName"].Value = strCompanyName;				
@@ -141,6 +142,7 @@ namespace InvoiceWinProData
 				}//end if
 				else
 				{ 
+					string strSelect = oleDbSelectCommand2.CommandText;
 					oleDbSelectCommand2.CommandText = "SELECT * FROM Invoices WHERE (CompanyName = ?) AND (InvoiceNumber = ?)";
 					// The invoice number is bound as text here, so the padded string form is what
 					// is matched.
@@ -149,6 +151,8 @@ namespace InvoiceWinProData
 					oleDbSelectCommand2.Parameters["InvoiceNumber"].Value = strInvoiceNumber ;
 					dataSetInvoices.Clear();
 					oleDbDataAdapterInvoices.Fill((DataSet) dataSetInvoices);
+					oleDbSelectCommand2.CommandText = strSelect;
+					oleDbSelectCommand2.Parameters.RemoveAt("InvoiceNumber");
 				}
 			}//end try
 
@@ -162,6 +166,7 @@ namespace InvoiceWinProData
 		{
 			try
 			{
+				string strSelect = oleDbSelectCommand2.CommandText;
 				oleDbSelectCommand2.CommandText = "SELECT * FROM Invoices WHERE (CompanyName = ?) AND InvoiceDate BETWEEN ? AND ? ORDER BY InvoiceNumber";
 				// These are OLE DB positional parameters, so their order must follow the
 				// placeholders. CompanyName is already first, followed by the start date and then
@@ -177,6 +182,9 @@ namespace InvoiceWinProData
 				
 				dataSetInvoices.Clear();
 				oleDbDataAdapterInvoices.Fill((DataSet) dataSetInvoices);
+				oleDbSelectCommand2.CommandText = strSelect;
+				oleDbSelectCommand2.Parameters.RemoveAt("@StartDate");
+				oleDbSelectCommand2.Parameters.RemoveAt("@EndingDate");
 			}//end try
 
 			catch(DataException DataErrorMessage)
@@ -190,6 +198,7 @@ namespace InvoiceWinProData
 			try
 			{
 				// Quote is bound to true, so only quotes dated within the range are loaded.
+				string strSelect = oleDbSelectCommand2.CommandText;
 				oleDbSelectCommand2.CommandText = "SELECT * FROM Invoices WHERE CompanyName = ? AND InvoiceDate BETWEEN ? AND ? AND Quote = ?";
 				oleDbSelectCommand2.Parameters.Add(new OleDbParameter("@StartDate", OleDbType.Date, 0, "InvoiceDate"));
 				oleDbSelectCommand2.Parameters.Add(new OleDbParameter("@EndingDate", OleDbType.Date, 0, "InvoiceDate"));
@@ -202,6 +211,10 @@ namespace InvoiceWinProData
 				
 				dataSetInvoices.Clear();
 				oleDbDataAdapterInvoices.Fill((DataSet) dataSetInvoices);
+				oleDbSelectCommand2.CommandText = strSelect;
+				oleDbSelectCommand2.Parameters.RemoveAt("@StartDate");
+				oleDbSelectCommand2.Parameters.RemoveAt("@EndingDate");
+				oleDbSelectCommand2.Parameters.RemoveAt("Quote");
 			}//end try
 
 			catch(DataException DataErrorMessage)
@@ -220,6 +233,7 @@ namespace InvoiceWinProData
 			int intCount = 0;
 			try
 			{
+				string strSelect = oleDbSelectCommand2.CommandText;
 				oleDbSelectCommand2.CommandText = "SELECT * FROM Invoices WHERE (CompanyName = ?) AND (CustomerNumber = ?) ORDER BY InvoiceNumber";
 				oleDbSelectCommand2.Parameters.Add(new OleDbParameter("CustomerNumber", OleDbType.VarChar, 255, System.Data.ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), "CustomerNumber", System.Data.DataRowVersion.Original, null));
 	
@@ -231,6 +245,8 @@ namespace InvoiceWinProData
 					oleDbSelectCommand2.Parameters["CustomerNumber"].Value = arrInvoiceNumber[intCount] ;
 					oleDbDataAdapterInvoices.Fill((DataSet) dataSetInvoices);
 				}// end for
+				oleDbSelectCommand2.CommandText = strSelect;
+				oleDbSelectCommand2.Parameters.RemoveAt("CustomerNumber");
 			}//end try
 
 			catch(DataException DataErrorMessage)
@@ -248,6 +264,7 @@ namespace InvoiceWinProData
 			int intCount = 0;
 			try
 			{
+				string strSelect = oleDbSelectCommand2.CommandText;
 				oleDbSelectCommand2.CommandText = "SELECT * FROM Invoices WHERE (CompanyName = ?) AND (CustomerNumber = ?) AND InvoiceDate BETWEEN ? AND ? ORDER BY InvoiceNumber";
 				oleDbSelectCommand2.Parameters.Add(new OleDbParameter("CustomerNumber", OleDbType.VarChar, 255, System.Data.ParameterDirection.Input, false, ((System.Byte)(0)), ((System.Byte)(0)), "CustomerNumber", System.Data.DataRowVersion.Original, null));
 				oleDbSelectCommand2.Parameters.Add(new OleDbParameter("@StartDate", OleDbType.Date, 0, "InvoiceDate"));
@@ -261,6 +278,10 @@ namespace InvoiceWinProData
 					oleDbSelectCommand2.Parameters["CustomerNumber"].Value = arrCustomerNumber[intCount];
 					oleDbDataAdapterInvoices.Fill((DataSet) dataSetInvoices);
 				}// end for
+				oleDbSelectCommand2.CommandText = strSelect;
+				oleDbSelectCommand2.Parameters.RemoveAt("CustomerNumber");
+				oleDbSelectCommand2.Parameters.RemoveAt("@StartDate");
+				oleDbSelectCommand2.Parameters.RemoveAt("@EndingDate");
 			}//end try
 
 			catch(DataException DataErrorMessage)
@@ -273,6 +294,7 @@ namespace InvoiceWinProData
 		{
 			// Rows with ReBillCycle equal to "None" are the ones that are not rebilled. Every
 			// other cycle value is returned.
+			string strSelect = oleDbSelectCommand2.CommandText;
 			oleDbSelectCommand2.CommandText = "SELECT * FROM Invoices WHERE (CompanyName = ?) AND (ReBillCycle <> ?) ORDER BY InvoiceNumber";
 			oleDbSelectCommand2.Parameters.Add(new OleDbParameter("ReBillCycle", OleDbType.VarWChar, 255, "ReBillCycle"));
 	
@@ -280,12 +302,15 @@ namespace InvoiceWinProData
 			oleDbSelectCommand2.Parameters["ReBillCycle"].Value = "None" ;			
 			dataSetInvoices.Clear();
 			oleDbDataAdapterInvoices.Fill((DataSet) dataSetInvoices);
+			oleDbSelectCommand2.CommandText = strSelect;
+			oleDbSelectCommand2.Parameters.RemoveAt("ReBillCycle");
 		}
 
 		public void GetReBillInvoicesToBePrinted(out string[] arrInvoiceNumber, string strCompanyName) 
 		{
 			int intCount = 0;
 			int intRecordCount = 0;
+			string strSelect = oleDbSelectCommand2.CommandText;
 			oleDbSelectCommand2.CommandText = "SELECT * FROM Invoices WHERE (CompanyName = ?) AND (NeedsToBePrinted = ?) ORDER BY InvoiceNumber";
 			oleDbSelectCommand2.Parameters.Add(new OleDbParameter("NeedsToBePrinted", OleDbType.Boolean, 0, "NeedsToBePrinted"));
 	
@@ -295,6 +320,8 @@ namespace InvoiceWinProData
 			// one entry per invoice still flagged NeedsToBePrinted, in invoice number order.
 			dataSetInvoices.Clear();
 			oleDbDataAdapterInvoices.Fill((DataSet) dataSetInvoices);
+			oleDbSelectCommand2.CommandText = strSelect;
+			oleDbSelectCommand2.Parameters.RemoveAt("NeedsToBePrinted");
 
 			intRecordCount = dataSetInvoices.Invoices.Rows.Count;
 			// When nothing is flagged, the result is an empty array, not null.

@@ -210,7 +210,8 @@ namespace InvoiceWinProData
 		{
 			try
 			{
-				// Any other request value loads just the entries matching the given name.
+				// Any other request value loads just the entries matching the given name, then puts
+				// the select's text and parameters back for the next fill.
 				if((strRequest == "Insert") || (strRequest == "Browse"))
 				{
 					// Fill appends to rows already in the table, so the table is cleared first.
@@ -219,12 +220,15 @@ namespace InvoiceWinProData
 				}
 				else
 				{
+					string strSelect = oleDbSelectCommand1.CommandText;
 					oleDbSelectCommand1.CommandText = "SELECT ShippersName, ShippersId FROM Shippers WHERE (ShippersName = ?)";
 					// The single ? marker takes this parameter by position.
 					oleDbSelectCommand1.Parameters.Add(new OleDbParameter("ShippersName", OleDbType.VarWChar, 255, "ShippersName"));
 					oleDbSelectCommand1.Parameters["ShippersName"].Value = strShippersName;
 					dataSetShippers.Clear();
 					oleDbDataAdapterShippers.Fill(dataSetShippers);
+					oleDbSelectCommand1.CommandText = strSelect;
+					oleDbSelectCommand1.Parameters.RemoveAt("ShippersName");
 				}
 			}
 			catch(System.Data.DataException exceptionError)
@@ -288,11 +292,14 @@ namespace InvoiceWinProData
 				}
 				else
 				{
+					string strSelect = oleDbSelectCommand2.CommandText;
 					oleDbSelectCommand2.CommandText = "SELECT * FROM ShippingCost WHERE (ShippingCostId = ?)";
 					oleDbSelectCommand2.Parameters.Add(new OleDbParameter("ShippingCostId", OleDbType.Integer, 0, "ShippingCostId"));
 					oleDbSelectCommand2.Parameters["ShippingCostId"].Value = strShippingCostId;
 					dataSetShippingCost.Clear();
 					oleDbDataAdapterShippingCost.Fill(dataSetShippingCost);
+					oleDbSelectCommand2.CommandText = strSelect;
+					oleDbSelectCommand2.Parameters.RemoveAt("ShippingCostId");
 				}
 			}
 			catch(System.Data.DataException exceptionError)

@@ -271,8 +271,8 @@ namespace IxviVan {
     #region ReportEvents
 		#region GroupHeaderInvoiceMultiple_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
     /// <summary>
-    /// Runs once per invoice group. The customer array must hold at least eight entries, index 0 to
-    /// 7, and index 7 is the customer tax number.
+    /// Runs once per invoice group. The customer array must hold at least nine entries, index 0 to
+    /// 8, and index 8 is the customer tax number.
     /// </summary>
     private void GroupHeaderInvoiceMultiple_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e) {
 		  // get the invoice number from the datasource
@@ -325,7 +325,7 @@ namespace IxviVan {
 				// populate label
 				this.lblShippingCityStateZipCodeCountry.Text = arrNewShippingAddressRecord[3].ToString();
 				// populate label
-				this.lblShippingPhoneNumberFaxNumber.Text = arrNewCustomerAddressRecord[6].ToString();
+				this.lblShippingPhoneNumberFaxNumber.Text = arrNewShippingAddressRecord[4].ToString();
 				// populate label
 				this.lblShippingATTNLine.Text = arrNewCustomerAddressRecord[7].ToString();
 			}

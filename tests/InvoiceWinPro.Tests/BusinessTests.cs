@@ -82,6 +82,44 @@ namespace InvoiceWinPro.Tests {
         }
 
         [Fact]
+        public void ChangedPaymentKeepsTheInvoicesOtherCashPayment() {
+            Fresh.Folder();
+            MainInvoice main = Started();
+            Dialogs.Answer(DialogResult.Yes);
+            Set(Child<UpdReports>(main), "editAutoPrintInvoices", false);
+            Click(Child<UpdReports>(main), "btnSave");
+            CustomerAndItem(main, 10m, 20m);
+            Click(main, "barButtonItemTablesNewInvoice");
+            UpdInvoice invoice = Child<UpdInvoice>(main);
+            Set(invoice, "editCustomerNumber", "S1");
+            Click(invoice, "btnAdd");
+            Set(Child<UpdInvoiceItem>(main), "editSKUNumber", "SKU1");
+            Set(Child<UpdInvoiceItem>(main), "editItemAmount", 3m);
+            Click(Child<UpdInvoiceItem>(main), "btnSave");
+            Click(invoice, "btnSave");
+            Click(main, "barButtonItemTablesInvoices");
+            Click(Child<BrwInvoices>(main), "btnFinance");
+            BrwCustomerFinanceInvoices payments = Child<BrwCustomerFinanceInvoices>(main);
+            foreach (decimal amount in new[] { 10m, 5m }) {
+                Click(payments, "btnAdd");
+                Set(Child<UpdCustomerFinance>(main), "editPaymentMethod", "Cash");
+                Set(Child<UpdCustomerFinance>(main), "editAmountPaid", amount);
+                Click(Child<UpdCustomerFinance>(main), "btnSave");
+            }
+            string[] paid;
+            new InvoiceData().GetInvoiceData("00000001", "S1", Co, out paid);
+            Assert.Equal(new[] { 15m, 15m }, new[] { Convert.ToDecimal(paid[0]), Convert.ToDecimal(paid[1]) });
+
+            Get<GridView>(payments, "gridViewBrwCustomerFinanceInvoices").FocusedRowHandle = 2;
+            Click(payments, "btnChange");
+            Set(Child<UpdCustomerFinance>(main), "editAmountPaid", 7m);
+            Click(Child<UpdCustomerFinance>(main), "btnSave");
+
+            new InvoiceData().GetInvoiceData("00000001", "S1", Co, out paid);
+            Assert.Equal(new[] { 17m, 13m }, new[] { Convert.ToDecimal(paid[0]), Convert.ToDecimal(paid[1]) });
+        }
+
+        [Fact]
         public void InvoiceFromPurchaseOrderCarriesItsItemsShippingAndShippingTax() {
             Fresh.Folder();
             Company("United States (TAX)");

@@ -577,5 +577,81 @@ namespace InvoiceWinPro.Tests {
             new VendorData().FillDataSetVendors(ref vendors, "Change", "V1", Company);
             Assert.Equal(new[] { 50m, 450m }, new[] { vendors.Vendors[0].AccountBalance, vendors.Vendors[0].AvailableCredit });
         }
+
+        [Fact]
+        public void CustomerDataLoadsEveryCustomerAgainAfterLoadingSome() {
+            Fresh.Folder();
+            Dialogs.Answer(DialogResult.OK);
+            SaveCustomer("S00001", "Smith");
+            SaveCustomer("J00001", "Jones");
+
+            // One instance: one customer, then all; some customers, then all.
+            CustomerData customerData = new CustomerData();
+            DataSetCustomers customers = new DataSetCustomers();
+            customerData.FillDataSetCustomers(ref customers, "Change", "S00001", Company);
+            customerData.FillDataSetCustomers(ref customers, "Browse", "", Company);
+            Assert.Equal(2, customers.Customers.Count);
+            customerData.FillDataSetSelectedCustomers(ref customers, new[] { "J00001" }, Company);
+            customerData.FillDataSetCustomers(ref customers, "Browse", "", Company);
+            Assert.Equal(2, customers.Customers.Count);
+            Assert.Empty(Dialogs.Shown);
+        }
+
+        [Fact]
+        public void CustomerDataLoadsEveryCardAgainAfterLoadingOne() {
+            Fresh.Folder();
+            Dialogs.Answer(DialogResult.OK);
+            CustomerData customerData = new CustomerData();
+            DataSetCustomerCreditCards cards = new DataSetCustomerCreditCards();
+            customerData.FillDataSetCreditCards(ref cards, "Insert", "", "S00001", Company);
+            foreach (string number in new[] { "4111-1111-1111-1111", "5500-0000-0000-0004" })
+                Add(cards.CustomerCreditCards, "CompanyName", Company, "CustomerNumber", "S00001", "CreditCardNumber", number, "CreditCardIsDebitCard", false);
+            customerData.SaveDataCreditCard(ref cards);
+
+            customerData.FillDataSetCreditCards(ref cards, "Change", "5500-0000-0000-0004", "S00001", Company);
+            customerData.FillDataSetCreditCards(ref cards, "Browse", "", "S00001", Company);
+            Assert.Equal(2, cards.CustomerCreditCards.Count);
+            Assert.Empty(Dialogs.Shown);
+        }
+
+        [Fact]
+        public void InvoiceDataFillsByDatesAndAllAfterOneInvoice() {
+            Fresh.Folder();
+            Dialogs.Answer(DialogResult.OK);
+            SaveInvoice("00000001", new DateTime(2026, 3, 2), 10m, 5m, 10m);
+            SaveInvoice("00000002", new DateTime(2026, 3, 4), 20m, 5m, 20m);
+
+            InvoiceData invoiceData = new InvoiceData();
+            DataSetInvoices invoices = new DataSetInvoices();
+            invoiceData.FillDataSetInvoices(ref invoices, "Change", "00000001", Company);
+            invoiceData.FillDataSetInvoicesByDates(ref invoices, "2026-03-01", "2026-03-31", Company);
+            Assert.Equal(2, invoices.Invoices.Count);
+            invoiceData.FillDataSetInvoices(ref invoices, "Browse", "", Company);
+            Assert.Equal(2, invoices.Invoices.Count);
+            Assert.Empty(Dialogs.Shown);
+        }
+
+        [Fact]
+        public void ShipperDataLoadsEveryRowAgainAfterLookingOneUp() {
+            Fresh.Folder();
+            Dialogs.Answer(DialogResult.OK);
+            ShipperData shipperData = new ShipperData();
+            DataSetShippingCost costs = new DataSetShippingCost();
+            Add(costs.ShippingCost, "ShippingWeightFrom", 0m, "ShippingWeightTo", 5m, "ShippingCharge", 4m);
+            Add(costs.ShippingCost, "ShippingWeightFrom", 5m, "ShippingWeightTo", 10m, "ShippingCharge", 7m);
+            shipperData.SaveDataShippingCost(ref costs);
+            DataSetShippers shippers = new DataSetShippers();
+            Add(shippers.Shippers, "ShippersName", "Air Freight");
+            Add(shippers.Shippers, "ShippersName", "Parcel Post");
+            shipperData.SaveDataShippers(ref shippers);
+
+            shipperData.FillDataSetShippingCost(ref costs, "Change", "2");
+            shipperData.FillDataSetShippingCost(ref costs, "Browse", "");
+            Assert.Equal(new[] { 4m, 7m }, costs.ShippingCost.Rows.Cast<DataRow>().Select(r => (decimal)r["ShippingCharge"]));
+            shipperData.FillDataSetShippers(ref shippers, "Change", "Parcel Post");
+            shipperData.FillDataSetShippers(ref shippers, "Browse", "");
+            Assert.Equal(new object[] { "Air Freight", "Parcel Post" }, shippers.Shippers.Rows.Cast<DataRow>().Select(r => r["ShippersName"]));
+            Assert.Empty(Dialogs.Shown);
+        }
     }
 }

@@ -393,6 +393,70 @@ namespace InvoiceWinPro.Tests {
             Assert.Equal(new object[] { 9m, 27m }, Table("SELECT ItemPrice, SubTotal FROM CreditItems").Rows.Cast<DataRow>().Single().ItemArray.Select(Cell));
         }
 
+        /// <summary>Down and Up on a credit, an invoice and a purchase order move the whole line: Delete then takes that line and its own stock.</summary>
+        [Fact]
+        public void ItemMovedDownOrUpKeepsItsSKUAndIsDeletedWithItsOwnStock() {
+            MainInvoice main = Start();
+            CustomerAndItems(main);
+            UpdCredit credit = Menu<UpdCredit>(main, "barButtonItemTablesNewCredit");
+            Set(credit, "editCustomerNumber", "S00001");
+            foreach (object[] returned in new[] { new object[] { "SKU1", 3m }, new object[] { "SKU2", 4m } }) {
+                Click(credit, "btnAdd");
+                Set(Child<UpdCreditItem>(main), "editSKUNumber", returned[0]);
+                Set(Child<UpdCreditItem>(main), "editItemAmount", returned[1]);
+                Click(Child<UpdCreditItem>(main), "btnSave");
+            }
+            View(credit, "gridViewCreditItems").FocusedRowHandle = 0;
+            Click(credit, "btnDown");
+            Dialogs.Answer(DialogResult.Yes);
+            Click(credit, "btnDelete");
+            Assert.Equal("SKU2", Table("SELECT SKUNumber FROM CreditItems").Rows.Cast<DataRow>().Single()[0]);
+
+            UpdInvoice invoice = Menu<UpdInvoice>(main, "barButtonItemTablesNewInvoice");
+            Set(invoice, "editCustomerNumber", "S00001");
+            AddItem(main, invoice, "SKU1", 3m);
+            AddItem(main, invoice, "SKU2", 4m);
+            View(invoice, "gridViewInvoiceItems").FocusedRowHandle = 1;
+            Click(invoice, "btnUp");
+            Click(invoice, "btnDelete");
+            Assert.Equal("SKU1", Table("SELECT SKUNumber FROM InvoiceItems").Rows.Cast<DataRow>().Single()[0]);
+            Assert.Equal(new object[] { "SKU1", 17m, "SKU2", 24m },
+                Table("SELECT SKUNumber, AmountOnHand FROM Inventory ORDER BY SKUNumber").Rows.Cast<DataRow>().SelectMany(r => r.ItemArray).Select(Cell));
+
+            UpdVendor vendor = Open(main, new UpdVendor("Insert", "", "", Co));
+            Set(vendor, "editVendorNumber", "V1");
+            Click(vendor, "btnSave");
+            UpdPurchaseOrder order = Menu<UpdPurchaseOrder>(main, "barButtonItemTablesNewPurchaseOrder");
+            Set(order, "editVendorNumber", "V1");
+            foreach (string part in new[] { "PSKU1", "PSKU2" }) {
+                Click(order, "btnAdd");
+                Set(Child<UpdPurchaseOrderItem>(main), "editPartNumber", part);
+                Set(Child<UpdPurchaseOrderItem>(main), "editItemAmount", 2m);
+                Click(Child<UpdPurchaseOrderItem>(main), "btnSave");
+            }
+            View(order, "gridViewPurchaseOrderItems").FocusedRowHandle = 0;
+            Click(order, "btnDown");
+            DataRow moved = View(order, "gridViewPurchaseOrderItems").GetDataRow(1);
+            Assert.Equal(new object[] { 1, "PSKU1" }, new[] { moved["ItemNumber"], moved["PartNumber"] });
+        }
+
+        [Fact]
+        public void CreditItemAddedAfterTheOnlyItemIsDeletedGoesOnTheCredit() {
+            MainInvoice main = Start();
+            CustomerAndItems(main);
+            UpdCredit credit = Menu<UpdCredit>(main, "barButtonItemTablesNewCredit");
+            Set(credit, "editCustomerNumber", "S00001");
+            foreach (string sku in new[] { "SKU1", "SKU2" }) {
+                Click(credit, "btnAdd");
+                Set(Child<UpdCreditItem>(main), "editSKUNumber", sku);
+                Set(Child<UpdCreditItem>(main), "editItemAmount", 3m);
+                Click(Child<UpdCreditItem>(main), "btnSave");
+                Dialogs.Answer(DialogResult.Yes);
+                if (sku == "SKU1") Click(credit, "btnDelete");
+            }
+            Assert.Equal(new object[] { "00000001", "SKU2" }, Table("SELECT CreditNumber, SKUNumber FROM CreditItems").Rows.Cast<DataRow>().Single().ItemArray);
+        }
+
         [Fact]
         public void PaymentByCheckIsRecordedAndLowersTheBalance() {
             MainInvoice main = Start();
@@ -548,7 +612,7 @@ namespace InvoiceWinPro.Tests {
         }
 
         [Fact]
-        public void CheckPaymentChangedKeepsOneCheckInTheCheckBook() {
+        public void CheckPaymentChangedKeepsOneCheckInTheCheckBookAndTheOrdersOtherPayment() {
             MainInvoice main = VendorWithTwoOrders();
             Click(Menu<BrwVendors>(main, "barButtonItemTablesVendors"), "btnFinance");
             BrwVendorFinance browse = Child<BrwVendorFinance>(main);
@@ -559,9 +623,17 @@ namespace InvoiceWinPro.Tests {
             Set(payment, "editCheckNumber", "101");
             Set(payment, "editAmountPaid", 30m);
             Click(payment, "btnSave");
+            Click(browse, "btnAdd");
+            Set(Child<UpdVendorFinance>(main), "editPurchaseOrderNumber", "00000002");
+            Set(Child<UpdVendorFinance>(main), "editPaymentMethod", "Cash");
+            Set(Child<UpdVendorFinance>(main), "editAmountPaid", 20m);
+            Click(Child<UpdVendorFinance>(main), "btnSave");
+            View(browse, "gridViewBrwVendorFinance").FocusedRowHandle = 0;
             Click(browse, "btnChange");
             Click(Child<UpdVendorFinance>(main), "btnSave");
             Assert.Equal(30m, Cell(Table("SELECT CheckAmount FROM CheckBooks").Rows.Cast<DataRow>().Single()[0]));
+            // The order keeps the other payment too.
+            Assert.Equal(new object[] { 50m, 50m }, Table("SELECT AmountPaid, AmountOwed FROM PurchaseOrders WHERE PurchaseOrderNumber = '00000002'").Rows[0].ItemArray.Select(Cell));
         }
 
         [Fact]

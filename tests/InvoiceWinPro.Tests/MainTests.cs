@@ -92,6 +92,31 @@ namespace InvoiceWinPro.Tests {
         }
 
         [Fact]
+        public void TheTaxNumberListingItemPrintsTheTaxNumberListing() {
+            string folder = Fresh.Folder();
+            MainInvoice main = Started();
+            Dialogs.Answer(DialogResult.Yes);
+            Get<CheckEdit>(Child<UpdReports>(main), "editPrintPreviewAllReports").Checked = false;
+            Click(Child<UpdReports>(main), "btnSave");
+
+            Click(main, "barButtonItemCustomersCustomerTaxNumberListing");
+
+            Assert.True(File.Exists(Path.Combine(folder, "Printed", "XtraCustomerTaxNumberListing.txt")));
+        }
+
+        [Fact]
+        public void AnInventoryConsolidationAfterAChartAsksForReportDates() {
+            Fresh.Folder();
+            MainInvoice main = Started();
+            Click(main, "barSubItemChartsGrossSalesByDate");
+
+            Click(main, "barButtonItemInventorySoldConsolidationsAnnualConsolidation");
+
+            Assert.Single(main.MdiChildren.OfType<SelectDates>());
+            Assert.Single(main.MdiChildren.OfType<SelectChartDates>());
+        }
+
+        [Fact]
         public void TheCustomersWindowListsTheCompanysCustomers() {
             Fresh.Folder();
             var customers = new DataSetCustomers();

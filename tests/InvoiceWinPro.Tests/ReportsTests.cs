@@ -462,6 +462,31 @@ namespace InvoiceWinPro.Tests {
                 Assert.Contains(Printed(folder, report), l => l.Contains("TX-111"));
         }
 
+        /// <summary>With the company's phone setting on, an invoice's ship-to block prints the phone, and the ATTN line prints once, in the bill-to block.</summary>
+        [Fact]
+        public void InvoiceShippedElsewherePrintsThePhoneInTheShipToBlock() {
+            string folder = Seed();
+            DataSetReports reports = new DataSetReports();
+            new ReportData().FillReportDataSet(ref reports, Company);
+            reports.Reports[0]["AddPhoneNumberToAddress"] = true;
+            new ReportData().SaveData(ref reports);
+            DataSetCustomers customers = new DataSetCustomers();
+            Add(customers.Customers, "CustomerNumber", "C00003", "CustomerCompanyName", "Beta Ltd", "LastName", "Lee", "FirstName", "Cy",
+                "Address1", "1 Hill Rd", "Address2", "Unit 2", "Address3", "Gate 3", "City", "Bath", "ATTNLine", "Bob", "PhoneNumber1", "555-0100");
+            new CustomerData().SaveDataCustomer(ref customers);
+            DataSetCustomerShippingAddresses shippingAddresses = new DataSetCustomerShippingAddresses();
+            Add(shippingAddresses.CustomerShippingAddresses, "CustomerNumber", "C00003", "ShippingAddress1", "12 Dock Rd", "City", "Hull");
+            new CustomerData().SaveDataShippingAddress(ref shippingAddresses);
+            DataSetInvoices invoices = new DataSetInvoices();
+            Add(invoices.Invoices, "InvoiceNumber", "I00003", "CustomerNumber", "C00003", "CustomerShippingAddress", "12 Dock Rd", "InvoiceDate", Jan5);
+            new InvoiceData().SaveDataInvoice(ref invoices);
+            Print("PrintInvoices", "", "C00003", "I00003");
+
+            string text = string.Join("\n", Printed(folder, "XtraInvoice"));
+            Assert.Contains("Phone #: 555-0100", text);
+            Assert.Single(Regex.Matches(text, "ATTN: Bob"));
+        }
+
         [Fact]
         public void InvoicePreviewShowsTheInvoiceAndPrintsItOnlyOnRequest() {
             string folder = Seed();

@@ -511,6 +511,39 @@ namespace InvoiceWinPro.Tests {
             Assert.Equal(new[] { "SKU2", "SKU3" }, parts.InventorySpecialItems.Rows.Cast<DataRow>().Select(r => (string)r["ItemSKUNumber"]).OrderBy(n => n).ToArray());
         }
 
+        static decimal OnHand(string sku) {
+            DataSetInventory inventory = new DataSetInventory();
+            new InventoryData().FillDataSet(ref inventory, "Change", sku, Company);
+            return inventory.Inventory[0].AmountOnHand;
+        }
+
+        [Fact]
+        public void SpecialItemPartIsTakenFromStockOnceAndAChangeTakesOnlyTheDifference() {
+            MainInvoice main = StartWithItems();
+            Click(Child<EvmeVo.BrwInventory>(main), "btnChange");
+            Set(Child<EvmeVo.UpdInventory>(main), "editSpecialItem", true);
+            Click(Child<EvmeVo.UpdInventory>(main), "btnSpecialItemParts");
+            Form browse = Child<EvmeVo.BrwInventorySpecialItems>(main);
+            Click(browse, "btnAdd");
+            Set(Child<EvmeVo.UpdInventorySpecialItem>(main), "editItemSKUNumber", "SKU2");
+            Set(Child<EvmeVo.UpdInventorySpecialItem>(main), "editItemQuantityUsed", 5m);
+            Click(Child<EvmeVo.UpdInventorySpecialItem>(main), "btnSave");
+            Click(browse, "btnChange");
+            Click(Child<EvmeVo.UpdInventorySpecialItem>(main), "btnSave");
+            Assert.Equal(15m, OnHand("SKU2"));
+
+            // 18 is more than the 15 left on hand, but the 5 already used count towards it.
+            Click(browse, "btnChange");
+            Set(Child<EvmeVo.UpdInventorySpecialItem>(main), "editItemQuantityUsed", 18m);
+            Set(Child<EvmeVo.UpdInventorySpecialItem>(main), "editItemQuantityUsed", 3m);
+            Click(Child<EvmeVo.UpdInventorySpecialItem>(main), "btnCancel");
+            Assert.Equal(15m, OnHand("SKU2"));
+            Click(browse, "btnChange");
+            Set(Child<EvmeVo.UpdInventorySpecialItem>(main), "editItemQuantityUsed", 18m);
+            Click(Child<EvmeVo.UpdInventorySpecialItem>(main), "btnSave");
+            Assert.Equal(2m, OnHand("SKU2"));
+        }
+
         [Fact]
         public void ShippingAddressesAreEnabledOnlyForACustomerNotShippedToTheBillingAddress() {
             MainInvoice main = Start();
