@@ -1542,14 +1542,14 @@ namespace EvmeVo
 				// Update the respective credit terms
 				if (editCreditTerms.EditValue.ToString() == "Credit Invoice")
 				{
+					// Add new customer finance data; a failed save leaves the invoice uncredited
+					if (!AddNewCustomerFinance()) return;
 					// Initializations
 					InvoiceData InvData = new InvoiceData();
 
 					// Update Invoice Data
 					InvData.CreditInvoice(editTotalCredit.EditValue.ToString(), editInvoiceNumber.EditValue.ToString(), editCreditNumber.EditValue.ToString(), strCustomerNumber, strCompanyName);
 
-					// Add new customer finance data
-					AddNewCustomerFinance();
 					// The full credit amount is passed to the account update here, with 0 as the
 					// second amount.
 					UpdateCustomerAccount();
@@ -1563,7 +1563,7 @@ namespace EvmeVo
 				else if ((editCreditTerms.EditValue.ToString() == "Credit Account") || (editCreditTerms.EditValue.ToString() == "Cash"))
 				{
 					// Add new customer finance data
-					AddNewCustomerFinance();
+					if (!AddNewCustomerFinance()) return;
 					UpdateCustomerAccount();
 					AutoPrintCredit();
 					if (Saved != null)
@@ -1614,7 +1614,7 @@ namespace EvmeVo
 				this.Close();
 			}
 		}
-		private void AddNewCustomerFinance()
+		private bool AddNewCustomerFinance()
 		{
 			// Add Customer Finance
 			try
@@ -1638,10 +1638,12 @@ namespace EvmeVo
 				// Save Data
 				CustomerData CustData = new CustomerData();
 				CustData.SaveDataCustomerFinance(ref dataSetCustomerFinance);
+				return true;
             }
             catch (Exception err)
 			{
 				MessageBox.Show(err.Message);
+				return false;
 			}
 		}
 		private void UpdateCustomerAccount()

@@ -414,7 +414,7 @@ namespace EvmeVo
                 //
                 string strCardType = null;
                 string str4_0_CreditCardNumber = this.editCreditCardNumber.EditValue.ToString();
-                string strCreditCardAmount = Convert.ToDecimal(this.editAmountPaid.EditValue.ToString()).ToString("#,#.00");
+                string strCreditCardAmount = Convert.ToDecimal(this.editAmountPaid.EditValue.ToString()).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
                 string strExpireMonth = Convert.ToDateTime(this.editCreditCardExpireDate.EditValue.ToString()).Month.ToString();
                 string strExpireYear = Convert.ToDateTime(this.editCreditCardExpireDate.EditValue.ToString()).Year.ToString();
                 if(strExpireMonth.Length == 1)

@@ -424,11 +424,12 @@ public class UpdInventorySpecialItem : DevExpress.XtraEditors.XtraForm
 
     private void GetInventoryData()
     {
-        // The lookup row is cast without a null check, so a SKU missing from the loaded list fails
-        // here.
-        if (editItemSKUNumber.EditValue.ToString() != "")
+        // A cleared SKU, or one missing from the loaded list, leaves the description, cost and
+        // on-hand count as they are.
+        if (Convert.ToString(editItemSKUNumber.EditValue) != "")
         {
             object obj = editItemSKUNumber.Properties.GetDataSourceRowByKeyValue(editItemSKUNumber.EditValue);
+            if (obj == null) return;
 
             editItemDescription.EditValue = (obj as DataRowView)["ItemDescription"].ToString();
             
@@ -508,7 +509,7 @@ public class UpdInventorySpecialItem : DevExpress.XtraEditors.XtraForm
                 UpdateInventoryItemDropDown();
                 this.Cursor = Cursors.WaitCursor;
                 UpdInventory addEditForm = null;
-                addEditForm = new UpdInventory(strRequest, strItemSKUNumber, "", strCompanyName);
+                addEditForm = new UpdInventory("Change", strItemSKUNumber, "", strCompanyName);
                 addEditForm.MdiParent = this.MdiParent;
                 addEditForm.Saved += new EventHandler(UpdInventory_Saved);
                 addEditForm.Show();
@@ -543,6 +544,7 @@ public class UpdInventorySpecialItem : DevExpress.XtraEditors.XtraForm
         dataSetInventory.Inventory.Columns["CompanyName"].DefaultValue = strCompanyName;
         dataSetInventory.Inventory.Columns["SKUNumber"].DefaultValue = strItemSKUNumber;
         dataSetInventory.Inventory.Columns["Cost"].DefaultValue = 0;
+        dataSetInventory.Inventory.Columns["AmountOnHand"].DefaultValue = 0;
         dataSetInventory.Inventory.Columns["ItemIsTaxable"].DefaultValue = true;
         this.BindingContext[dataSetInventory, "Inventory"].AddNew();
         this.BindingContext[dataSetInventory, "Inventory"].EndCurrentEdit();
@@ -683,7 +685,8 @@ public class UpdInventorySpecialItem : DevExpress.XtraEditors.XtraForm
     private void editItemSKUNumber_EditValueChanged(object sender, EventArgs e)
     {
         // While the silent add is in progress, the lookup is skipped because the new row may not
-        // be in the loaded list yet.
+        // be in the loaded list yet. Picking any other SKU ends the silent add.
+        if (Convert.ToString(editItemSKUNumber.EditValue) != strItemSKUNumber) bolSilentItemUpdate = false;
         if (bolSilentItemUpdate == false)
         {
             GetInventoryData();

@@ -467,9 +467,9 @@ namespace InvoiceWinProData
                                              string strCustomerNumber,
                                              string strCompanyName)
         {
+            DataRow drRows = dataSetCustomerFinance.CustomerFinance.NewRow();
             try
             {
-                DataRow drRows = dataSetCustomerFinance.CustomerFinance.NewRow();
                 drRows["CompanyName"] = strCompanyName;
                 drRows["SalesRepNumber"] = "";
                 drRows["CustomerNumber"] = strCustomerNumber;
@@ -498,9 +498,10 @@ namespace InvoiceWinProData
                 MessageBox.Show(exceptionError.Message);
             }
             
-            // This call sits outside the try block. It runs even when the save reported a
-            // DataException, so the account is still updated by the charge.
-            UpdateCustomerAccount("NewInvoice", 0, decFinanceCharge, strCustomerNumber, strCompanyName);
+            // The account takes the charge only when the save stored the row; a failed save
+            // leaves it added and unsaved.
+            if (drRows.RowState == DataRowState.Unchanged)
+                UpdateCustomerAccount("NewInvoice", 0, decFinanceCharge, strCustomerNumber, strCompanyName);
         }
 
         /// <summary>

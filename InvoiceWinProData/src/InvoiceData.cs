@@ -225,10 +225,9 @@ namespace InvoiceWinProData
 
 		public void FillDataSetInvoiceListingByCustomers(ref DataSetInvoices dataSetInvoices, string[] arrInvoiceNumber, string strCompanyName)
 		{			
-			// This clears the field this.dataSetInvoices, while the rows are filled into the ref
-			// argument. The loop then appends one Fill per customer without clearing, so rows
-			// build up across the array.
-			this.dataSetInvoices.Clear();
+			// The ref argument is cleared once; the loop then appends one Fill per customer, so
+			// rows build up across the array.
+			dataSetInvoices.Clear();
 			int intRecordCount = arrInvoiceNumber.Length;
 			int intCount = 0;
 			try
@@ -257,9 +256,9 @@ namespace InvoiceWinProData
 
 		public void FillDataSetInvoicesByDatesAndCustomers( ref DataSetInvoices dataSetInvoices, string strStartDate, string strEndDate, string[] arrCustomerNumber, string strCompanyName)
 		{			
-			// As above, the field is cleared and each customer's matching rows are appended to the
-			// ref argument.
-			this.dataSetInvoices.Clear();
+			// As above, the ref argument is cleared and each customer's matching rows are appended
+			// to it.
+			dataSetInvoices.Clear();
 			int intRecordCount = arrCustomerNumber.Length;
 			int intCount = 0;
 			try

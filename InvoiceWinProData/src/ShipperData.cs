@@ -255,14 +255,17 @@ namespace InvoiceWinProData
 					// close it themselves.
 					oleDbConnection1.Open();
 					oleDbCommand.ExecuteNonQuery();
-					oleDbConnection1.Close();
-					// The command is shared by both delete methods, so its parameter is removed so
-					// the next delete starts with an empty list.
-					oleDbCommand.Parameters.RemoveAt("ShippersName");
 				}
 				catch(System.Data.DataException exceptionError)
 				{
 					MessageBox.Show(exceptionError.Message);
+				}
+				finally
+				{
+					oleDbConnection1.Close();
+					// The command is shared by both delete methods, so its parameter is removed, even
+					// after a failed delete, so the next delete starts with an empty list.
+					oleDbCommand.Parameters.RemoveAt("ShippersName");
 				}
 			}
 		}
@@ -323,12 +326,15 @@ namespace InvoiceWinProData
 					oleDbCommand.Parameters["strShippingCostId"].Value = strShippingCostId;
 					oleDbConnection1.Open();
 					oleDbCommand.ExecuteNonQuery();
-					oleDbConnection1.Close();
-					oleDbCommand.Parameters.RemoveAt("strShippingCostId");
 				}
 				catch(System.Data.DataException exceptionError)
 				{
 					MessageBox.Show(exceptionError.Message);
+				}
+				finally
+				{
+					oleDbConnection1.Close();
+					oleDbCommand.Parameters.RemoveAt("strShippingCostId");
 				}
 			}
 		}

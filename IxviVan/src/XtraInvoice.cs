@@ -315,6 +315,8 @@ namespace IxviVan {
 				// get the customer's shipping address
 				gcaCompanyAddresses.GetCustomerShippingAddress(strShippingAddress1, strCustomerNumber, strCompanyName, out arrNewShippingAddressRecord);
 				// populate label
+				this.lblShipTo.Text = "Ship To:";
+				// populate label
 				this.lblShippingCompanyName.Text = arrNewCustomerAddressRecord[0].ToString();
 				// populate label
 				this.lblShippingAddress1.Text = arrNewShippingAddressRecord[0].ToString();
@@ -404,9 +406,8 @@ namespace IxviVan {
 						strCheckNumber = dataSetCustomerFinance.CustomerFinance[intRow].CheckNumber;
 						// populate label
 						this.lblComments.Text = this.lblComments.Text + "\n" + " Payment: " + strPayment + "  " + strCheckNumber + "  " + dataSetCustomerFinance.CustomerFinance[intRow].PaymentDate.ToShortDateString() + "  " + dataSetCustomerFinance.CustomerFinance[intRow].AmountPaid.ToString("$0.00");						break;
-					// Substring(11, 4) keeps the four characters that start at index 11. A stored
-					// number shorter than 15 characters throws ArgumentOutOfRangeException and
-					// stops the report.
+					// Only the last four digits of the stored number show, whether it is stored with
+					// dashes or spaces or as plain digits; a number of fewer digits shows whole.
 					case("Credit Card"):
 					case("Debit Card"):
 						// store
@@ -416,7 +417,8 @@ namespace IxviVan {
 						// store
 						strCardNumber = dataSetCustomerFinance.CustomerFinance[intRow].CreditCardNumber;
 						// starred out part of card number
-						strCardNumber = "XXXX-XXXX-XXXX-" + strCardNumber.Substring(11, 4);
+						strCardNumber = System.Text.RegularExpressions.Regex.Replace(strCardNumber, "[^0-9]", "");
+						strCardNumber = "XXXX-XXXX-XXXX-" + strCardNumber.Substring(System.Math.Max(0, strCardNumber.Length - 4));
 						// reset
 						strMoneyOrderCheckNumber = "";
 						strCheckNumber = "";

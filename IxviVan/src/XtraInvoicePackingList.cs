@@ -1061,6 +1061,7 @@ namespace IxviVan
 				objAddressBusiness.GetCustomerShippingAddress(strShippingAddress1, strCustomerNumber, strCompanyName, out arrNewShippingAddressRecord);
 				objAddressBusiness.GetCustomerAddress(strCustomerNumber, strCompanyName, out arrNewCustomerAddressRecord);
 				
+				this.lblShipTo.Text = "Ship To:";
 				// Shipping Address
 				this.lblShippingCompanyName.Text = arrNewCustomerAddressRecord[0].ToString();
 				this.lblShippingAddress1.Text = arrNewShippingAddressRecord[0].ToString();

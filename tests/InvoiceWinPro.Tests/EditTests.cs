@@ -339,6 +339,26 @@ namespace InvoiceWinPro.Tests {
         }
 
         [Fact]
+        public void CreditAgainstAnInvoiceWhoseFinanceRowFailsCreditsTheInvoiceOnlyOnceSaved() {
+            MainInvoice main = Start();
+            CustomerAndItems(main);
+            Invoice(main);
+            UpdCredit credit = Menu<UpdCredit>(main, "barButtonItemTablesNewCredit");
+            Set(credit, "editCreditTerms", "Credit Invoice");
+            Set(credit, "editInvoiceNumber", "00000001");
+            Set(credit, "editCreditDate", null);
+            Click(credit, "btnSave");
+            Assert.Contains(credit, main.MdiChildren);
+            Assert.Equal(new object[] { 31.8m, 0m }, Table("SELECT AmountOwed, AmountCustomerCredit FROM Invoices").Rows[0].ItemArray);
+            Set(credit, "editCreditDate", new DateTime(2026, 3, 2));
+            Click(credit, "btnSave");
+            Assert.DoesNotContain(credit, main.MdiChildren);
+            Assert.Equal(new object[] { 0m, 31.8m }, Table("SELECT AmountOwed, AmountCustomerCredit FROM Invoices").Rows[0].ItemArray);
+            Assert.Equal(0m, Balance());
+            Assert.Single(Table("SELECT * FROM CustomerFinance WHERE CreditNumber <> ''").Rows);
+        }
+
+        [Fact]
         public void CreditAgainstAnInvoiceCopiesItsItems() {
             MainInvoice main = Start();
             CustomerAndItems(main);
@@ -374,6 +394,28 @@ namespace InvoiceWinPro.Tests {
             Assert.Equal(new object[] { "SKU1", 30m, 0.3m, 0m, 1.5m, 31.8m },
                 Table("SELECT SKUNumber, SubTotal, CityTax, CountyTax, StateTax, TotalDue FROM CreditItems").Rows.Cast<DataRow>().Single().ItemArray);
             Assert.Equal(23m, Convert.ToDecimal(Table("SELECT AmountOnHand FROM Inventory WHERE SKUNumber = 'SKU1'").Rows[0][0]));
+        }
+
+        [Fact]
+        public void CreditWhoseFinanceRowFailsStaysOpenWithTheAccountUntouchedAndSavesOnceTheDateIsGiven() {
+            MainInvoice main = Start();
+            CustomerAndItems(main);
+            UpdCredit credit = Menu<UpdCredit>(main, "barButtonItemTablesNewCredit");
+            Set(credit, "editCustomerNumber", "S00001");
+            Click(credit, "btnAdd");
+            Set(Child<UpdCreditItem>(main), "editSKUNumber", "SKU1");
+            Set(Child<UpdCreditItem>(main), "editItemAmount", 3m);
+            Click(Child<UpdCreditItem>(main), "btnSave");
+            Set(credit, "editCreditTerms", "Credit Account");
+            Set(credit, "editCreditDate", null);
+            Click(credit, "btnSave");
+            Assert.Contains(credit, main.MdiChildren);
+            Assert.Equal(0m, Balance());
+            Set(credit, "editCreditDate", new DateTime(2026, 3, 2));
+            Click(credit, "btnSave");
+            Assert.DoesNotContain(credit, main.MdiChildren);
+            Assert.Equal(31.8m, Convert.ToDecimal(Table("SELECT AmountPaid FROM CustomerFinance").Rows.Cast<DataRow>().Single()[0]));
+            Assert.Equal(-31.8m, Balance());
         }
 
         [Fact]

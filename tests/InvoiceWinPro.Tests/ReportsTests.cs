@@ -462,6 +462,43 @@ namespace InvoiceWinPro.Tests {
                 Assert.Contains(Printed(folder, report), l => l.Contains("TX-111"));
         }
 
+        /// <summary>A card payment prints the last four digits of its number, stored with dashes or as sixteen digits.</summary>
+        [Fact]
+        public void InvoiceCardPaymentsPrintTheLastFourDigitsOfTheNumber() {
+            string folder = Seed();
+            DataSetCustomerFinance payments = new DataSetCustomerFinance();
+            foreach (string number in new[] { "4111-1111-1111-1234", "4111111111115678" })
+                Add(payments.CustomerFinance, "CustomerNumber", "C00001", "InvoiceNumber", "I00001", "PaymentDate", Jan5, "PaymentMethod", "Credit Card", "CreditCardName", "Visa", "CreditCardNumber", number, "AmountPaid", 1m);
+            new CustomerData().SaveDataCustomerFinance(ref payments);
+            Print("PrintInvoices", "", "C00001", "I00001");
+
+            string[] lines = Printed(folder, "XtraInvoice");
+            string paid = After(lines, "Payment: Credit Card");
+            Assert.Contains("Visa XXXX-XXXX-XXXX-1234 ", paid);
+            Assert.Contains("Visa XXXX-XXXX-XXXX-5678 ", paid);
+        }
+
+        /// <summary>An invoice shipped elsewhere, printed after one shipped to the mailing address, keeps its Ship To caption on the invoice and on the packing list.</summary>
+        [Fact]
+        public void InvoiceShippedElsewhereAfterOneToTheMailingAddressPrintsShipTo() {
+            string folder = Seed();
+            DataSetInvoices invoices = new DataSetInvoices();
+            foreach (string number in new[] { "I00003", "I00004" })
+                Add(invoices.Invoices, "InvoiceNumber", number, "CustomerNumber", "C00001", "CustomerShippingAddress", number == "I00003" ? "USE MAILING ADDRESS" : "5 Oak Rd", "InvoiceDate", Feb10);
+            new InvoiceData().SaveDataInvoice(ref invoices);
+            Print("PrintInvoices", "", "C00001", "I00003", "I00004");
+
+            string[] lines = Printed(folder, "XtraInvoice");
+            Assert.DoesNotContain("Ship To:", After(lines, "I00003"));
+            Assert.Contains("Ship To: Acme Tools", After(lines, "I00004"));
+            DataSetInvoiceItems items = new DataSetInvoiceItems();
+            foreach (string number in new[] { "I00003", "I00004" })
+                Add(items.InvoiceItems, "InvoiceNumber", number, "ItemNumber", 1, "InvoiceDate", Feb10, "SKUNumber", "SKU1", "QuantityPurchased", 1m);
+            new InvoiceData().SaveDataInvoiceItem(ref items);
+            Print("PrintInvoicePackingLists", "", "C00001", "I00003", "I00004");
+            Assert.Contains("Ship To: Acme Tools", After(Printed(folder, "XtraInvoicePackingList"), "I00004"));
+        }
+
         /// <summary>With the company's phone setting on, an invoice's ship-to block prints the phone, and the ATTN line prints once, in the bill-to block.</summary>
         [Fact]
         public void InvoiceShippedElsewherePrintsThePhoneInTheShipToBlock() {

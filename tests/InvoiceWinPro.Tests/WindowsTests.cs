@@ -545,6 +545,46 @@ namespace InvoiceWinPro.Tests {
         }
 
         [Fact]
+        public void SpecialItemPartPickedAfterAnUnknownSkuWasAddedSilentlyIsLookedUp() {
+            MainInvoice main = StartWithItems();
+            Click(Child<EvmeVo.BrwInventory>(main), "btnChange");
+            Set(Child<EvmeVo.UpdInventory>(main), "editSpecialItem", true);
+            Click(Child<EvmeVo.UpdInventory>(main), "btnSpecialItemParts");
+            Click(Child<EvmeVo.BrwInventorySpecialItems>(main), "btnAdd");
+            Form part = Child<EvmeVo.UpdInventorySpecialItem>(main);
+            Dialogs.Answer(DialogResult.No);
+            Get<LookUpEdit>(part, "editItemSKUNumber").EnterText("NEW1");
+            Get<LookUpEdit>(part, "editItemSKUNumber").EnterText("SKU2");
+            Set(part, "editItemQuantityUsed", 3m);
+            Assert.Equal(new object[] { "Part SKU2", 12m }, new[] { Get<BaseEdit>(part, "editItemDescription").EditValue, Get<BaseEdit>(part, "editItemCost").EditValue });
+            Click(part, "btnSave");
+            Assert.Equal(17m, OnHand("SKU2"));
+        }
+
+        [Fact]
+        public void SpecialItemPartWithAClearedNewOrDeletedSkuOpensAndKeepsItsValues() {
+            MainInvoice main = StartWithItems();
+            Click(Child<EvmeVo.BrwInventory>(main), "btnChange");
+            Set(Child<EvmeVo.UpdInventory>(main), "editSpecialItem", true);
+            Click(Child<EvmeVo.UpdInventory>(main), "btnSpecialItemParts");
+            Form browse = Child<EvmeVo.BrwInventorySpecialItems>(main);
+            Click(browse, "btnAdd");
+            Form part = Child<EvmeVo.UpdInventorySpecialItem>(main);
+            Set(part, "editItemSKUNumber", "SKU3");
+            Set(part, "editItemSKUNumber", null);
+            Dialogs.Answer(DialogResult.Yes);
+            Get<LookUpEdit>(part, "editItemSKUNumber").EnterText("NEW1");
+            Assert.Equal("NEW1", Get<BaseEdit>(Child<EvmeVo.UpdInventory>(main), "editSKUNumber").EditValue);
+            Child<EvmeVo.UpdInventory>(main).Close();
+            Set(part, "editItemSKUNumber", "SKU3");
+            Set(part, "editItemQuantityUsed", 2m);
+            Click(part, "btnSave");
+            new InventoryData().DeleteInventory("SKU3", Company);
+            Click(browse, "btnChange");
+            Assert.Equal("Part SKU3", Get<BaseEdit>(Child<EvmeVo.UpdInventorySpecialItem>(main), "editItemDescription").EditValue);
+        }
+
+        [Fact]
         public void ShippingAddressesAreEnabledOnlyForACustomerNotShippedToTheBillingAddress() {
             MainInvoice main = Start();
             Click(main, "barButtonItemTablesCustomers");
