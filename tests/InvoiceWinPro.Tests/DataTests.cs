@@ -615,7 +615,7 @@ namespace InvoiceWinPro.Tests {
         }
 
         [Fact]
-        public void InvoiceDataFillsByDatesAndAllAfterOneInvoice() {
+        public void InvoiceDataFillsHoldOnlyTheirOwnRowsOnOneInstance() {
             Fresh.Folder();
             Dialogs.Answer(DialogResult.OK);
             SaveInvoice("00000001", new DateTime(2026, 3, 2), 10m, 5m, 10m);
@@ -628,11 +628,21 @@ namespace InvoiceWinPro.Tests {
             Assert.Equal(2, invoices.Invoices.Count);
             invoiceData.FillDataSetInvoices(ref invoices, "Browse", "", Company);
             Assert.Equal(2, invoices.Invoices.Count);
+
+            // The same data set listed for S00001, then for a customer without invoices.
+            invoiceData.FillDataSetInvoiceListingByCustomers(ref invoices, new[] { "S00001" }, Company);
+            Assert.Equal(2, invoices.Invoices.Count);
+            invoiceData.FillDataSetInvoiceListingByCustomers(ref invoices, new[] { "J00001" }, Company);
+            Assert.Equal(0, invoices.Invoices.Count);
+            invoiceData.FillDataSetInvoicesByDatesAndCustomers(ref invoices, "2026-03-01", "2026-03-31", new[] { "S00001" }, Company);
+            Assert.Equal(2, invoices.Invoices.Count);
+            invoiceData.FillDataSetInvoicesByDatesAndCustomers(ref invoices, "2026-03-01", "2026-03-31", new[] { "J00001" }, Company);
+            Assert.Equal(0, invoices.Invoices.Count);
             Assert.Empty(Dialogs.Shown);
         }
 
         [Fact]
-        public void ShipperDataLoadsEveryRowAgainAfterLookingOneUp() {
+        public void ShipperDataLoadsEveryRowAgainAfterLookingOneUpAndDeletesAgainAfterADeleteFails() {
             Fresh.Folder();
             Dialogs.Answer(DialogResult.OK);
             ShipperData shipperData = new ShipperData();
@@ -652,21 +662,8 @@ namespace InvoiceWinPro.Tests {
             shipperData.FillDataSetShippers(ref shippers, "Browse", "");
             Assert.Equal(new object[] { "Air Freight", "Parcel Post" }, shippers.Shippers.Rows.Cast<DataRow>().Select(r => r["ShippersName"]));
             Assert.Empty(Dialogs.Shown);
-        }
 
-        [Fact]
-        public void ShipperDataDeletesAgainAfterADeleteFails() {
-            Fresh.Folder();
             Dialogs.Answer(DialogResult.Yes);
-            ShipperData shipperData = new ShipperData();
-            DataSetShippers shippers = new DataSetShippers();
-            Add(shippers.Shippers, "ShippersName", "Air Freight");
-            Add(shippers.Shippers, "ShippersName", "Parcel Post");
-            shipperData.SaveDataShippers(ref shippers);
-            DataSetShippingCost costs = new DataSetShippingCost();
-            Add(costs.ShippingCost, "ShippingWeightFrom", 0m, "ShippingWeightTo", 5m, "ShippingCharge", 4m);
-            Add(costs.ShippingCost, "ShippingWeightFrom", 5m, "ShippingWeightTo", 10m, "ShippingCharge", 7m);
-            shipperData.SaveDataShippingCost(ref costs);
             // The data file refuses to delete Air Freight and the first cost, as Jet refuses a record that others rest on.
             using (Mono.Data.Sqlite.SqliteConnection connection = new Mono.Data.Sqlite.SqliteConnection("Data Source=data/Invoices.mdb")) {
                 connection.Open();
@@ -684,27 +681,6 @@ namespace InvoiceWinPro.Tests {
             Assert.Equal(new object[] { "Air Freight" }, shippers.Shippers.Rows.Cast<DataRow>().Select(r => r["ShippersName"]));
             shipperData.FillDataSetShippingCost(ref costs, "Browse", "");
             Assert.Equal(new[] { 4m }, costs.ShippingCost.Rows.Cast<DataRow>().Select(r => (decimal)r["ShippingCharge"]));
-        }
-
-        [Fact]
-        public void InvoiceListingByCustomersHoldsOnlyTheLastListedCustomers() {
-            Fresh.Folder();
-            Dialogs.Answer(DialogResult.OK);
-            SaveInvoice("00000001", new DateTime(2026, 3, 2), 10m, 5m, 10m);
-            SaveInvoice("00000002", new DateTime(2026, 3, 4), 20m, 5m, 20m);
-
-            // The same data set listed for S00001, then for a customer without invoices.
-            InvoiceData invoiceData = new InvoiceData();
-            DataSetInvoices invoices = new DataSetInvoices();
-            invoiceData.FillDataSetInvoiceListingByCustomers(ref invoices, new[] { "S00001" }, Company);
-            Assert.Equal(2, invoices.Invoices.Count);
-            invoiceData.FillDataSetInvoiceListingByCustomers(ref invoices, new[] { "J00001" }, Company);
-            Assert.Equal(0, invoices.Invoices.Count);
-            invoiceData.FillDataSetInvoicesByDatesAndCustomers(ref invoices, "2026-03-01", "2026-03-31", new[] { "S00001" }, Company);
-            Assert.Equal(2, invoices.Invoices.Count);
-            invoiceData.FillDataSetInvoicesByDatesAndCustomers(ref invoices, "2026-03-01", "2026-03-31", new[] { "J00001" }, Company);
-            Assert.Equal(0, invoices.Invoices.Count);
-            Assert.Empty(Dialogs.Shown);
         }
     }
 }

@@ -233,6 +233,14 @@ namespace InvoiceWinPro.Tests {
             return main;
         }
 
+        /// <summary>The parts browse of SKU1, made a special item, opened from the inventory browse.</summary>
+        static Form SpecialItemParts(MainInvoice main) {
+            Click(Child<EvmeVo.BrwInventory>(main), "btnChange");
+            Set(Child<EvmeVo.UpdInventory>(main), "editSpecialItem", true);
+            Click(Child<EvmeVo.UpdInventory>(main), "btnSpecialItemParts");
+            return Child<EvmeVo.BrwInventorySpecialItems>(main);
+        }
+
         /// <summary>A new invoice for S1 with two of each item, added in the item window that its Add button opens.</summary>
         static void NewInvoice(MainInvoice main, string rep, params string[] skus) {
             Click(main, "barButtonItemTablesNewInvoice");
@@ -497,9 +505,7 @@ namespace InvoiceWinPro.Tests {
         [Fact]
         public void SpecialItemTakesTwoParts() {
             MainInvoice main = StartWithItems();
-            Click(Child<EvmeVo.BrwInventory>(main), "btnChange");
-            Set(Child<EvmeVo.UpdInventory>(main), "editSpecialItem", true);
-            Click(Child<EvmeVo.UpdInventory>(main), "btnSpecialItemParts");
+            SpecialItemParts(main);
             foreach (string part in new[] { "SKU2", "SKU3" }) {
                 Click(Child<EvmeVo.BrwInventorySpecialItems>(main), "btnAdd");
                 Set(Child<EvmeVo.UpdInventorySpecialItem>(main), "editItemSKUNumber", part);
@@ -520,10 +526,7 @@ namespace InvoiceWinPro.Tests {
         [Fact]
         public void SpecialItemPartIsTakenFromStockOnceAndAChangeTakesOnlyTheDifference() {
             MainInvoice main = StartWithItems();
-            Click(Child<EvmeVo.BrwInventory>(main), "btnChange");
-            Set(Child<EvmeVo.UpdInventory>(main), "editSpecialItem", true);
-            Click(Child<EvmeVo.UpdInventory>(main), "btnSpecialItemParts");
-            Form browse = Child<EvmeVo.BrwInventorySpecialItems>(main);
+            Form browse = SpecialItemParts(main);
             Click(browse, "btnAdd");
             Set(Child<EvmeVo.UpdInventorySpecialItem>(main), "editItemSKUNumber", "SKU2");
             Set(Child<EvmeVo.UpdInventorySpecialItem>(main), "editItemQuantityUsed", 5m);
@@ -547,10 +550,7 @@ namespace InvoiceWinPro.Tests {
         [Fact]
         public void SpecialItemPartPickedAfterAnUnknownSkuWasAddedSilentlyIsLookedUp() {
             MainInvoice main = StartWithItems();
-            Click(Child<EvmeVo.BrwInventory>(main), "btnChange");
-            Set(Child<EvmeVo.UpdInventory>(main), "editSpecialItem", true);
-            Click(Child<EvmeVo.UpdInventory>(main), "btnSpecialItemParts");
-            Click(Child<EvmeVo.BrwInventorySpecialItems>(main), "btnAdd");
+            Click(SpecialItemParts(main), "btnAdd");
             Form part = Child<EvmeVo.UpdInventorySpecialItem>(main);
             Dialogs.Answer(DialogResult.No);
             Get<LookUpEdit>(part, "editItemSKUNumber").EnterText("NEW1");
@@ -564,10 +564,7 @@ namespace InvoiceWinPro.Tests {
         [Fact]
         public void SpecialItemPartWithAClearedNewOrDeletedSkuOpensAndKeepsItsValues() {
             MainInvoice main = StartWithItems();
-            Click(Child<EvmeVo.BrwInventory>(main), "btnChange");
-            Set(Child<EvmeVo.UpdInventory>(main), "editSpecialItem", true);
-            Click(Child<EvmeVo.UpdInventory>(main), "btnSpecialItemParts");
-            Form browse = Child<EvmeVo.BrwInventorySpecialItems>(main);
+            Form browse = SpecialItemParts(main);
             Click(browse, "btnAdd");
             Form part = Child<EvmeVo.UpdInventorySpecialItem>(main);
             Set(part, "editItemSKUNumber", "SKU3");
